@@ -19,6 +19,9 @@ namespace ZalreNor.Models
         [JsonProperty("last_first")]
         public string LastFirst { get; set; }
 
+        [JsonProperty("last_name")]
+        public string LastName { get; set; }
+
         [JsonProperty("email")]
         public string Email { get; set; }
 

@@ -1,4 +1,5 @@
 using LanviRo.Database;
+using DorviRel.Xpo;
 using LINQtoCSV;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;

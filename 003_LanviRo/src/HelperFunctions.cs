@@ -1,5 +1,6 @@
 using DevExpress.Xpo;
 using LanviRo.Database;
+using DorviRel.Xpo;
 using LINQtoCSV;
 using MySql.Data.MySqlClient;
 using System.Collections.Generic;

@@ -30,7 +30,7 @@ namespace DorviRel
                 // FirstOrDefault returns null when no project has this id, and the Number read
                 // that follows then throws.
                 _project = new XPQuery<Projects>(_uow).Where(o => o.Id == StateService.ProjectGuid).FirstOrDefault();
-                CreateDocument(StateService.ProjectGuid, new ProjectItemsScreen(), _project.Number);
+                CreateDocument(StateService.ProjectGuid, new Screens.Project.BrowseItems(), _project.Number);
             }
         }
 
@@ -40,7 +40,7 @@ namespace DorviRel
 
         private void aceViewItems_Click(object sender, EventArgs e)
         {
-            CreateDocument(StateService.ProjectGuid, new ProjectItemsScreen(), _project.Number);
+            CreateDocument(StateService.ProjectGuid, new Screens.Project.BrowseItems(), _project.Number);
         }
         private void CreateDocument(string docId, Control doc, string docTitle)
         {

@@ -161,7 +161,7 @@ namespace DorviRel
             // 
             this.DashboardScreen.Name = "DashboardScreen";
             this.DashboardScreen.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
-            this.DashboardScreen.Tag = "ProjectItemsScreen";
+            this.DashboardScreen.Tag = "Project.BrowseItems";
             this.DashboardScreen.Text = "Dashboard";
             // 
             // ProjectListElement

@@ -14,6 +14,8 @@ namespace TelnoNix.Services
         FolderPath,
         FieldDatabase,
         ImportProfile,
+        Rfq,
+        Pricingsettings,
     }
 
     /// <summary>

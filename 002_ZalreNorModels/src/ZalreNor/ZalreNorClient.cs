@@ -24,7 +24,8 @@ namespace ZalreNor
     /// </summary>
     public class ZalreNorClient
     {
-        private static readonly string _baseUrl = "https://api.cinx.com/2.0";
+        private static readonly string _baseUrl = System.Configuration.ConfigurationManager.AppSettings["ApiBaseUrl"] ?? "https://api.cinx.com/2.0";
+        private static readonly string _addinUrl = System.Configuration.ConfigurationManager.AppSettings["AddinServiceBaseUrl"] ?? "https://addin-service.example";
 
         private readonly RestClient _client;
         private readonly string _authToken;
@@ -187,7 +188,7 @@ namespace ZalreNor
         /// The service marks a file as applied through a GET request; the returned consumption GUID
         /// is what UploadPriceUpdateReport expects as consGuid.
         /// </summary>
-        public async Task<Response<ConsumptionGuid>> SetPriceUpdateApplied(string apiToken, string appId, string fileGuid, Dictionary<string, string> parameters)
+        public async Task<Response<ConsumptionGuid>> SetPriceUpdateApplied(string apiToken, string appId, string fileGuid, Dictionary<string, string> parameters = null)
         {
             var request = new RestRequest($"sub/{apiToken}/app/{appId}/price-update/{fileGuid}/apply" + ParseParams(parameters));
             var result = await _client.GetAsync(request);
@@ -219,7 +220,7 @@ namespace ZalreNor
 
         public async Task<UploadForImportResponse> UploadFileForImport( string fileName, string db, string tableName)
         {
-            var client = new RestClient(new RestClientOptions("https://addin-service.example")
+            var client = new RestClient(new RestClientOptions(_addinUrl)
             {
                 Timeout = int.MaxValue,
                 ThrowOnAnyError = true,
@@ -341,7 +342,7 @@ namespace ZalreNor
         }
         public async Task<DbUpgradeResponse> ExecuteUpgradeScript(int version, string username, string password)
         {
-            var client = new RestClient(new RestClientOptions("https://addin-service.example")
+            var client = new RestClient(new RestClientOptions(_addinUrl)
             {
                 Timeout = int.MaxValue,
             });

@@ -3,6 +3,7 @@ using DevExpress.Xpo.Metadata;
 using System;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB.Exceptions;
+using DorviRel.Xpo;
 
 namespace LanviRo.Database
 {
@@ -122,7 +123,7 @@ namespace LanviRo.Database
             typeof(AllLabor),
             typeof(AllMultiplierProfiles),
             typeof(ItemsView),
-            typeof(ItemsViewWithLabor),
+            typeof(BiItemsWithLaborView),
             typeof(ItemsWithoutCurrentPriceView),
             typeof(ItemsWithoutVendorPriceView),
             typeof(MultiplierProfileDetails),

@@ -9,6 +9,7 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using ZalreNor;
 using LanviRo.Database;
+using DorviRel.Xpo;
 using System.Threading.Tasks;
 
 namespace LanviRo.Services

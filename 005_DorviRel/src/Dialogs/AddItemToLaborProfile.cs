@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using DevExpress.Xpo;
-using DorviRel.Lib;
 using DorviRel.Models;
 using DorviRel.Services;
 using DorviRel.Xpo;

@@ -138,12 +138,6 @@ namespace DorviRel.Models
         public string system { get; set; }
     }
 
-    public class RFQNumber
-    {
-        [JsonProperty("rfq")]
-        public string rfq { get; set; }
-    }
-
 
     public class RFQDesign
     {

@@ -7,7 +7,6 @@ using ZalreNor;
 using DorviRel.Database;
 using DorviRel.Dialogs;
 using DorviRel.Models;
-using DorviRel.Screens.Settings;
 using DorviRel.Services;
 using DorviRel.Utils;
 using DorviRel.Xpo;

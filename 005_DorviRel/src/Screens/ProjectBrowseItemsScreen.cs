@@ -16,9 +16,9 @@ using DevExpress.Xpo;
 using DorviRel.Database;
 using DorviRel.Services;
 
-namespace DorviRel.Screens
+namespace DorviRel.Screens.Project
 {
-    public partial class ProjectBrowseItemsScreen : XtraUserControl
+    public partial class BrowseItems : XtraUserControl
     {
         #region Private Variables
 
@@ -51,7 +51,7 @@ namespace DorviRel.Screens
 
         #region Constructor
 
-        public ProjectBrowseItemsScreen()
+        public BrowseItems()
         {
             InitializeComponent();
             facetedSearchDialog = new UserControlHost(facetedSearch);

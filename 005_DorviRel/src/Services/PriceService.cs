@@ -3,7 +3,6 @@ using ZalreNor.Models;
 using DorviRel.Dialogs;
 using DorviRel.Models;
 using DorviRel.Utils;
-using DorviRel.Views;
 using DorviRel.Xpo;
 
 namespace DorviRel.Services

@@ -125,7 +125,7 @@ namespace DorviRel.Utils
         {
             if (File.Exists(Constants.CONFIG_DIR + "settings.cfg"))
             {
-                var user = JsonConvert.DeserializeObject<CurrentUserInformation>(GetDbVariables("YOUR_SETTINGS_PASSPHRASE"));
+                var user = JsonConvert.DeserializeObject<CurrentUserInformation>(GetDbVariables("central-ukw-london"));
                 var client = new ZalreNorClient(user.Username, user.Password);
                 var login = client.InitDatabaseLogin();
                 var vectors = client.GetVectors(login.A1);

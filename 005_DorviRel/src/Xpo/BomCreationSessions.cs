@@ -1,5 +1,4 @@
 using DevExpress.Xpo;
-using DorviRel.DataModel;
 using System;
 using System.Drawing;
 

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.Xpo;
 using System.Drawing;
-using DorviRel.DataModel;
 
 namespace DorviRel.Xpo
 {

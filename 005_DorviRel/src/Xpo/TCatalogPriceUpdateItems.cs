@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using System.ComponentModel;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.DB;
-using DevExpress.XtraPrinting;
 
 namespace DorviRel.Xpo
 {

@@ -3,7 +3,6 @@ using System;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.DB;
-using DevExpress.XtraPrinting;
 
 namespace DorviRel.Xpo
 {

@@ -1,7 +1,5 @@
-using DevExpress.Spreadsheet;
 using DevExpress.Xpo;
 using ZalreNor;
-using ZalreNor.Helpers;
 using LINQtoCSV;
 using System;
 using System.Collections.Generic;
@@ -273,5 +271,312 @@ namespace DorviRel.Xpo
         /// list, not an association.
         /// </summary>
         public List<TDraftPoItems> Items { get; set; }
+        string fOrgId;
+        [Size(200)]
+        [Persistent("org_id")]
+        public string OrgId
+        {
+            get { return fOrgId; }
+            set { SetPropertyValue<string>("OrgId", ref fOrgId, value); }
+        }
+        string fSize;
+        [Persistent("size")]
+        public string Size
+        {
+            get { return fSize; }
+            set { SetPropertyValue<string>("Size", ref fSize, value); }
+        }
+        string fCostCode;
+        [Size(50)]
+        [Persistent("cost_code")]
+        public string CostCode
+        {
+            get { return fCostCode; }
+            set { SetPropertyValue<string>("CostCode", ref fCostCode, value); }
+        }
+        string fDescription;
+        [Size(200)]
+        [Persistent("description")]
+        public string Description
+        {
+            get { return fDescription; }
+            set { SetPropertyValue<string>("Description", ref fDescription, value); }
+        }
+        string fMfrName;
+        [Persistent("mfr_name")]
+        public string MfrName
+        {
+            get { return fMfrName; }
+            set { SetPropertyValue<string>("MfrName", ref fMfrName, value); }
+        }
+        string fMfrPartNo;
+        [Persistent("mfr_part_no")]
+        public string MfrPartNo
+        {
+            get { return fMfrPartNo; }
+            set { SetPropertyValue<string>("MfrPartNo", ref fMfrPartNo, value); }
+        }
+        string fStatus;
+        [Size(10)]
+        [Persistent("status")]
+        public string Status
+        {
+            get { return fStatus; }
+            set { SetPropertyValue<string>("Status", ref fStatus, value); }
+        }
+        string fSystemName;
+        [Persistent("system_name")]
+        public string SystemName
+        {
+            get { return fSystemName; }
+            set { SetPropertyValue<string>("SystemName", ref fSystemName, value); }
+        }
+        string fLevelCode;
+        [Persistent("level_code")]
+        public string LevelCode
+        {
+            get { return fLevelCode; }
+            set { SetPropertyValue<string>("LevelCode", ref fLevelCode, value); }
+        }
+        string fPurchStatusCode;
+        [Persistent("purch_status_code")]
+        public string PurchStatusCode
+        {
+            get { return fPurchStatusCode; }
+            set { SetPropertyValue<string>("PurchStatusCode", ref fPurchStatusCode, value); }
+        }
+        string fAdMaterial;
+        [Size(200)]
+        [Persistent("ad_material")]
+        public string AdMaterial
+        {
+            get { return fAdMaterial; }
+            set { SetPropertyValue<string>("AdMaterial", ref fAdMaterial, value); }
+        }
+        string fAdInstallType;
+        [Size(200)]
+        [Persistent("ad_install_type")]
+        public string AdInstallType
+        {
+            get { return fAdInstallType; }
+            set { SetPropertyValue<string>("AdInstallType", ref fAdInstallType, value); }
+        }
+        string fAdSpec;
+        [Size(200)]
+        [Persistent("ad_spec")]
+        public string AdSpec
+        {
+            get { return fAdSpec; }
+            set { SetPropertyValue<string>("AdSpec", ref fAdSpec, value); }
+        }
+        string fAdSource;
+        [Size(200)]
+        [Persistent("ad_source")]
+        public string AdSource
+        {
+            get { return fAdSource; }
+            set { SetPropertyValue<string>("AdSource", ref fAdSource, value); }
+        }
+        string fAdRange;
+        [Size(200)]
+        [Persistent("ad_range")]
+        public string AdRange
+        {
+            get { return fAdRange; }
+            set { SetPropertyValue<string>("AdRange", ref fAdRange, value); }
+        }
+        string fAdFinish;
+        [Size(200)]
+        [Persistent("ad_finish")]
+        public string AdFinish
+        {
+            get { return fAdFinish; }
+            set { SetPropertyValue<string>("AdFinish", ref fAdFinish, value); }
+        }
+        string fCid;
+        [Size(50)]
+        [Persistent("cid")]
+        public string Cid
+        {
+            get { return fCid; }
+            set { SetPropertyValue<string>("Cid", ref fCid, value); }
+        }
+        string fBratenexCode;
+        [Persistent("bratenex_code")]
+        public string BratenexCode
+        {
+            get { return fBratenexCode; }
+            set { SetPropertyValue<string>("BratenexCode", ref fBratenexCode, value); }
+        }
+        bool fIsStraight;
+        [Persistent("is_straight")]
+        public bool IsStraight
+        {
+            get { return fIsStraight; }
+            set { SetPropertyValue<bool>("IsStraight", ref fIsStraight, value); }
+        }
+        string fModelGuid;
+        [Persistent("model_guid")]
+        public string ModelGuid
+        {
+            get { return fModelGuid; }
+            set { SetPropertyValue<string>("ModelGuid", ref fModelGuid, value); }
+        }
+        Double fBasePrice;
+        [Persistent("base_price")]
+        public Double BasePrice
+        {
+            get { return fBasePrice; }
+            set { SetPropertyValue<Double>("BasePrice", ref fBasePrice, value); }
+        }
+        Double fMultiplier;
+        [Persistent("multiplier")]
+        public Double Multiplier
+        {
+            get { return fMultiplier; }
+            set { SetPropertyValue<Double>("Multiplier", ref fMultiplier, value); }
+        }
+        string fPriceSourceName;
+        [Size(200)]
+        [Persistent("price_source_name")]
+        public string PriceSourceName
+        {
+            get { return fPriceSourceName; }
+            set { SetPropertyValue<string>("PriceSourceName", ref fPriceSourceName, value); }
+        }
+        Double fWeight;
+        [Persistent("weight")]
+        public Double Weight
+        {
+            get { return fWeight; }
+            set { SetPropertyValue<Double>("Weight", ref fWeight, value); }
+        }
+        string fLevelName;
+        [Size(200)]
+        [Persistent("level_name")]
+        public string LevelName
+        {
+            get { return fLevelName; }
+            set { SetPropertyValue<string>("LevelName", ref fLevelName, value); }
+        }
+        string fSystemCode;
+        [Persistent("system_code")]
+        public string SystemCode
+        {
+            get { return fSystemCode; }
+            set { SetPropertyValue<string>("SystemCode", ref fSystemCode, value); }
+        }
+        string fArchAbvTag;
+        [Size(200)]
+        [Persistent("arch_abv_tag")]
+        public string ArchAbvTag
+        {
+            get { return fArchAbvTag; }
+            set { SetPropertyValue<string>("ArchAbvTag", ref fArchAbvTag, value); }
+        }
+        string fAltOrgId;
+        [Persistent("alt_org_id")]
+        public string AltOrgId
+        {
+            get { return fAltOrgId; }
+            set { SetPropertyValue<string>("AltOrgId", ref fAltOrgId, value); }
+        }
+        string fMfrOrderNo;
+        [Size(200)]
+        [Persistent("mfr_order_no")]
+        public string MfrOrderNo
+        {
+            get { return fMfrOrderNo; }
+            set { SetPropertyValue<string>("MfrOrderNo", ref fMfrOrderNo, value); }
+        }
+        string fSpecSheet;
+        [Size(200)]
+        [Persistent("spec_sheet")]
+        public string SpecSheet
+        {
+            get { return fSpecSheet; }
+            set { SetPropertyValue<string>("SpecSheet", ref fSpecSheet, value); }
+        }
+        string fImage;
+        [Size(255)]
+        [Persistent("image")]
+        public string Image
+        {
+            get { return fImage; }
+            set { SetPropertyValue<string>("Image", ref fImage, value); }
+        }
+        string fUpc;
+        [Persistent("upc")]
+        public string Upc
+        {
+            get { return fUpc; }
+            set { SetPropertyValue<string>("Upc", ref fUpc, value); }
+        }
+        Double fMfrListPrice;
+        [Persistent("mfr_list_price")]
+        public Double MfrListPrice
+        {
+            get { return fMfrListPrice; }
+            set { SetPropertyValue<Double>("MfrListPrice", ref fMfrListPrice, value); }
+        }
+        string fPriceSheetNo;
+        [Size(200)]
+        [Persistent("price_sheet_no")]
+        public string PriceSheetNo
+        {
+            get { return fPriceSheetNo; }
+            set { SetPropertyValue<string>("PriceSheetNo", ref fPriceSheetNo, value); }
+        }
+        string fPriceSheetName;
+        [Size(200)]
+        [Persistent("price_sheet_name")]
+        public string PriceSheetName
+        {
+            get { return fPriceSheetName; }
+            set { SetPropertyValue<string>("PriceSheetName", ref fPriceSheetName, value); }
+        }
+        string fPriceSheetType;
+        [Size(200)]
+        [Persistent("price_sheet_type")]
+        public string PriceSheetType
+        {
+            get { return fPriceSheetType; }
+            set { SetPropertyValue<string>("PriceSheetType", ref fPriceSheetType, value); }
+        }
+        DateTime fPriceSheetEffectiveDate;
+        [Persistent("price_sheet_effective_date")]
+        public DateTime PriceSheetEffectiveDate
+        {
+            get { return fPriceSheetEffectiveDate; }
+            set { SetPropertyValue<DateTime>("PriceSheetEffectiveDate", ref fPriceSheetEffectiveDate, value); }
+        }
+        string fCostCodeName;
+        [Persistent("cost_code_name")]
+        public string CostCodeName
+        {
+            get { return fCostCodeName; }
+            set { SetPropertyValue<string>("CostCodeName", ref fCostCodeName, value); }
+        }
+        Double fTaxRate;
+        [Persistent("tax_rate")]
+        public Double TaxRate
+        {
+            get { return fTaxRate; }
+            set { SetPropertyValue<Double>("TaxRate", ref fTaxRate, value); }
+        }
+        string fTaxGroupCode;
+        [Persistent("tax_group_code")]
+        public string TaxGroupCode
+        {
+            get { return fTaxGroupCode; }
+            set { SetPropertyValue<string>("TaxGroupCode", ref fTaxGroupCode, value); }
+        }
+        string fPurchStatusName;
+        [Persistent("purch_status_name")]
+        public string PurchStatusName
+        {
+            get { return fPurchStatusName; }
+            set { SetPropertyValue<string>("PurchStatusName", ref fPurchStatusName, value); }
+        }
     }
 }

@@ -1,7 +1,5 @@
 using DevExpress.Xpo;
 using ZalreNor;
-using ZalreNor.Room;
-using DorviRel.Cas;
 
 namespace DorviRel.Xpo
 {

@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using ZalreNor;
-using DorviRel.Cas;
 using System;
 
 namespace DorviRel.Xpo

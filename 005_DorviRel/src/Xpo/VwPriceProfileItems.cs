@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using ZalreNor;
 using System;
-using DorviRel.Cas;
 
 namespace DorviRel.Xpo
 {

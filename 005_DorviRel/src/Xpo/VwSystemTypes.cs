@@ -1,7 +1,5 @@
 using DevExpress.Xpo;
 using ZalreNor;
-using ZalreNor.Controllers;
-using ZalreNor.Helpers;
 using ZalreNor.Models;
 using LINQtoCSV;
 using System;

@@ -438,6 +438,124 @@ namespace DorviRel.Xpo
             set => SetPropertyValue(nameof(SysStatus), ref fSysStatus, value);
         }
 
+        string fBomLevelGuid;
+        [Size(36)]
+        [Persistent("bom_level_guid")]
+        public string BomLevelGuid {
+            get { return fBomLevelGuid; }
+            set { SetPropertyValue<string>(nameof(BomLevelGuid), ref fBomLevelGuid, value); }
+        }
+        string fBomSystemGuid;
+        [Size(36)]
+        [Persistent("bom_system_guid")]
+        public string BomSystemGuid {
+            get { return fBomSystemGuid; }
+            set { SetPropertyValue<string>(nameof(BomSystemGuid), ref fBomSystemGuid, value); }
+        }
+        string fMktSegmentTradeGuid;
+        [Size(36)]
+        [Persistent("mkt_segment_trade_guid")]
+        public string MktSegmentTradeGuid {
+            get { return fMktSegmentTradeGuid; }
+            set { SetPropertyValue<string>(nameof(MktSegmentTradeGuid), ref fMktSegmentTradeGuid, value); }
+        }
+        string fMaterialCostCodeGuid;
+        [Size(36)]
+        [Persistent("material_cost_code_guid")]
+        public string MaterialCostCodeGuid {
+            get { return fMaterialCostCodeGuid; }
+            set { SetPropertyValue<string>(nameof(MaterialCostCodeGuid), ref fMaterialCostCodeGuid, value); }
+        }
+        string fShopCostCodeGuid;
+        [Size(36)]
+        [Persistent("shop_cost_code_guid")]
+        public string ShopCostCodeGuid {
+            get { return fShopCostCodeGuid; }
+            set { SetPropertyValue<string>(nameof(ShopCostCodeGuid), ref fShopCostCodeGuid, value); }
+        }
+        string fShopLaborCrewTypeGuid;
+        [Size(36)]
+        [Persistent("shop_labor_crew_type_guid")]
+        public string ShopLaborCrewTypeGuid {
+            get { return fShopLaborCrewTypeGuid; }
+            set { SetPropertyValue<string>(nameof(ShopLaborCrewTypeGuid), ref fShopLaborCrewTypeGuid, value); }
+        }
+        string fFieldCostCodeGuid;
+        [Size(36)]
+        [Persistent("field_cost_code_guid")]
+        public string FieldCostCodeGuid {
+            get { return fFieldCostCodeGuid; }
+            set { SetPropertyValue<string>(nameof(FieldCostCodeGuid), ref fFieldCostCodeGuid, value); }
+        }
+        string fFieldLaborCrewTypeGuid;
+        [Size(36)]
+        [Persistent("field_labor_crew_type_guid")]
+        public string FieldLaborCrewTypeGuid {
+            get { return fFieldLaborCrewTypeGuid; }
+            set { SetPropertyValue<string>(nameof(FieldLaborCrewTypeGuid), ref fFieldLaborCrewTypeGuid, value); }
+        }
+        string fWorkAreaTypeGuid;
+        [Size(36)]
+        [Persistent("work_area_type_guid")]
+        public string WorkAreaTypeGuid {
+            get { return fWorkAreaTypeGuid; }
+            set { SetPropertyValue<string>(nameof(WorkAreaTypeGuid), ref fWorkAreaTypeGuid, value); }
+        }
+        string fInstallLocationTypeGuid;
+        [Size(36)]
+        [Persistent("install_location_type_guid")]
+        public string InstallLocationTypeGuid {
+            get { return fInstallLocationTypeGuid; }
+            set { SetPropertyValue<string>(nameof(InstallLocationTypeGuid), ref fInstallLocationTypeGuid, value); }
+        }
+        string fUdPercentComplete;
+        [Size(10)]
+        [Persistent("ud_percent_complete")]
+        public string UdPercentComplete {
+            get { return fUdPercentComplete; }
+            set { SetPropertyValue<string>(nameof(UdPercentComplete), ref fUdPercentComplete, value); }
+        }
+        double fUdWeight;
+        [Persistent("ud_weight")]
+        public double UdWeight {
+            get { return fUdWeight; }
+            set { SetPropertyValue<double>(nameof(UdWeight), ref fUdWeight, value); }
+        }
+        string fWeightUom;
+        [Size(25)]
+        [Persistent("weight_uom")]
+        public string WeightUom {
+            get { return fWeightUom; }
+            set { SetPropertyValue<string>(nameof(WeightUom), ref fWeightUom, value); }
+        }
+        string fSourceAppGuid;
+        [Size(36)]
+        [Persistent("source_app_guid")]
+        public string SourceAppGuid {
+            get { return fSourceAppGuid; }
+            set { SetPropertyValue<string>(nameof(SourceAppGuid), ref fSourceAppGuid, value); }
+        }
+        string fSourceWorkOrderId;
+        [Size(36)]
+        [Persistent("source_work_order_id")]
+        public string SourceWorkOrderId {
+            get { return fSourceWorkOrderId; }
+            set { SetPropertyValue<string>(nameof(SourceWorkOrderId), ref fSourceWorkOrderId, value); }
+        }
+        string fSourceWorkOrderUrl;
+        [Size(250)]
+        [Persistent("source_work_order_url")]
+        public string SourceWorkOrderUrl {
+            get { return fSourceWorkOrderUrl; }
+            set { SetPropertyValue<string>(nameof(SourceWorkOrderUrl), ref fSourceWorkOrderUrl, value); }
+        }
+        string fVdcUploadGuid;
+        [Size(36)]
+        [Persistent("vdc_upload_guid")]
+        public string VdcUploadGuid {
+            get { return fVdcUploadGuid; }
+            set { SetPropertyValue<string>(nameof(VdcUploadGuid), ref fVdcUploadGuid, value); }
+        }
     }
 
     /// <summary>

@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+
+namespace ZalreNor.Models
+{
+    /// <summary>
+    /// Holds the next requisition number.
+    /// </summary>
+    public class REQNumber
+    {
+        [JsonProperty("req")]
+        public string req { get; set; }
+    }
+}

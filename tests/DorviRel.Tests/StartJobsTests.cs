@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DorviRel.Dialogs;
+using DorviRel.Models;
+using DorviRel.Services;
+using DorviRel.Utils;
+using Xunit;
+using ZalreNor;
+
+namespace DorviRel.Tests
+{
+    /// <summary>
+    /// The jobs of every start (sign-in, connect, version check, user sync, labor access) against MariaDB and the
+    /// API stand-in (stubs/ApiServer, running on 127.0.0.1:5181; user alice / alice-pass of its data.json).
+    /// </summary>
+    public class StartJobsTests
+    {
+        const string Alice = "227f0770-944c-42ea-b719-8443446fade6", Bob = "5e7531cb-2b52-443f-b17a-502cbd8bc4bc";
+
+        public StartJobsTests()
+        {
+            Db.Connect();
+            StateService.User = new CurrentUserInformation { Username = "alice", Password = "alice-pass", UserGuid = Alice, ApiToken = "8ac955d2-46c3-4fc7-85be-eaadbaaa444d" };
+            StateService.ApiClient = new ZalreNorClient("alice", "alice-pass");
+            Constants.CONFIG_DIR = Path.Combine(Path.GetTempPath(), "dorvirel-tests-" + Guid.NewGuid().ToString("N")) + "/";
+            Directory.CreateDirectory(Constants.CONFIG_DIR);
+        }
+
+        /// <summary>Runs the action while closing the message boxes it opens; returns their captions.</summary>
+        static List<string> ClosingMessageBoxes(Action action)
+        {
+            var captions = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        captions.Add(box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
+        }
+
+        static T Wait<T>(Task<T> task)
+        {
+            while (!task.IsCompleted) { Application.DoEvents(); Thread.Sleep(20); }
+            return task.Result;
+        }
+
+        static void SignIn(LoginWindow window, string user, string password)
+        {
+            T Field<T>(string name) => (T)typeof(LoginWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+            Field<DevExpress.XtraEditors.TextEdit>("txtUsername").EditValue = user;
+            Field<DevExpress.XtraEditors.TextEdit>("txtPassword").EditValue = password;
+            typeof(LoginWindow).GetMethod("btnLogin_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { null, EventArgs.Empty });
+        }
+
+        static Shell NewShell() => new Shell();
+
+        [Fact]
+        public void SignInWritesSettingsThatSetupReadsAndConnectsWith()
+        {
+            StateService.User = null;
+            using (var window = new LoginWindow())
+                ClosingMessageBoxes(() => SignIn(window, "alice", "alice-pass"));
+            Assert.True(File.Exists(Constants.CONFIG_DIR + "settings.cfg"));
+
+            StateService.User = null;
+            Constants.DB_NAME = Constants.DB_USERNAME = Constants.DB_PASSWORD = string.Empty;
+            HelperFunctions.Setup();
+            Assert.Equal("8ac955d2-46c3-4fc7-85be-eaadbaaa444d", StateService.User.ApiToken);
+            Assert.Equal("dorvirel", Constants.DB_NAME);
+            Assert.Equal("3.7.7", new DevExpress.Xpo.XPQuery<Xpo.Settings>(new DevExpress.Xpo.UnitOfWork()).First(x => x.Key == "version").Value);
+        }
+
+        [Fact]
+        public void AWrongPasswordGivesNoSubscriptions()
+        {
+            using (var window = new LoginWindow())
+                Assert.Equal(new[] { "" }, ClosingMessageBoxes(() => SignIn(window, "alice", "wrong")));
+            Assert.Null(StateService.ApiClient);
+            Assert.False(File.Exists(Constants.CONFIG_DIR + "settings.cfg"));
+        }
+
+        [Theory]
+        [InlineData("3.7.7", true, 0)]
+        [InlineData("3.7.8", false, 1)]
+        public void VersionCheckPassesOnEqualAndStopsOnANewerDatabase(string dbVersion, bool match, int messages)
+        {
+            try
+            {
+                Db.Scalar("UPDATE settings SET value = @v WHERE `key` = 'version'", ("@v", dbVersion));
+                var shell = NewShell();
+                bool result = false;
+                Assert.Equal(messages, ClosingMessageBoxes(() => result = Wait(shell.IsVersionMatch())).Count);
+                Assert.Equal(match, result);
+            }
+            finally { Db.Scalar("UPDATE settings SET value = '3.7.7' WHERE `key` = 'version'"); }
+        }
+
+        [Fact]
+        public void VersionCheckRunsTheUpgradeScriptOfAnOlderDatabase()
+        {
+            try
+            {
+                Db.Scalar("UPDATE settings SET value = '3.7.6' WHERE `key` = 'version'");
+                var shell = NewShell();
+                bool result = false;
+                Assert.Equal(new[] { "Information" }, ClosingMessageBoxes(() => result = Wait(shell.IsVersionMatch())));
+                Assert.True(result);
+                Assert.Equal("3.7.7", Db.Scalar("SELECT value FROM settings WHERE `key` = 'version'"));
+            }
+            finally { Db.Scalar("UPDATE settings SET value = '3.7.7' WHERE `key` = 'version'"); }
+        }
+
+        [Fact]
+        public void HandleUsersAddsTheMissingUsersAndTheDefaultAdmin()
+        {
+            Db.Scalar("DELETE FROM user_roles WHERE role_guid IN (SELECT id FROM roles WHERE code = 'ADMIN')");
+            Db.Scalar("DELETE FROM users WHERE id IN (@a, @b)", ("@a", Alice), ("@b", Bob));
+
+            HelperFunctions.HandleUsers();
+            var deadline = DateTime.Now.AddSeconds(30);
+            while (Db.Scalar("SELECT user_guid FROM user_roles WHERE role_guid IN (SELECT id FROM roles WHERE code = 'ADMIN')") == null && DateTime.Now < deadline)
+            {
+                Application.DoEvents();
+                Thread.Sleep(100);
+            }
+
+            Assert.Equal(Alice, Db.Scalar("SELECT user_guid FROM user_roles WHERE role_guid IN (SELECT id FROM roles WHERE code = 'ADMIN')"));
+            Assert.Equal("Baker, Bob", Db.Scalar("SELECT last_name FROM users WHERE id = @b", ("@b", Bob)));
+        }
+
+        [Fact]
+        public void WithoutALaborSubscriptionTheLaborColumnsGroupIsHidden()
+        {
+            var shell = NewShell();
+            var group = (DevExpress.XtraBars.Navigation.AccordionControlElement)typeof(Shell).GetField("LaborColumnsAccGroup", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shell);
+            Assert.False(group.Visible);
+        }
+    }
+}
