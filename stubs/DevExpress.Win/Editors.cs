@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors
 		public Size SvgImageSize { get; set; }
 		public ImageAlignToText ImageToTextAlignment { get; set; }
 		public int ImageToTextIndent { get; set; }
-		public bool AllowGlyphSkinning { get; set; }
+		public DefaultBoolean AllowGlyphSkinning { get; set; }
 		public ImageLocation Location { get; set; }
 		public int ImageIndex { get; set; } = -1;
 		public Padding Padding { get; set; }
@@ -34,7 +34,7 @@ namespace DevExpress.XtraEditors
 		public string ToolTipTitle { get; set; }
 		public ToolTipIconType ToolTipIconType { get; set; }
 		public ToolTipController ToolTipController { get; set; }
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		protected override void OnCreateControl()
 		{
 			Appearance.ApplyTo(this);
@@ -54,7 +54,7 @@ namespace DevExpress.XtraEditors
 		public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; } }
 		LabelAutoSizeMode autoSizeMode;
 		public ImageAlignToText ImageAlignToText { get; set; }
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		protected override void OnCreateControl()
 		{
 			Appearance.ApplyTo(this);
@@ -186,7 +186,7 @@ namespace DevExpress.XtraEditors
 		}
 		protected RepositoryItemTextEdit PropertiesCore { get; }
 		public RepositoryItemTextEdit Properties => PropertiesCore;
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 		public event ChangingEventHandler EditValueChanging;
 
@@ -251,7 +251,7 @@ namespace DevExpress.XtraEditors
 		bool setting;
 		public DateEdit() { Format = DateTimePickerFormat.Short; }
 		public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 		public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
 		public object EditValue
@@ -261,7 +261,13 @@ namespace DevExpress.XtraEditors
 			{
 				if (Equals(editValue, value)) return;
 				editValue = value;
-				if (value is DateTime d && d >= MinDate && d <= MaxDate) { setting = true; try { Value = d; } finally { setting = false; } }
+				setting = true;
+				try
+				{
+					if (value is DateTime d && d >= MinDate && d <= MaxDate) { Value = d; ShowFormat(); }
+					else { Format = DateTimePickerFormat.Custom; CustomFormat = " "; }
+				}
+				finally { setting = false; }
 				RaiseChanged();
 			}
 		}
@@ -271,12 +277,18 @@ namespace DevExpress.XtraEditors
 			base.OnValueChanged(e);
 			if (setting) return;
 			editValue = Value;
+			ShowFormat();
 			RaiseChanged();
 		}
-		protected override void OnCreateControl()
+		void ShowFormat()
 		{
 			var fmt = Properties.DisplayFormat.FormatString;
 			if (!string.IsNullOrEmpty(fmt) && fmt.Length > 1) { Format = DateTimePickerFormat.Custom; CustomFormat = fmt; }
+			else Format = DateTimePickerFormat.Short;
+		}
+		protected override void OnCreateControl()
+		{
+			if (editValue is DateTime d && d >= MinDate && d <= MaxDate) ShowFormat(); else { Format = DateTimePickerFormat.Custom; CustomFormat = " "; }
 			Enabled = Enabled && !Properties.ReadOnly;
 			base.OnCreateControl();
 		}
@@ -291,7 +303,7 @@ namespace DevExpress.XtraEditors
 		}
 		public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
 		public bool AutoSizeInLayoutControl { get; set; }
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 		public override string Text
 		{
@@ -318,7 +330,7 @@ namespace DevExpress.XtraEditors
 			Properties.Items.Changed += (s, e) => { Items.Clear(); foreach (var i in Properties.Items) Items.Add(i); };
 		}
 		public RepositoryItemComboBox Properties { get; } = new RepositoryItemComboBox();
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 		public object EditValue
 		{
@@ -352,16 +364,17 @@ namespace DevExpress.XtraEditors
 			public override string ToString() => Text;
 		}
 		object editValue;
-		bool filling;
+		bool filling, stale = true;
+		/// <summary>The list is read when first needed (shown, dropped down, EditValue set), so a data source is not loaded while the form is built.</summary>
 		protected LookUpEditBase(RepositoryItemLookUpEditBase properties)
 		{
 			PropertiesCore = properties;
 			DropDownStyle = ComboBoxStyle.DropDownList;
-			properties.PropertiesChanged += (s, e) => FillItems();
-			FillItems();
+			properties.PropertiesChanged += (s, e) => { stale = true; if (IsHandleCreated) FillItems(); };
 		}
+		void EnsureItems() { if (stale) FillItems(); }
 		protected RepositoryItemLookUpEditBase PropertiesCore { get; }
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
 
 		public object EditValue
@@ -371,12 +384,13 @@ namespace DevExpress.XtraEditors
 			{
 				if (Equals(editValue, value)) return;
 				editValue = value;
+				EnsureItems();
 				SelectCurrent();
 				OnEditValueChanged();
 			}
 		}
 		/// <summary>The data-source row whose ValueMember equals EditValue.</summary>
-		public object GetSelectedDataRow() => SelectedItem is Entry en ? en.Row : PropertiesCore.GetRowByKeyValue(editValue);
+		public object GetSelectedDataRow() { EnsureItems(); return SelectedItem is Entry en ? en.Row : PropertiesCore.GetRowByKeyValue(editValue); }
 		public object GetColumnValue(string fieldName) => DataPath.GetValue(GetSelectedDataRow(), fieldName);
 
 		protected virtual void OnEditValueChanged()
@@ -387,6 +401,7 @@ namespace DevExpress.XtraEditors
 		void FillItems()
 		{
 			filling = true;
+			stale = false;
 			try
 			{
 				BeginUpdate();
@@ -419,6 +434,8 @@ namespace DevExpress.XtraEditors
 			editValue = en.Value;
 			OnEditValueChanged();
 		}
+		protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); EnsureItems(); }
+		protected override void OnDropDown(EventArgs e) { EnsureItems(); base.OnDropDown(e); }
 		protected override void OnCreateControl()
 		{
 			Enabled = Enabled && !PropertiesCore.ReadOnly;
@@ -444,7 +461,7 @@ namespace DevExpress.XtraEditors
 			Properties.PropertiesChanged += (s, e) => Build();
 		}
 		public RepositoryItemRadioGroup Properties { get; } = new RepositoryItemRadioGroup();
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		public event EventHandler SelectedIndexChanged;
 		public event EventHandler EditValueChanged;
 		public int SelectedIndex
@@ -485,11 +502,14 @@ namespace DevExpress.XtraEditors
 		{
 			int n = Controls.Count;
 			if (n == 0) return;
-			int w = Math.Max(1, (ClientSize.Width - Padding.Horizontal) / n);
+			// one column when asked for, or when the items do not fit side by side but fit one under another
+			bool vertical = Properties.Columns == 1 || Properties.Columns == 0 && ClientSize.Width / n < 110 && ClientSize.Height >= n * 20;
+			int w = Math.Max(1, (ClientSize.Width - Padding.Horizontal) / n), h = Math.Max(1, (ClientSize.Height - Padding.Vertical) / n);
 			for (int i = 0; i < n; i++)
 			{
 				var c = Controls[i];
-				c.Location = new Point(Padding.Left + i * w, Math.Max(0, (ClientSize.Height - c.Height) / 2));
+				c.Location = vertical ? new Point(Padding.Left, Padding.Top + i * h + Math.Max(0, (h - c.Height) / 2))
+					: new Point(Padding.Left + i * w, Math.Max(0, (ClientSize.Height - c.Height) / 2));
 			}
 		}
 		protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutItems(); }

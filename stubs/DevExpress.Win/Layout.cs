@@ -76,7 +76,7 @@ namespace DevExpress.XtraLayout
 
 	/// <summary>Places each item's control at the item's designed rectangle; when the control is resized, the spans not
 	/// covered by small (fixed) items take up the difference, so grids and group boxes stretch and editors keep their height.</summary>
-	public partial class LayoutControl : Panel, ISupportInitialize
+	public partial class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
 	{
 		const int FixedHeight = 50, FixedWidth = 120;
 		public LayoutControlGroup Root { get; set; }

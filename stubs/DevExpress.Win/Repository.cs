@@ -324,7 +324,7 @@ namespace DevExpress.XtraEditors
 	public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
 	/// <summary>Reads values along a property path ("Organization.CinxOrgId") from objects, DataRowViews or DataRows.</summary>
-	public static class DataPath
+	public static partial class DataPath
 	{
 		public static object GetValue(object row, string path)
 		{
@@ -404,7 +404,7 @@ namespace DevExpress.XtraEditors
 	{
 		public FormIconOptions IconOptions { get; } = new FormIconOptions();
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
-		public StyleController StyleController { get; set; }
+		public IStyleController StyleController { get; set; }
 		protected override void OnLoad(EventArgs e)
 		{
 			if (IconOptions.Icon != null) Icon = IconOptions.Icon;
@@ -424,7 +424,9 @@ namespace DevExpress.XtraEditors
 		}
 	}
 
-	public partial class StyleController : Component
+	public interface IStyleController { }
+
+	public partial class StyleController : Component, IStyleController
 	{
 		public StyleController() { }
 		public StyleController(IContainer container) { container?.Add(this); }

@@ -114,14 +114,21 @@ namespace DevExpress.Utils
 	[Serializable]
 	public partial class ImageCollectionStreamer { }
 
+	/// <summary>The images of an ImageCollection; key names may be given for images the (placeholder) stream did not hold.</summary>
+	public partial class ImageCollectionImages : List<Image>
+	{
+		readonly Dictionary<int, string> keys = new Dictionary<int, string>();
+		public void SetKeyName(int index, string name) { keys[index] = name; }
+		public Image this[string key] { get { foreach (var k in keys) if (k.Value == key && k.Key < Count) return this[k.Key]; return null; } }
+	}
+
 	public partial class ImageCollection : Component, ISupportInitialize
 	{
 		public ImageCollection() { }
 		public ImageCollection(IContainer container) { container?.Add(this); }
 		public ImageCollectionStreamer ImageStream { get; set; }
-		public ImageList.ImageCollection Images => list.Images;
-		readonly ImageList list = new ImageList();
-		public Size ImageSize { get => list.ImageSize; set => list.ImageSize = value; }
+		public ImageCollectionImages Images { get; } = new ImageCollectionImages();
+		public Size ImageSize { get; set; } = new Size(16, 16);
 		public void BeginInit() { }
 		public void EndInit() { }
 	}

@@ -71,7 +71,7 @@ namespace DorviRel.Dialogs
             // The stored procedure is expected to return the user id in column 0 and the first
             // name in column 1; only these two fields are filled, so the other grid columns stay
             // at their defaults.
-            SelectStatementResult rec = _uow.ExecuteQuery("CALL users_not_in_project_sp(@projectId)", new[] { "projectId" }, new object[] { _projectId });
+            SelectedData rec = _uow.ExecuteQuery("CALL users_not_in_project_sp(@projectId)", new[] { "projectId" }, new object[] { _projectId });
             foreach (SelectStatementResultRow _usr in rec.ResultSet[0].Rows)
             {
                 Users usr = new Users()

@@ -1,3 +1,4 @@
+using DevExpress.XtraSplashScreen;
 using System.Windows.Forms;
 
 namespace DorviRel.Dialogs
@@ -9,37 +10,20 @@ namespace DorviRel.Dialogs
     /// </summary>
     public static class DialogHelpers
     {
-        private static Utils.WaitInformation _waitForm;
-
         public static void ShowWaitInformation(string message, Form owner)
         {
-            if (_waitForm == null)
-            {
-                _waitForm = new Utils.WaitInformation();
-                // A form that is not shown yet (the shell while it is being built) cannot own it.
-                if (owner != null && owner.Visible)
-                    _waitForm.Show(owner);
-                else
-                    _waitForm.Show();
-            }
-            SetWaitInformationMessage(message);
+            SplashScreenManager.ShowForm(owner, typeof(Utils.WaitInformation), true, true, false);
+            SplashScreenManager.SetWaitFormDescription(message);
         }
 
         public static void SetWaitInformationMessage(string message)
         {
-            if (_waitForm == null)
-                return;
-            _waitForm.SetDescription(message);
-            // Painted now, because the caller keeps the UI thread busy until it closes the form.
-            _waitForm.Refresh();
+            SplashScreenManager.SetWaitFormDescription(message);
         }
 
         public static void CloseWaitInformation()
         {
-            if (_waitForm == null)
-                return;
-            _waitForm.Close();
-            _waitForm = null;
+            SplashScreenManager.CloseForm(false);
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using VendorSettings = DorviRel.Models.VendorSettings;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;

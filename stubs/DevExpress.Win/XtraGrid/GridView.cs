@@ -65,7 +65,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		readonly Dictionary<string, ExpressionEvaluator> evaluators = new Dictionary<string, ExpressionEvaluator>();
 		DataGridView hooked;
 		object newRow;
-		int newRowIndex = -1, busy, focusedHandle = GridControl.InvalidRowHandle;
+		int newRowIndex = -1, editRowIndex = -1, busy, focusedHandle = GridControl.InvalidRowHandle;
 		bool rowsValid, autoColumns, populating, building, suppressList, syncPending, rowDirty, syncingFocus;
 		GridColumn focusedColumn;
 		ToolStripDropDown popup;
@@ -220,10 +220,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 		void EnsureRows()
 		{
 			if (rowsValid || GridControl == null) return;
-			rowsValid = true;
 			if (list == null) SetList(ResolveList(GridControl.DataSource, GridControl.DataMember));
 			rowsValid = true;
 			if (newRow != null) CommitNewRow();
+			rowDirty = false;
+			editRowIndex = -1;
 			rows.Clear();
 			if (list != null)
 			{
@@ -277,10 +278,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			try
 			{
 				if (g.IsCurrentCellInEditMode) g.CancelEdit();
-				bool allowNew = AllowNewRow && g.ColumnCount > 0;
-				if (!allowNew && g.AllowUserToAddRows) g.AllowUserToAddRows = false;
-				g.RowCount = g.ColumnCount == 0 ? 0 : rows.Count + (allowNew ? 1 : 0);
-				if (allowNew && !g.AllowUserToAddRows) g.AllowUserToAddRows = true;
+				g.RowCount = g.ColumnCount == 0 ? 0 : rows.Count + (AllowNewRow ? 1 : 0);
 				if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
 			}
 			catch (InvalidOperationException) { }
@@ -325,7 +323,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 			{
 				if (g.IsCurrentCellInEditMode) g.CancelEdit();
 				g.RowCount = 0;
-				g.AllowUserToAddRows = false;
 				g.Columns.Clear();
 				if (CheckBoxMode) g.Columns.Add(new DataGridViewCheckBoxColumn { Name = SelectorName, HeaderText = "", Width = 30, SortMode = DataGridViewColumnSortMode.NotSortable, Resizable = DataGridViewTriState.False });
 				foreach (var c in VisibleColumns)
@@ -341,7 +338,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 					dc.Tag = c;
 					dc.SortMode = DataGridViewColumnSortMode.NotSortable;
 					dc.ReadOnly = !CanEdit(c) || c.ColumnEdit is RepositoryItemButtonEdit;
-					if (!check && pd != null && t != null) dc.ValueType = t;
+					if (!check) dc.ValueType = typeof(string);
 					dc.DefaultCellStyle.Alignment = Align(c.AppearanceCell.TextOptions.HAlignment);
 					dc.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment);
 					if (c.AppearanceCell.Options.UseBackColor) dc.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
@@ -440,6 +437,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (v == null || v == DBNull.Value || (v is string e && e.Length == 0 && u != typeof(string)))
 				return t.IsValueType && Nullable.GetUnderlyingType(t) == null && u != typeof(object) ? Activator.CreateInstance(t) : null;
 			if (u.IsInstanceOfType(v)) return v;
+			if (v is string text && (u == typeof(decimal) || (u.IsPrimitive && u != typeof(bool) && u != typeof(char))))
+				return Convert.ChangeType(decimal.Parse(text.Trim().TrimEnd('%'), NumberStyles.Any, CultureInfo.CurrentCulture), u, CultureInfo.CurrentCulture);
 			try
 			{
 				if (u == typeof(bool)) return ToBool(v);
@@ -451,7 +450,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 			catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
 			{
 				var conv = TypeDescriptor.GetConverter(u);
-				return conv.CanConvertFrom(v.GetType()) ? conv.ConvertFrom(v) : v;
+				if (conv.CanConvertFrom(v.GetType())) return conv.ConvertFrom(null, CultureInfo.CurrentCulture, v);
+				throw;
 			}
 		}
 
@@ -470,9 +470,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		int IndexOfHandle(int h)
 		{
 			if (h >= 0 && h < rows.Count) return h;
-			var g = Dgv;
-			if (h != GridControl.NewItemRowHandle || g == null) return -1;
-			return newRowIndex >= 0 ? newRowIndex : g.NewRowIndex;
+			return h == GridControl.NewItemRowHandle && AllowNewRow ? rows.Count : -1;
 		}
 
 		public int RowCount { get { EnsureRows(); return rows.Count; } }
@@ -592,7 +590,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			var g = Dgv;
 			if (g != null && g.IsCurrentCellInEditMode) g.EndEdit();
-			return PostRow(IndexOfHandle(FocusedRowHandle));
+			return PostRow(editRowIndex >= 0 ? editRowIndex : IndexOfHandle(FocusedRowHandle));
 		}
 
 		bool ValidRow(int index)
@@ -615,6 +613,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (!rowDirty) return true;
 			if (!ValidRow(index)) return false;
 			rowDirty = false;
+			editRowIndex = -1;
 			var row = RowAtIndex(index);
 			if (row == null) return true;
 			int h = HandleOfIndex(index);
@@ -638,7 +637,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			var row = newRow;
 			newRow = null;
-			newRowIndex = -1;
+			newRowIndex = editRowIndex = -1;
 			rowDirty = false;
 			if (row == null || list == null) return;
 			int i = list.IndexOf(row);
@@ -771,18 +770,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 			g.CellValueNeeded += OnCellValueNeeded;
 			g.CellValuePushed += OnCellValuePushed;
 			g.CellFormatting += OnCellFormatting;
-			g.CellParsing += OnCellParsing;
 			g.CellPainting += OnCellPainting;
 			g.CellClick += OnCellClick;
 			g.CellBeginEdit += OnCellBeginEdit;
 			g.CellValidating += OnCellValidating;
 			g.CurrentCellChanged += OnCurrentCellChanged;
 			g.CurrentCellDirtyStateChanged += (s, e) => { if (Dgv != null && g.CurrentCell is DataGridViewCheckBoxCell && g.IsCurrentCellDirty) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-			g.RowValidating += (s, e) => { if (Dgv != null && !building && !syncingFocus) Busy(() => e.Cancel = !ValidRow(e.RowIndex)); };
-			g.RowValidated += (s, e) => { if (Dgv != null && !building && !syncingFocus) Busy(() => PostRow(e.RowIndex)); };
-			g.CancelRowEdit += (s, e) => { if (Dgv != null && newRow != null) CancelNewRow(); };
-			g.DataError += OnDataError;
-			g.KeyDown += (s, e) => { if (Dgv != null) KeyDown?.Invoke(this, e); };
+			g.CellContentClick += (s, e) => { if (Dgv != null && e.RowIndex >= 0 && g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && g.IsCurrentCellInEditMode) g.EndEdit(); };
+			g.DataError += (s, e) => e.ThrowException = false;
+			g.KeyDown += (s, e) =>
+			{
+				if (Dgv == null) return;
+				if (e.KeyCode == Keys.Escape && newRow != null && !g.IsCurrentCellInEditMode) CancelNewRow();
+				KeyDown?.Invoke(this, e);
+			};
 			g.ColumnWidthChanged += (s, e) => { if (Dgv != null && !building && e.Column.Tag is GridColumn c) c.SetLayout(c.Visible, c.VisibleIndex, e.Column.Width); };
 			g.ColumnDisplayIndexChanged += (s, e) => { if (Dgv != null && !building) SyncVisibleIndexes(); };
 			g.Scroll += (s, e) => { if (Dgv != null) GridControl.Footer.Invalidate(); };
@@ -804,7 +805,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (row == null) return;
 			if (IsSelectorColumn(e.ColumnIndex)) { e.Value = IsChecked(row); return; }
 			var v = GetValue(row, ColumnAt(e.ColumnIndex));
-			e.Value = v == DBNull.Value ? null : v;
+			e.Value = v == null || v == DBNull.Value ? null : Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? v : Convert.ToString(v, CultureInfo.CurrentCulture);
 		}
 
 		void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
@@ -819,6 +820,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 				var c = ColumnAt(e.ColumnIndex);
 				if (c == null) return;
 				rowDirty = true;
+				editRowIndex = e.RowIndex;
 				SetRowCellValue(h, c, e.Value);
 			});
 		}
@@ -830,22 +832,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (c == null || row == null) return;
 			int h = HandleOfIndex(e.RowIndex);
 			var item = EffectiveItem(h, c, false);
+			var value = GetValue(row, c);
 			if (IsButtonItem(item)) { e.Value = ButtonText((RepositoryItemButtonEdit)item, c); e.FormattingApplied = true; }
-			else if (item is RepositoryItemLookUpEditBase lu) { e.Value = lu.GetDisplayText(e.Value); e.FormattingApplied = true; }
-			else if (c.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(c.DisplayFormat.FormatString) && !(e.Value is bool))
-			{ e.Value = c.DisplayFormat.GetDisplayText(e.Value); e.FormattingApplied = true; }
-			var app = CellAppearance(h, row, c, GetValue(row, c));
+			else if (item is RepositoryItemLookUpEditBase lu) { e.Value = lu.GetDisplayText(value); e.FormattingApplied = true; }
+			else if (c.DisplayFormat.FormatType != FormatType.None && !string.IsNullOrEmpty(c.DisplayFormat.FormatString) && !(value is bool))
+			{ e.Value = c.DisplayFormat.GetDisplayText(value); e.FormattingApplied = true; }
+			var app = CellAppearance(h, row, c, value);
 			if (!app.BackColor.IsEmpty) e.CellStyle.BackColor = app.BackColor;
 			if (!app.ForeColor.IsEmpty) e.CellStyle.ForeColor = app.ForeColor;
 			if (app.HasFont) e.CellStyle.Font = app.Font;
-		}
-
-		void OnCellParsing(object sender, DataGridViewCellParsingEventArgs e)
-		{
-			var t = e.DesiredType;
-			if (!(e.Value is string s) || t == null || !(t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(int) || t == typeof(long) || t == typeof(short))) return;
-			s = s.Trim().TrimEnd('%');
-			if (decimal.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out var d)) { e.Value = Convert.ChangeType(d, t); e.ParsingApplied = true; }
 		}
 
 		void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -874,7 +869,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 				return;
 			}
 			var c = ColumnAt(e.ColumnIndex);
-			if (c == null || (RowAtIndex(e.RowIndex) == null && e.RowIndex != g.NewRowIndex)) return;
+			if (c == null || (RowAtIndex(e.RowIndex) == null && e.RowIndex != rows.Count)) return;
 			int h = HandleOfIndex(e.RowIndex);
 			var item = EffectiveItem(h, c, false);
 			if (IsButtonItem(item) && RowAtIndex(e.RowIndex) != null) { var be = (RepositoryItemButtonEdit)item; be.RaiseButtonClick(this, be.Buttons.FirstOrDefault(b => b.Visible)); return; }
@@ -898,36 +893,45 @@ namespace DevExpress.XtraGrid.Views.Grid
 			else if (IsButtonItem(item)) e.Cancel = true;
 		}
 
+		/// <summary>Converts the edited text to the field's type and raises ValidatingEditor; a bad value keeps the editor open.</summary>
 		void OnCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
 		{
 			var g = Dgv;
-			if (g == null || ValidatingEditor == null || !g.IsCurrentCellInEditMode || ColumnAt(e.ColumnIndex) == null) return;
-			var a = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
-			ValidatingEditor(this, a);
-			if (a.Valid) return;
-			var x = new InvalidValueExceptionEventArgs(a.ErrorText ?? "Invalid value", null, a.Value);
+			var c = ColumnAt(e.ColumnIndex);
+			if (g == null || c == null || !g.IsCurrentCellInEditMode) return;
+			object value = e.FormattedValue;
+			string error = null;
+			var pd = Prop(c.FieldName);
+			if (pd != null && !(g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+				try { value = ConvertValue(value, pd.PropertyType); } catch (Exception ex) { error = ex.Message; }
+			if (error == null && ValidatingEditor != null)
+			{
+				var a = new BaseContainerValidateEditorEventArgs(value);
+				ValidatingEditor(this, a);
+				if (!a.Valid) error = a.ErrorText ?? "Invalid value";
+			}
+			if (error == null) return;
+			var x = new InvalidValueExceptionEventArgs(error, null, value);
 			InvalidValueException?.Invoke(this, x);
 			if (x.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(x.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-			e.Cancel = x.ExceptionMode != ExceptionMode.Ignore;
+			if (x.ExceptionMode == ExceptionMode.Ignore) g.CancelEdit();
+			else e.Cancel = true;
 		}
 
-		void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
-		{
-			e.ThrowException = false;
-			if ((e.Context & (DataGridViewDataErrorContexts.Parsing | DataGridViewDataErrorContexts.Commit)) == 0 || Dgv == null) return;
-			var x = new InvalidValueExceptionEventArgs(e.Exception?.Message ?? "Invalid value", e.Exception, Dgv.CurrentCell?.EditedFormattedValue);
-			InvalidValueException?.Invoke(this, x);
-			if (x.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(x.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-			if (x.ExceptionMode == ExceptionMode.Ignore) Dgv.CancelEdit();
-			e.Cancel = x.ExceptionMode != ExceptionMode.Ignore;
-		}
-
+		/// <summary>Leaving an edited row validates and posts it (ValidateRow, RowUpdated); an invalid row keeps the focus.</summary>
 		void OnCurrentCellChanged(object sender, EventArgs e)
 		{
 			var g = Dgv;
 			if (g == null || syncingFocus || building) return;
 			var cell = g.CurrentCell;
 			if (cell == null) return;
+			if (rowDirty && editRowIndex >= 0 && cell.RowIndex != editRowIndex)
+			{
+				int back = editRowIndex;
+				bool ok = true;
+				Busy(() => ok = PostRow(back));
+				if (!ok) { g.BeginInvoke((Action)(() => MoveFocus(HandleOfIndex(back), focusedColumn))); return; }
+			}
 			SetFocused(HandleOfIndex(cell.RowIndex), ColumnAt(cell.ColumnIndex) ?? focusedColumn);
 		}
 
@@ -936,13 +940,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			var row = RowAtIndex(index);
 			var g = Dgv;
-			if (row != null || g == null || index != g.NewRowIndex || !AllowNewRow) return row;
+			if (row != null || g == null || index != rows.Count || !AllowNewRow) return row;
 			Busy(() =>
 			{
 				suppressList = true;
 				try { newRow = ((IBindingList)list).AddNew(); }
 				finally { suppressList = false; }
-				newRowIndex = index;
+				newRowIndex = editRowIndex = index;
 				rowDirty = true;
 				focusedHandle = GridControl.NewItemRowHandle;
 				InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
@@ -969,47 +973,87 @@ namespace DevExpress.XtraGrid.Views.Grid
 		#endregion
 
 		#region print preview, layout
+		/// <summary>A print preview of the visible rows; without an installed printer the same pages are shown as images.</summary>
 		public override void ShowPrintPreview()
 		{
-			using (var doc = CreatePrintDocument())
-			using (var dlg = new PrintPreviewDialog { Document = doc, Width = 1000, Height = 700 })
-				dlg.ShowDialog(GridControl?.FindForm());
+			var owner = GridControl?.FindForm();
+			bool hasPrinter;
+			try { hasPrinter = PrinterSettings.InstalledPrinters.Count > 0; }
+			catch (Exception) { hasPrinter = false; } // no print system at all
+			if (hasPrinter)
+			{
+				using (var doc = CreatePrintDocument())
+				using (var dlg = new PrintPreviewDialog { Document = doc, Width = 1000, Height = 700 })
+					dlg.ShowDialog(owner);
+				return;
+			}
+			var pages = RenderPages();
+			using (var f = new Form { Text = "Print Preview", Width = 1000, Height = 750, StartPosition = FormStartPosition.CenterParent })
+			{
+				var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+				foreach (var p in pages) panel.Controls.Add(new PictureBox { Image = p, Size = p.Size, Margin = new Padding(10) });
+				f.Controls.Add(panel);
+				f.ShowDialog(owner);
+			}
+			foreach (var p in pages) p.Dispose();
 		}
 
-		/// <summary>A document printing the visible columns of the rows (header, rows, summaries), scaled to the page width.</summary>
 		internal PrintDocument CreatePrintDocument()
 		{
-			EnsureRows();
-			var cols = VisibleColumns.Where(c => !IsButtonItem(c.ColumnEdit)).ToList();
 			var doc = new PrintDocument { DocumentName = string.IsNullOrEmpty(Name) ? "Grid" : Name };
-			doc.DefaultPageSettings.Landscape = cols.Sum(c => c.Width) > 750;
-			int next = 0;
-			doc.BeginPrint += (s, e) => next = 0;
-			doc.PrintPage += (s, e) =>
+			Func<Graphics, Rectangle, bool> page = null;
+			doc.BeginPrint += (s, e) => page = PagePrinter(out _);
+			doc.QueryPageSettings += (s, e) => e.PageSettings.Landscape = PrintLandscape;
+			doc.PrintPage += (s, e) => e.HasMorePages = page(e.Graphics, e.MarginBounds);
+			return doc;
+		}
+
+		bool PrintLandscape => VisibleColumns.Sum(c => c.Width) > 750;
+
+		/// <summary>The pages drawn on bitmaps (100 dpi, letter size).</summary>
+		internal List<Bitmap> RenderPages()
+		{
+			var page = PagePrinter(out _);
+			var pages = new List<Bitmap>();
+			bool more = true;
+			while (more)
 			{
-				var b = e.MarginBounds;
-				float scale = Math.Min(1f, b.Width / (float)Math.Max(1, cols.Sum(c => c.Width)));
+				var bmp = PrintLandscape ? new Bitmap(1100, 850) : new Bitmap(850, 1100);
+				using (var gr = Graphics.FromImage(bmp)) { gr.Clear(Color.White); more = page(gr, new Rectangle(50, 50, bmp.Width - 100, bmp.Height - 100)); }
+				pages.Add(bmp);
+			}
+			return pages;
+		}
+
+		/// <summary>A page painter: column captions, the rows' display texts and the summaries, scaled to the page width; returns true while pages remain.</summary>
+		Func<Graphics, Rectangle, bool> PagePrinter(out List<GridColumn> cols)
+		{
+			EnsureRows();
+			var columns = cols = VisibleColumns.Where(c => !IsButtonItem(c.ColumnEdit)).ToList();
+			int next = 0;
+			return (gr, b) =>
+			{
+				float scale = Math.Min(1f, b.Width / (float)Math.Max(1, columns.Sum(c => c.Width)));
 				using (var font = new Font(FontFamily.GenericSansSerif, 8f))
 				using (var bold = new Font(font, FontStyle.Bold))
 				using (var sf = new StringFormat { Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoWrap })
 				{
-					float lh = font.GetHeight(e.Graphics) + 4, y = b.Top;
+					float lh = font.GetHeight(gr) + 4, y = b.Top;
 					void Line(Func<GridColumn, string> text, Font f)
 					{
 						float x = b.Left;
-						foreach (var c in cols) { float w = c.Width * scale; e.Graphics.DrawString(text(c), f, Brushes.Black, new RectangleF(x + 1, y + 2, w - 2, lh), sf); x += w; }
+						foreach (var c in columns) { float w = c.Width * scale; gr.DrawString(text(c), f, Brushes.Black, new RectangleF(x + 1, y + 2, w - 2, lh), sf); x += w; }
 						y += lh;
 					}
 					Line(c => c.GetCaption(), bold);
-					e.Graphics.DrawLine(Pens.Black, b.Left, y, b.Right, y);
+					gr.DrawLine(Pens.Black, b.Left, y, b.Right, y);
 					while (next < rows.Count && y + lh <= b.Bottom) { int h = next++; Line(c => GetRowCellDisplayText(h, c), font); }
-					bool summaries = cols.Any(c => c.Summary.Count > 0);
-					if (next < rows.Count || (summaries && y + lh > b.Bottom)) { e.HasMorePages = true; return; }
-					if (summaries) { e.Graphics.DrawLine(Pens.Black, b.Left, y, b.Right, y); Line(SummaryText, bold); }
-					e.HasMorePages = false;
+					bool summaries = columns.Any(c => c.Summary.Count > 0);
+					if (next < rows.Count || (summaries && y + lh > b.Bottom)) return true;
+					if (summaries) { gr.DrawLine(Pens.Black, b.Left, y, b.Right, y); Line(SummaryText, bold); }
+					return false;
 				}
 			};
-			return doc;
 		}
 
 		/// <summary>Writes the columns' visibility, order and width in this stand-in's own XML format.</summary>
