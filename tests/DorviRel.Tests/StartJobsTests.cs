@@ -28,8 +28,9 @@ namespace DorviRel.Tests
             Db.Connect();
             StateService.User = new CurrentUserInformation { Username = "alice", Password = "alice-pass", UserGuid = Alice, ApiToken = "8ac955d2-46c3-4fc7-85be-eaadbaaa444d" };
             StateService.ApiClient = new ZalreNorClient("alice", "alice-pass");
-            Constants.CONFIG_DIR = Path.Combine(Path.GetTempPath(), "dorvirel-tests-" + Guid.NewGuid().ToString("N")) + "/";
+            Constants.CONFIG_DIR = Path.Combine(Path.GetTempPath(), "dorvirel-tests-config") + "/";
             Directory.CreateDirectory(Constants.CONFIG_DIR);
+            File.Delete(Constants.CONFIG_DIR + "settings.cfg");
         }
 
         /// <summary>Runs the action while closing the message boxes it opens; returns their captions.</summary>
@@ -52,11 +53,19 @@ namespace DorviRel.Tests
             return captions;
         }
 
+        /// <summary>Pumps messages (for the program's async continuations) until done or 30 seconds.</summary>
+        static void Until(Func<bool> done)
+        {
+            for (var end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
+        }
+
         static T Wait<T>(Task<T> task)
         {
-            while (!task.IsCompleted) { Application.DoEvents(); Thread.Sleep(20); }
+            Until(() => task.IsCompleted);
             return task.Result;
         }
+
+        static string Admin() => (string)Db.Scalar("SELECT user_guid FROM user_roles WHERE role_guid IN (SELECT id FROM roles WHERE code = 'ADMIN')");
 
         static void SignIn(LoginWindow window, string user, string password)
         {
@@ -75,6 +84,8 @@ namespace DorviRel.Tests
             using (var window = new LoginWindow())
                 ClosingMessageBoxes(() => SignIn(window, "alice", "alice-pass"));
             Assert.True(File.Exists(Constants.CONFIG_DIR + "settings.cfg"));
+            // Save's HandleUsers goes on asynchronously; let it end within this test.
+            Until(() => Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM users WHERE id IN (@a, @b)", ("@a", Alice), ("@b", Bob))) == 2 && Admin() != null);
 
             StateService.User = null;
             Constants.DB_NAME = Constants.DB_USERNAME = Constants.DB_PASSWORD = string.Empty;
@@ -131,14 +142,9 @@ namespace DorviRel.Tests
             Db.Scalar("DELETE FROM users WHERE id IN (@a, @b)", ("@a", Alice), ("@b", Bob));
 
             HelperFunctions.HandleUsers();
-            var deadline = DateTime.Now.AddSeconds(30);
-            while (Db.Scalar("SELECT user_guid FROM user_roles WHERE role_guid IN (SELECT id FROM roles WHERE code = 'ADMIN')") == null && DateTime.Now < deadline)
-            {
-                Application.DoEvents();
-                Thread.Sleep(100);
-            }
+            Until(() => Admin() != null);
 
-            Assert.Equal(Alice, Db.Scalar("SELECT user_guid FROM user_roles WHERE role_guid IN (SELECT id FROM roles WHERE code = 'ADMIN')"));
+            Assert.Equal(Alice, Admin());
             Assert.Equal("Baker, Bob", Db.Scalar("SELECT last_name FROM users WHERE id = @b", ("@b", Bob)));
         }
 

@@ -117,7 +117,7 @@ namespace DorviRel.Dialogs
                             if (subs.Rows[0].UserSubscription.Applications.Count == 1)
                             {
                                 SelectedApplication = SelectedOrganization.UserSubscription.Applications[0];
-                                lkpApplications.EditValue = SelectedApplication.CinxAppGuid;
+                                lkpApplications.EditValue = SelectedApplication.CinxAppId;
                                 grpSubscription.Enabled = false;
                                 Save();
                             }

@@ -1,4 +1,3 @@
-using VendorSettings = DorviRel.Models.VendorSettings;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils.Extensions;
 using DevExpress.Xpo;
@@ -12,6 +11,7 @@ using TelnoNix.Services;
 using DorviRel.Models;
 using DorviRel.Services;
 using DorviRel.Xpo;
+using VendorSettings = DorviRel.Models.VendorSettings;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using System;

@@ -138,10 +138,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 			props = ds == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(ds);
 			var member = dm.Length > 0 ? props.Find(dm, true) : null;
 			if (member != null)
-				props = ListBindingHelper.GetList(ds) is ITypedList tl ? tl.GetItemProperties(new[] { member }) : ListBindingHelper.GetListItemProperties(member.PropertyType);
+				props = ListBindingHelper.GetList(ds) is ITypedList tl ? tl.GetItemProperties(new[] { member }) : TypeDescriptor.GetProperties(ItemType(member.PropertyType));
 			propCache.Clear();
 			evaluators.Clear();
 			SetList(null);
+			rowsValid = false;
 			if (Columns.Count == 0 || autoColumns) PopulateColumns();
 			BuildColumns();
 			if (grid.Grid.IsHandleCreated) EnsureRows();
@@ -174,11 +175,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 			catch (ArgumentException) { l = ListBindingHelper.GetList(ds); }
 			if (l is IList il) return il;
 			if (!(l is IEnumerable en) || l is string) return null;
-			var et = l.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0] ?? typeof(object);
-			var typed = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(et));
+			var typed = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(ItemType(l.GetType())));
 			foreach (var o in en) typed.Add(o);
 			return typed;
 		}
+
+		static Type ItemType(Type listType)
+			=> listType.GetInterfaces().Concat(new[] { listType }).FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0] ?? typeof(object);
 
 		void OnListChanged(object sender, ListChangedEventArgs e)
 		{
@@ -394,11 +397,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			try
 			{
-				if (!evaluators.TryGetValue(c.UnboundExpression, out var ev)) evaluators[c.UnboundExpression] = ev = new ExpressionEvaluator(props, c.UnboundExpression);
-				var v = ev.Evaluate(row);
+				var v = Evaluator(c.UnboundExpression).Evaluate(row);
 				return v == null || c.UnboundDataType == null || c.UnboundDataType == typeof(object) ? v : Convert.ChangeType(v, c.UnboundDataType, CultureInfo.CurrentCulture);
 			}
 			catch (Exception) { return null; }
+		}
+
+		ExpressionEvaluator Evaluator(string expression)
+		{
+			if (!evaluators.TryGetValue(expression, out var ev)) evaluators[expression] = ev = new ExpressionEvaluator(props, expression);
+			return ev;
 		}
 
 		static object KeyOf(object o)
@@ -704,7 +712,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 				bool fit = false;
 				if (ra is FormatConditionRuleValue rv) fit = rule.Column != null && rv.IsFit(GetValue(row, rule.Column));
 				else if (ra is FormatConditionRuleExpression re && !string.IsNullOrEmpty(re.Expression))
-					try { fit = new ExpressionEvaluator(props, re.Expression).Fit(row); } catch (Exception) { }
+					try { fit = Evaluator(re.Expression).Fit(row); } catch (Exception) { }
 				if (!fit) continue;
 				if (ra.Appearance.Options.UseBackColor || !ra.Appearance.BackColor.IsEmpty) app.BackColor = ra.Appearance.BackColor;
 				if (ra.Appearance.Options.UseForeColor || !ra.Appearance.ForeColor.IsEmpty) app.ForeColor = ra.Appearance.ForeColor;
