@@ -17,7 +17,6 @@ namespace DevExpress.XtraGrid.Columns
 	public class OptionsColumn
 	{
 		public bool ReadOnly { get; set; }
-		public bool AllowEdit { get; set; } = true;
 		public bool AllowFocus { get; set; } = true;
 		public bool FixedWidth { get; set; }
 	}
@@ -75,7 +74,6 @@ namespace DevExpress.XtraGrid.Columns
 
 		public GridView View { get; internal set; }
 		public string Name { get; set; } = "";
-		public object Tag { get; set; }
 		public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(true); } }
 		public string Caption { get => caption ?? ""; set { caption = value; Changed(false); } }
 		/// <summary>Caption, or the field name split into words ("OrgDesc" -> "Org Desc").</summary>
@@ -104,15 +102,17 @@ namespace DevExpress.XtraGrid.Columns
 		public FormatInfo DisplayFormat { get; } = new FormatInfo();
 		public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
 		public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-		public GridSummaryItem SummaryItem => Summary.Count > 0 ? Summary[0] : null;
 		public Type UnboundDataType { get; set; }
 		public string UnboundExpression { get; set; }
 		public bool ShowUnboundExpressionMenu { get; set; }
 		public ShowButtonModeEnum ShowButtonMode { get; set; }
 		public string ToolTip { get; set; }
 		public bool ReadOnly => OptionsColumn.ReadOnly;
-		public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
-		public ColumnFilterInfo FilterInfo { get => filterInfo; set { filterInfo = value ?? ColumnFilterInfo.Empty; View?.RefreshData(); } }
+		public ColumnFilterInfo FilterInfo
+		{
+			get => filterInfo;
+			set { var old = filterInfo.FilterString; filterInfo = value ?? ColumnFilterInfo.Empty; if (old != filterInfo.FilterString) View?.RefreshData(); }
+		}
 		public override string ToString() => GetCaption();
 
 		void Changed(bool structure) => View?.OnColumnChanged(this, structure);
@@ -135,7 +135,6 @@ namespace DevExpress.XtraGrid.Columns
 			}
 		}
 		public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-		public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName.Replace(" ", "") }; Add(c); return c; }
 		protected override void InsertItem(int index, GridColumn item) { base.InsertItem(index, item); item.View = view; view.OnColumnsChanged(); }
 		protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view.OnColumnsChanged(); }
 		protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); view.OnColumnsChanged(); }
@@ -144,7 +143,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid
 {
-	/// <summary>A summary of a column's values (Sum, Count, Min, Max, Average; Custom shows the format text).</summary>
+	/// <summary>A summary of a column's values (Sum, Count; Custom shows the format text).</summary>
 	public class GridSummaryItem
 	{
 		public GridSummaryItem() { }
@@ -152,7 +151,6 @@ namespace DevExpress.XtraGrid
 		public SummaryItemType SummaryType { get; set; }
 		public string FieldName { get; set; }
 		public string DisplayFormat { get; set; }
-		public object Tag { get; set; }
 		public object SummaryValue { get; internal set; }
 
 		public string GetDisplayText() => GetDisplayText(SummaryValue);
@@ -165,20 +163,13 @@ namespace DevExpress.XtraGrid
 		internal object Calculate(IList<object> values)
 		{
 			if (SummaryType == SummaryItemType.Count) return values.Count;
-			var nums = new List<decimal>();
+			if (SummaryType != SummaryItemType.Sum) return null;
+			decimal sum = 0;
 			foreach (var v in values)
 				if (v != null && v != DBNull.Value && !(v is string s && s.Length == 0))
-					try { nums.Add(Convert.ToDecimal(v, CultureInfo.CurrentCulture)); } catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { }
-			switch (SummaryType)
-			{
-				case SummaryItemType.Sum: decimal sum = 0; foreach (var n in nums) sum += n; return sum;
-				case SummaryItemType.Min: return nums.Count == 0 ? (object)null : Min(nums, -1);
-				case SummaryItemType.Max: return nums.Count == 0 ? (object)null : Min(nums, 1);
-				case SummaryItemType.Average: decimal t = 0; foreach (var n in nums) t += n; return nums.Count == 0 ? (object)null : t / nums.Count;
-				default: return null;
-			}
+					try { sum += Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { }
+			return sum;
 		}
-		static decimal Min(List<decimal> nums, int sign) { var m = nums[0]; foreach (var n in nums) if (Math.Sign(n - m) == sign) m = n; return m; }
 	}
 
 	public class GridColumnSummaryItem : GridSummaryItem
@@ -207,14 +198,8 @@ namespace DevExpress.XtraGrid
 		public Columns.GridColumn Column { get; set; }
 		public Columns.GridColumn ColumnApplyTo { get; set; }
 		public bool ApplyToRow { get; set; }
-		public bool Enabled { get; set; } = true;
-		public bool StopIfTrue { get; set; }
 		public FormatConditionRuleBase Rule { get; set; }
-		public object Tag { get; set; }
 	}
 
-	public class GridFormatRuleCollection : Collection<GridFormatRule>
-	{
-		public void AddRange(GridFormatRule[] rules) { foreach (var r in rules) Add(r); }
-	}
+	public class GridFormatRuleCollection : Collection<GridFormatRule> { }
 }

@@ -58,7 +58,6 @@ namespace DevExpress.XtraGrid
 			}
 		}
 		public BaseView FocusedView => mainView;
-		public BaseView DefaultView => mainView;
 		public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
 		public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 		public bool UseEmbeddedNavigator { get; set; }

@@ -40,7 +40,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public int RowHandle { get; }
 		public object Row { get; }
 		public string ErrorText { get; set; }
-		public string WindowCaption { get; set; } = "Error";
 		public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
 	}
 	public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
@@ -66,7 +65,6 @@ namespace DevExpress.XtraGrid.Views.Base
 	{
 		readonly Grid.GridView view;
 		internal ViewFilter(Grid.GridView view) { this.view = view; }
-		public bool IsEmpty { get { foreach (var c in view.Columns) if (c.FilterInfo.FilterString.Length > 0) return false; return true; } }
 		public void Clear()
 		{
 			foreach (var c in view.Columns) c.FilterInfo = ColumnFilterInfo.Empty;
@@ -121,7 +119,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
 		public Base.ShowButtonModeEnum ShowButtonMode { get; set; }
 		public bool ColumnAutoWidth { get; set; } = true;
-		public bool ShowIndicator { get; set; } = true;
 		internal event EventHandler Changed;
 	}
 
@@ -149,7 +146,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 	{
 		public bool ReadOnly { get => readOnly; set { readOnly = value; Changed?.Invoke(this, EventArgs.Empty); } }
 		bool readOnly;
-		public bool Editable { get; set; } = true;
 		public GridEditingMode EditingMode { get; set; }
 		internal event EventHandler Changed;
 	}
@@ -159,10 +155,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 	public class GridViewAppearances
 	{
 		public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-		public AppearanceObject FocusedRow { get; } = new AppearanceObject();
 		public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-		public AppearanceObject Row { get; } = new AppearanceObject();
-		public AppearanceObject FooterPanel { get; } = new AppearanceObject();
 	}
 }
 

@@ -115,7 +115,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		DataGridView Dgv => GridControl != null && GridControl.MainView == this ? GridControl.Grid : null;
 		bool CheckBoxMode => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
 		bool AllowNewRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None && !OptionsBehavior.ReadOnly && list is IBindingList bl && bl.AllowNew;
-		public string ActiveFilterString => string.Join(" And ", Columns.Where(c => c.FilterInfo.FilterString.Length > 0).Select(c => "(" + c.FilterInfo.FilterString + ")"));
+		internal string ActiveFilterString => string.Join(" And ", Columns.Where(c => c.FilterInfo.FilterString.Length > 0).Select(c => "(" + c.FilterInfo.FilterString + ")"));
 
 		#region binding
 		protected internal override void OnLayoutReady() => Bind();
@@ -196,10 +196,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			rowsValid = false;
 			var g = Dgv;
-			if (g != null && g.IsHandleCreated) EnsureRows();
+			if (g != null && g.IsHandleCreated && !IsInitializing) EnsureRows();
 		}
 
-		public override void RefreshData() { rowsValid = false; if (Dgv != null) EnsureRows(); }
+		public override void RefreshData() => InvalidateRows();
 
 		void PopulateColumns()
 		{
@@ -360,7 +360,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		bool CanEdit(GridColumn c)
 		{
-			if (OptionsBehavior.ReadOnly || !OptionsBehavior.Editable || c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowEdit || !c.OptionsColumn.AllowFocus) return false;
+			if (OptionsBehavior.ReadOnly || c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowFocus) return false;
 			if (!string.IsNullOrEmpty(c.UnboundExpression)) return false;
 			var pd = Prop(c.FieldName);
 			return pd != null ? !pd.IsReadOnly : c.FieldName.EndsWith("!Key");
@@ -434,9 +434,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 				return;
 			}
 			if (pd == null || pd.IsReadOnly) return;
-			var v = ConvertValue(value, pd.PropertyType);
-			if (row is System.Data.DataRowView drv) { drv[pd.Name] = v ?? DBNull.Value; if (!drv.IsNew) drv.EndEdit(); }
-			else pd.SetValue(row, v);
+			if (row is System.Data.DataRowView drv)
+			{
+				drv[pd.Name] = value == null || value == DBNull.Value || value is string e && e.Length == 0 && pd.PropertyType != typeof(string) ? DBNull.Value : ConvertValue(value, pd.PropertyType);
+				if (!drv.IsNew) drv.EndEdit();
+			}
+			else pd.SetValue(row, ConvertValue(value, pd.PropertyType));
 		}
 
 		static object ConvertValue(object v, Type t)
@@ -483,7 +486,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		public int RowCount { get { EnsureRows(); return rows.Count; } }
 		public bool IsValidRowHandle(int rowHandle) { EnsureRows(); return rowHandle >= 0 && rowHandle < rows.Count || rowHandle == GridControl.NewItemRowHandle && AllowNewRow; }
-		public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
 
 		public object GetRow(int rowHandle)
 		{
@@ -497,7 +499,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
 		public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
 
-		public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+		string GetRowCellDisplayText(int rowHandle, GridColumn column)
 		{
 			var v = GetRowCellValue(rowHandle, column);
 			var item = EffectiveItem(rowHandle, column, false);
@@ -587,7 +589,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 			try { if (g?.CurrentCell != null && !g.CurrentCell.ReadOnly && !g.IsCurrentCellInEditMode) g.BeginEdit(true); }
 			catch (InvalidOperationException) { }
 		}
-		public void HideEditor() => Dgv?.CancelEdit();
 		public void PostEditor()
 		{
 			var g = Dgv;
@@ -612,7 +613,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			if (a.Valid) return true;
 			var x = new InvalidRowExceptionEventArgs(h, row, a.ErrorText);
 			InvalidRowException?.Invoke(this, x);
-			if (x.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(x.ErrorText, x.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			if (x.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(x.ErrorText, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			return x.ExceptionMode == ExceptionMode.Ignore;
 		}
 
@@ -676,14 +677,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 			Dgv?.Invalidate();
 		}
 
-		/// <summary>Handles of the ticked rows (check-box mode) or the focused row.</summary>
-		public int[] GetSelectedRows()
-		{
-			EnsureRows();
-			if (CheckBoxMode) return Enumerable.Range(0, rows.Count).Where(i => IsChecked(rows[i])).ToArray();
-			return focusedHandle >= 0 ? new[] { focusedHandle } : new int[0];
-		}
-
 		static bool IsButtonItem(RepositoryItem item) => item is RepositoryItemButtonEdit && !(item is RepositoryItemPopupBase);
 
 		RepositoryItem EffectiveItem(int h, GridColumn c, bool forEditing)
@@ -707,7 +700,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 			var app = new AppearanceObject();
 			foreach (var rule in FormatRules)
 			{
-				if (!rule.Enabled || !(rule.Rule is FormatConditionRuleAppearanceBase ra)) continue;
+				if (!(rule.Rule is FormatConditionRuleAppearanceBase ra)) continue;
 				if (!rule.ApplyToRow && (rule.ColumnApplyTo ?? rule.Column) != c) continue;
 				bool fit = false;
 				if (ra is FormatConditionRuleValue rv) fit = rule.Column != null && rv.IsFit(GetValue(row, rule.Column));
@@ -717,7 +710,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 				if (ra.Appearance.Options.UseBackColor || !ra.Appearance.BackColor.IsEmpty) app.BackColor = ra.Appearance.BackColor;
 				if (ra.Appearance.Options.UseForeColor || !ra.Appearance.ForeColor.IsEmpty) app.ForeColor = ra.Appearance.ForeColor;
 				if (ra.Appearance.HasFont) app.Font = ra.Appearance.Font;
-				if (rule.StopIfTrue) break;
 			}
 			RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, value, app));
 			return app;
