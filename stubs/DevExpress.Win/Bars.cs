@@ -74,6 +74,7 @@ namespace DevExpress.XtraBars.Navigation
 		public AccordionElementAppearance Appearance { get; } = new AccordionElementAppearance();
 		public event EventHandler Click;
 		internal void RaiseClick() => Click?.Invoke(this, EventArgs.Empty);
+		internal void SetExpanded(bool value) => expanded = value;
 	}
 
 	public partial class ElementClickEventArgs : EventArgs
@@ -84,7 +85,8 @@ namespace DevExpress.XtraBars.Navigation
 	}
 	public delegate void ElementClickEventHandler(object sender, ElementClickEventArgs e);
 
-	/// <summary>The accordion menu as a TreeView: groups are parent nodes, items are leaves; a click raises the element's Click and ElementClick.</summary>
+	/// <summary>The accordion menu as a TreeView: groups are parent nodes, items are leaves, hidden elements are left out; a click on an
+	/// element raises its Click and ElementClick, and a click on a group also expands or collapses it.</summary>
 	public partial class AccordionControl : TreeView, ISupportInitialize
 	{
 		bool initializing, rebuilding;
@@ -130,18 +132,32 @@ namespace DevExpress.XtraBars.Navigation
 			}
 		}
 
-		/// <summary>Does what a click on <paramref name="element"/> does: a group toggles, an enabled item raises its Click; both raise ElementClick.</summary>
+		/// <summary>Does what a click on an enabled <paramref name="element"/> does: a group expands or collapses; either raises the element's
+		/// Click, then ElementClick.</summary>
 		public void PerformElementClick(AccordionControlElement element)
 		{
 			if (element == null || !element.Enabled) return;
-			if (element.Style == ElementStyle.Item) { SelectedElement = element; element.RaiseClick(); }
+			if (element.Style == ElementStyle.Item) SelectedElement = element;
+			else if (Find(Nodes, element) is TreeNode node) node.Toggle();
+			else element.Expanded = !element.Expanded;
+			element.RaiseClick();
 			ElementClick?.Invoke(this, new ElementClickEventArgs(element));
 		}
+		static TreeNode Find(TreeNodeCollection nodes, AccordionControlElement element)
+		{
+			foreach (TreeNode n in nodes) { if (n.Tag == element) return n; if (Find(n.Nodes, element) is TreeNode m) return m; }
+			return null;
+		}
 
+		// The element keeps the state a user gives its node (a rebuild clears and expands nodes itself).
+		protected override void OnAfterExpand(TreeViewEventArgs e) { base.OnAfterExpand(e); if (!rebuilding) (e.Node.Tag as AccordionControlElement)?.SetExpanded(true); }
+		protected override void OnAfterCollapse(TreeViewEventArgs e) { base.OnAfterCollapse(e); if (!rebuilding) (e.Node.Tag as AccordionControlElement)?.SetExpanded(false); }
 		protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
 		{
 			base.OnNodeMouseClick(e);
-			if (e.Button == MouseButtons.Left && e.Node?.Tag is AccordionControlElement el) PerformElementClick(el);
+			// The +/- box toggles the node by itself; a click elsewhere on the row is an element click.
+			if (e.Button == MouseButtons.Left && e.Node?.Tag is AccordionControlElement el && HitTest(e.Location).Location != TreeViewHitTestLocations.PlusMinus)
+				PerformElementClick(el);
 		}
 		protected override void OnKeyDown(KeyEventArgs e)
 		{

@@ -49,7 +49,7 @@ namespace DevExpress.XtraEditors
 
 	public partial class LabelControl : Label
 	{
-		public LabelControl() { AutoSize = true; }
+		public LabelControl() { AutoSize = true; TextAlign = ContentAlignment.MiddleLeft; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; } }
 		LabelAutoSizeMode autoSizeMode;

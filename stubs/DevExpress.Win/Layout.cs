@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.Layout;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
@@ -52,7 +53,7 @@ namespace DevExpress.XtraLayout
 
 	public partial class LayoutControlGroup : BaseLayoutItem
 	{
-		public LayoutControlGroup() { Padding = new Utils.Padding(0); }
+		public LayoutControlGroup() { Padding = new Utils.Padding(10); }
 		public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
 		public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
 		public bool GroupBordersVisible { get; set; } = true;
@@ -91,8 +92,8 @@ namespace DevExpress.XtraLayout
 			if (Root == null || Root.Size.Width <= 0 || Root.Size.Height <= 0) return;
 			var items = Root.AllItems().Where(i => !(i is LayoutControlGroup)).ToList();
 			var pad = Root.Padding;
-			var mapX = Axis(items.Select(i => (i.Location.X, i.Location.X + i.Size.Width, i.Size.Width <= FixedWidth)), Root.Size.Width, ClientSize.Width - pad.Left - pad.Right);
-			var mapY = Axis(items.Select(i => (i.Location.Y, i.Location.Y + i.Size.Height, i.Size.Height <= FixedHeight)), Root.Size.Height, ClientSize.Height - pad.Top - pad.Bottom);
+			var mapX = Axis(items.Select(i => (i.Location.X, i.Location.X + i.Size.Width, i.Size.Width <= FixedWidth)), Root.Size.Width - pad.Left - pad.Right, ClientSize.Width - pad.Left - pad.Right);
+			var mapY = Axis(items.Select(i => (i.Location.Y, i.Location.Y + i.Size.Height, i.Size.Height <= FixedHeight)), Root.Size.Height - pad.Top - pad.Bottom, ClientSize.Height - pad.Top - pad.Bottom);
 			foreach (var item in Root.AllControlItems())
 			{
 				if (item.Control == null) continue;
@@ -154,7 +155,6 @@ namespace DevExpress.Utils.Layout
 		public TablePanelEntityStyle Style { get; set; }
 		public float Size { get; set; }
 		public bool Visible { get; set; } = true;
-		internal SizeType SizeType => Style == TablePanelEntityStyle.Absolute ? SizeType.Absolute : Style == TablePanelEntityStyle.AutoSize ? SizeType.AutoSize : SizeType.Percent;
 	}
 	public partial class TablePanelColumn : TablePanelEntity
 	{
@@ -177,21 +177,112 @@ namespace DevExpress.Utils.Layout
 		protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
 	}
 
-	/// <summary>A TableLayoutPanel whose Columns/Rows become its column and row styles.</summary>
+	/// <summary>A TableLayoutPanel whose Columns/Rows size the cells. Each row/column first gets its content's size (AutoSize and
+	/// Relative/Share: the largest single-span control that does not stretch along it, a stretching one counting in AutoSize
+	/// cells with its designed size; Absolute: at least its Size). The space left goes to the cells that hold a stretching
+	/// control (Dock Fill or anchored on both sides) and are not AutoSize - the Relative ones of them by weight, else the last of
+	/// them; failing those to the empty Relative cells by weight, else the heaviest Relative one, else the last cell. Controls
+	/// sit left and vertically centred in their cells unless docked or anchored otherwise.</summary>
 	public partial class TablePanel : TableLayoutPanel, ISupportInitialize
 	{
+		readonly Dictionary<Control, Size> designed = new Dictionary<Control, Size>();
+		bool skinIndents, arranging;
 		public TablePanel()
 		{
-			Columns.Changed += (s, e) => { ColumnStyles.Clear(); foreach (var c in Columns) ColumnStyles.Add(new ColumnStyle(c.SizeType, c.SizeType == SizeType.AutoSize ? 0 : c.Size)); ColumnCount = Columns.Count; };
-			Rows.Changed += (s, e) => { RowStyles.Clear(); foreach (var r in Rows) RowStyles.Add(new RowStyle(r.SizeType, r.SizeType == SizeType.AutoSize ? 0 : r.Size)); RowCount = Rows.Count; };
+			Columns.Changed += (s, e) => { ColumnCount = Columns.Count; PerformLayout(); };
+			Rows.Changed += (s, e) => { RowCount = Rows.Count; PerformLayout(); };
 		}
 		public TablePanelEntityCollection<TablePanelColumn> Columns { get; } = new TablePanelEntityCollection<TablePanelColumn>();
 		public TablePanelEntityCollection<TablePanelRow> Rows { get; } = new TablePanelEntityCollection<TablePanelRow>();
-		public bool UseSkinIndents { get; set; }
+		public bool UseSkinIndents { get => skinIndents; set { skinIndents = value; Padding = new Padding(value ? 10 : 0); } }
 		public bool ShowGrid { get; set; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public void BeginInit() { }
 		public void EndInit() { }
+		public override LayoutEngine LayoutEngine => Engine.Instance;
+		protected override void OnControlRemoved(ControlEventArgs e) { designed.Remove(e.Control); base.OnControlRemoved(e); }
+
+		sealed class Engine : LayoutEngine
+		{
+			internal static readonly Engine Instance = new Engine();
+			public override bool Layout(object container, LayoutEventArgs args) { ((TablePanel)container).Arrange(); return false; }
+		}
+
+		void Arrange()
+		{
+			if (arranging) return;
+			arranging = true;
+			try
+			{
+				var r = DisplayRectangle;
+				var kids = Controls.Cast<Control>().Where(c => c.Visible || !Visible).ToList();
+				foreach (var c in kids) if (!designed.ContainsKey(c)) designed[c] = c.Size;
+				var cols = Axis(Columns.Cast<TablePanelEntity>().ToList(), r.Width, true, kids);
+				var rows = Axis(Rows.Cast<TablePanelEntity>().ToList(), r.Height, false, kids);
+				foreach (var c in kids)
+				{
+					int col = Math.Min(Math.Max(GetColumn(c), 0), cols.Length - 1), row = Math.Min(Math.Max(GetRow(c), 0), rows.Length - 1);
+					int x = r.X + cols.Take(col).Sum(), y = r.Y + rows.Take(row).Sum();
+					int w = cols.Skip(col).Take(Math.Max(1, GetColumnSpan(c))).Sum(), h = rows.Skip(row).Take(Math.Max(1, GetRowSpan(c))).Sum();
+					var cell = Rectangle.FromLTRB(x + c.Margin.Left, y + c.Margin.Top, x + w - c.Margin.Right, y + h - c.Margin.Bottom);
+					var a = c.Dock == DockStyle.None ? c.Anchor : AnchorStyles.None;
+					int cw = Stretches(c, true) ? Math.Max(0, cell.Width) : c.Width, ch = Stretches(c, false) ? Math.Max(0, cell.Height) : c.Height;
+					int cx = c.Dock == DockStyle.Right || a.HasFlag(AnchorStyles.Right) && !a.HasFlag(AnchorStyles.Left) ? cell.Right - cw
+						: c.Dock == DockStyle.Left || a.HasFlag(AnchorStyles.Left) ? cell.X : cell.X + (cell.Width - cw) / 2;
+					int cy = c.Dock == DockStyle.Bottom || a.HasFlag(AnchorStyles.Bottom) && !a.HasFlag(AnchorStyles.Top) ? cell.Bottom - ch
+						: c.Dock == DockStyle.Top || a.HasFlag(AnchorStyles.Top) && a != (AnchorStyles.Top | AnchorStyles.Left) ? cell.Y : cell.Y + (cell.Height - ch) / 2;
+					c.Bounds = new Rectangle(cx, cy, cw, ch);
+				}
+			}
+			finally { arranging = false; }
+		}
+
+		static bool Stretches(Control c, bool horizontal) => c.Dock == DockStyle.Fill
+			|| (horizontal ? c.Dock == DockStyle.Top || c.Dock == DockStyle.Bottom : c.Dock == DockStyle.Left || c.Dock == DockStyle.Right)
+			|| c.Dock == DockStyle.None && (horizontal ? (c.Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == (AnchorStyles.Left | AnchorStyles.Right)
+				: (c.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == (AnchorStyles.Top | AnchorStyles.Bottom));
+
+		/// <summary>The sizes of the rows (or columns) for <paramref name="available"/> pixels, by the rule in the class summary.</summary>
+		int[] Axis(List<TablePanelEntity> ents, int available, bool horizontal, List<Control> kids)
+		{
+			int n = ents.Count;
+			if (n == 0) return new[] { available };
+			var size = new int[n];
+			var hasFixed = new bool[n];
+			var hasStretch = new bool[n];
+			foreach (var c in kids)
+			{
+				if ((horizontal ? GetColumnSpan(c) : GetRowSpan(c)) > 1) continue;
+				int i = Math.Min(Math.Max(horizontal ? GetColumn(c) : GetRow(c), 0), n - 1);
+				bool stretch = Stretches(c, horizontal);
+				if (stretch) hasStretch[i] = true; else hasFixed[i] = true;
+				if (stretch && ents[i].Style != TablePanelEntityStyle.AutoSize) continue;
+				var s = stretch ? designed[c] : c.Size;
+				if (stretch && c.AutoSize) s = new Size(Math.Max(s.Width, c.PreferredSize.Width), Math.Max(s.Height, c.PreferredSize.Height));
+				size[i] = Math.Max(size[i], horizontal ? s.Width + c.Margin.Horizontal : s.Height + c.Margin.Vertical);
+			}
+			bool Rel(int i) => ents[i].Style == TablePanelEntityStyle.Relative || ents[i].Style == TablePanelEntityStyle.Share;
+			float Weight(int i) => Rel(i) && ents[i].Size > 0 ? ents[i].Size : 1;
+			var shown = Enumerable.Range(0, n).Where(i => ents[i].Visible).ToList();
+			for (int i = 0; i < n; i++)
+				if (!ents[i].Visible) size[i] = 0;
+				else if (ents[i].Style == TablePanelEntityStyle.Absolute) size[i] = Math.Max(size[i], (int)ents[i].Size);
+			if (shown.Count == 0) return size;
+			var fill = shown.Where(i => hasStretch[i] && ents[i].Style != TablePanelEntityStyle.AutoSize).ToList();
+			if (fill.Any(Rel)) fill = fill.Where(Rel).ToList();
+			else if (fill.Count > 0) fill = new List<int> { fill.Last() };
+			else if ((fill = shown.Where(i => Rel(i) && !hasFixed[i]).ToList()).Count == 0)
+				fill = new List<int> { shown.Where(Rel).OrderByDescending(Weight).DefaultIfEmpty(shown.Last()).First() };
+			int extra = available - size.Sum(), given = 0;
+			float total = fill.Sum(Weight);
+			for (int k = 0; k < fill.Count; k++)
+			{
+				int add = k == fill.Count - 1 ? extra - given : (int)(extra * Weight(fill[k]) / total);
+				given += add;
+				size[fill[k]] = Math.Max(0, size[fill[k]] + add);
+			}
+			return size;
+		}
 	}
 }
 

@@ -61,6 +61,27 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void TheProjectsEnhancedGroupOpensTheProjectWindow()
+        {
+            using (var shell = new Shell())
+            {
+                var menu = shell.Controls.OfType<AccordionControl>().Single();
+                ProjectShell opened = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    opened = Application.OpenForms.OfType<ProjectShell>().FirstOrDefault();
+                    if (opened != null) { timer.Stop(); opened.Close(); }
+                };
+                timer.Start();
+
+                menu.PerformElementClick(menu.Elements.Single(e => e.Name == "accGroupProjects"));
+
+                Assert.NotNull(opened);
+            }
+        }
+
+        [Fact]
         public void TheWaitFormShowsTheLatestMessageUntilClosed()
         {
             DialogHelpers.ShowWaitInformation("Loading", null);
