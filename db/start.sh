@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts MariaDB on its own data folder (127.0.0.1:3306) and loads db/*.sql into a new database.
 # DB_DATA (default /tmp/dorvirel-mariadb) holds the data folder; DB_NAME (default dorvirel) is the
-# organisation's database, DB_USER/DB_PASSWORD its account. Run again: it reloads the schema.
+# organisation's database, DB_USER/DB_PASSWORD its account. The schema is loaded when the database is new,
+# or again (dropping its data) with DB_RELOAD=1.
 set -e
 HERE="$(cd "$(dirname "$0")" && pwd)"
 DB_DATA="${DB_DATA:-/tmp/dorvirel-mariadb}"
@@ -20,6 +21,10 @@ if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
   for i in $(seq 1 60); do mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 SQL="mariadb --socket=$SOCK -uroot"
+if [ -z "${DB_RELOAD:-}" ] && $SQL -e "USE \`$DB_NAME\`" >/dev/null 2>&1; then
+  echo "MariaDB on 127.0.0.1:3306, database $DB_NAME (kept), user $DB_USER"
+  exit 0
+fi
 $SQL <<SQL
 DELETE FROM mysql.global_priv WHERE User='';
 FLUSH PRIVILEGES;
