@@ -16,7 +16,7 @@ namespace ApiServer
     /// <summary>
     /// Usage: mono ApiServer.exe [port] [data.json]. The web API lives under /2.0/, the add-in service under /addin/.
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         static JObject _data;
         static string _dataDir;

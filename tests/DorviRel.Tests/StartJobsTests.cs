@@ -1,11 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
-using System.Threading.Tasks;
-using System.Windows.Forms;
 using DorviRel.Dialogs;
 using DorviRel.Models;
 using DorviRel.Services;
@@ -33,38 +29,6 @@ namespace DorviRel.Tests
             File.Delete(Constants.CONFIG_DIR + "settings.cfg");
         }
 
-        /// <summary>Runs the action while closing the message boxes it opens; returns their captions.</summary>
-        static List<string> ClosingMessageBoxes(Action action)
-        {
-            var captions = new List<string>();
-            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        captions.Add(box.Text);
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return captions;
-        }
-
-        /// <summary>Pumps messages (for the program's async continuations) until done or 30 seconds.</summary>
-        static void Until(Func<bool> done)
-        {
-            for (var end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
-        }
-
-        static T Wait<T>(Task<T> task)
-        {
-            Until(() => task.IsCompleted);
-            return task.Result;
-        }
-
         static string Admin() => (string)Db.Scalar("SELECT user_guid FROM user_roles WHERE role_guid IN (SELECT id FROM roles WHERE code = 'ADMIN')");
 
         static void SignIn(LoginWindow window, string user, string password)
@@ -82,10 +46,10 @@ namespace DorviRel.Tests
         {
             StateService.User = null;
             using (var window = new LoginWindow())
-                ClosingMessageBoxes(() => SignIn(window, "alice", "alice-pass"));
+                Ui.ClosingMessageBoxes(() => SignIn(window, "alice", "alice-pass"));
             Assert.True(File.Exists(Constants.CONFIG_DIR + "settings.cfg"));
             // Save's HandleUsers goes on asynchronously; let it end within this test.
-            Until(() => Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM users WHERE id IN (@a, @b)", ("@a", Alice), ("@b", Bob))) == 2 && Admin() != null);
+            Ui.Until(() => Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM users WHERE id IN (@a, @b)", ("@a", Alice), ("@b", Bob))) == 2 && Admin() != null);
 
             StateService.User = null;
             Constants.DB_NAME = Constants.DB_USERNAME = Constants.DB_PASSWORD = string.Empty;
@@ -99,7 +63,7 @@ namespace DorviRel.Tests
         public void AWrongPasswordGivesNoSubscriptions()
         {
             using (var window = new LoginWindow())
-                Assert.Equal(new[] { "" }, ClosingMessageBoxes(() => SignIn(window, "alice", "wrong")));
+                Assert.Equal(new[] { "" }, Ui.ClosingMessageBoxes(() => SignIn(window, "alice", "wrong")));
             Assert.Null(StateService.ApiClient);
             Assert.False(File.Exists(Constants.CONFIG_DIR + "settings.cfg"));
         }
@@ -114,7 +78,7 @@ namespace DorviRel.Tests
                 Db.Scalar("UPDATE settings SET value = @v WHERE `key` = 'version'", ("@v", dbVersion));
                 var shell = NewShell();
                 bool result = false;
-                Assert.Equal(messages, ClosingMessageBoxes(() => result = Wait(shell.IsVersionMatch())).Count);
+                Assert.Equal(messages, Ui.ClosingMessageBoxes(() => result = Ui.Wait(shell.IsVersionMatch())).Count);
                 Assert.Equal(match, result);
             }
             finally { Db.Scalar("UPDATE settings SET value = '3.7.7' WHERE `key` = 'version'"); }
@@ -128,7 +92,7 @@ namespace DorviRel.Tests
                 Db.Scalar("UPDATE settings SET value = '3.7.6' WHERE `key` = 'version'");
                 var shell = NewShell();
                 bool result = false;
-                Assert.Equal(new[] { "Information" }, ClosingMessageBoxes(() => result = Wait(shell.IsVersionMatch())));
+                Assert.Equal(new[] { "Information" }, Ui.ClosingMessageBoxes(() => result = Ui.Wait(shell.IsVersionMatch())));
                 Assert.True(result);
                 Assert.Equal("3.7.7", Db.Scalar("SELECT value FROM settings WHERE `key` = 'version'"));
             }
@@ -142,7 +106,7 @@ namespace DorviRel.Tests
             Db.Scalar("DELETE FROM users WHERE id IN (@a, @b)", ("@a", Alice), ("@b", Bob));
 
             HelperFunctions.HandleUsers();
-            Until(() => Admin() != null);
+            Ui.Until(() => Admin() != null);
 
             Assert.Equal(Alice, Admin());
             Assert.Equal("Baker, Bob", Db.Scalar("SELECT last_name FROM users WHERE id = @b", ("@b", Bob)));

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace DorviRel.Tests
+{
+    /// <summary>What the tests do as a user would: close the message boxes a job opens, wait for its async work, find its controls.</summary>
+    public static class Ui
+    {
+        /// <summary>Runs the action while closing the message boxes it opens; returns their captions, or their texts.</summary>
+        public static List<string> ClosingMessageBoxes(Action action, bool texts = false)
+        {
+            var captions = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        captions.Add(texts ? (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box) : box.Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return captions;
+        }
+
+        /// <summary>Pumps messages (for the program's async continuations) until done or 30 seconds.</summary>
+        public static void Until(Func<bool> done)
+        {
+            for (var end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
+        }
+
+        public static T Wait<T>(Task<T> task)
+        {
+            Until(() => task.IsCompleted);
+            return task.Result;
+        }
+
+        /// <summary>The control of that name (a designer field) inside the given form or screen.</summary>
+        public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+    }
+}
