@@ -51,6 +51,7 @@ namespace ApiServer
                 var path = request.Url.AbsolutePath.TrimEnd('/');
                 body = path.StartsWith("/2.0/") ? Api(request, path.Substring(5).Split('/'), ref status)
                      : path == "/addin/api/db/upgrade" && request.HttpMethod == "POST" ? Upgrade(request, ref status)
+                     : path == "/taddin/upload" && request.HttpMethod == "POST" ? Upload(request, ref status)
                      : NotFound(ref status);
             }
             catch (Exception ex)

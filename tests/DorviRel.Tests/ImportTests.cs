@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars.FluentDesignSystem;
+using DevExpress.XtraEditors;
+using DorviRel.Models;
+using DorviRel.Screens.Project;
+using DorviRel.Services;
+using ZalreNor;
+using Xunit;
+
+namespace DorviRel.Tests
+{
+    /// <summary>
+    /// The take-off imports (menu Other): a CSV becomes a project with its items and a draft RFQ holding them,
+    /// through the add-in service's upload and project_sync_sp.
+    /// </summary>
+    public class ImportTests
+    {
+        public const string Alice = "227f0770-944c-42ea-b719-8443446fade6";
+        public static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "data");
+
+        public ImportTests()
+        {
+            Db.Connect();
+            StateService.ProjectGuid = null;
+            StateService.User = new CurrentUserInformation { Username = "alice", Password = "alice-pass", UserGuid = Alice };
+            Constants.DB_SERVER = Db.Server; Constants.DB_NAME = Db.Name; Constants.DB_USERNAME = Db.User; Constants.DB_PASSWORD = Db.Password;
+            Constants.TEMP_DIR = Path.Combine(Path.GetTempPath(), "dorvirel-tests-temp") + "/";
+            Directory.CreateDirectory(Constants.TEMP_DIR);
+        }
+
+        public static Control Screen(Shell shell) =>
+            shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().SingleOrDefault();
+
+        /// <summary>Opens the import screen from the menu tag, fills it as a user would and presses OK; returns the message boxes' texts.</summary>
+        public static System.Collections.Generic.List<string> Import(Shell shell, string screen, string name, string number, string file)
+        {
+            shell.NavigateToView("DorviRel.Screens." + screen);
+            var import = Screen(shell);
+            Ui.Find<TextEdit>(import, "ProjectNameText").Text = name;
+            Ui.Find<TextEdit>(import, "ProjectNumberText").Text = number;
+            ((XtraOpenFileDialog)import.GetType().GetField("UploadFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(import)).FileName = file;
+            return Ui.ClosingMessageBoxes(() =>
+            {
+                Ui.Find<SimpleButton>(import, "OKButton").PerformClick();
+                Ui.Until(() => file == "" || Screen(shell) is BrowseItems);
+            }, true);
+        }
+
+        void ImportMakesTheProjectWithItsItemsAndADraftRfq(string screen, string file, int rows, double quantity)
+        {
+            var number = "T-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var shell = new Shell())
+            {
+                shell.Show();
+                Import(shell, screen, "Take-off " + number, number, Path.Combine(Data, file));
+
+                Assert.IsType<BrowseItems>(Screen(shell));
+                var project = StateService.ProjectGuid;
+                Assert.Equal(number, Db.Scalar("SELECT number FROM projects WHERE id = @p AND name = @n", ("@p", project), ("@n", "Take-off " + number)));
+                Assert.Equal((long)rows, Db.Scalar("SELECT COUNT(*) FROM project_items WHERE project_guid = @p", ("@p", project)));
+                Assert.Equal(quantity, Db.Scalar("SELECT SUM(quantity) FROM project_items_view WHERE project_guid = @p", ("@p", project)));
+                Assert.Equal((long)rows, Db.Scalar("SELECT COUNT(*) FROM t_draft_rfq r JOIN t_draft_rfq_items i ON i.rfq_guid = r.id WHERE r.project_guid = @p AND r.rfq_number = @n", ("@p", project), ("@n", number)));
+                Assert.Equal((long)1, Db.Scalar("SELECT COUNT(*) FROM user_projects WHERE project_guid = @p AND user_guid = @u AND approved_date IS NOT NULL", ("@p", project), ("@u", Alice)));
+            }
+        }
+
+        [Fact]
+        public void FastpipeImportMakesTheProjectWithItsItemsAndADraftRfq() =>
+            ImportMakesTheProjectWithItsItemsAndADraftRfq("ImportTakeOff", "fastpipe-takeoff.csv", 4, 135);
+
+        [Fact]
+        public void StratusImportMakesTheProjectWithItsItemsAndADraftRfq() =>
+            ImportMakesTheProjectWithItsItemsAndADraftRfq("StratusTakeOffImport", "stratus-takeoff.csv", 3, 48);
+
+        [Fact]
+        public void ImportWithoutAFileAsksForAllFields()
+        {
+            using (var shell = new Shell())
+            {
+                shell.Show();
+                Assert.Equal(new[] { "All fields are required" }, Import(shell, "ImportTakeOff", "Take-off", "T-0", ""));
+                Assert.IsType<DorviRel.Screens.ImportTakeOff>(Screen(shell));
+            }
+        }
+    }
+}
