@@ -74,7 +74,7 @@ namespace DorviRel.Dialogs
             // 
             // xpPo
             // 
-            this.xpPo.ObjectType = typeof(TelnoNix.Database.PurchaseOrder);
+            this.xpPo.ObjectType = typeof(DorviRel.Xpo.TDraftPo);
             // 
             // grvSelectPo
             // 

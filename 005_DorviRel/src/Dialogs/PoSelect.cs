@@ -19,14 +19,14 @@ namespace DorviRel.Dialogs
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            TelnoNix.Database.PurchaseOrder selectedPo = grvSelectPo.FocusedRowObject as TelnoNix.Database.PurchaseOrder;
+            DorviRel.Xpo.TDraftPo selectedPo = grvSelectPo.FocusedRowObject as DorviRel.Xpo.TDraftPo;
             // With no focused row, the dialog stays open and the fields remain empty.
             if (selectedPo == null)
             {
                 return;
             }
-            SelectedPo = selectedPo.Id;
-            SelectedPoNumber = selectedPo.Number;
+            SelectedPo = StateService.PoGuid = selectedPo.Id;
+            SelectedPoNumber = selectedPo.PoNumber;
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }

@@ -127,7 +127,7 @@ namespace DorviRel.Screens.Project
             }
             else if (e.Button.Properties.Tag.ToString() == "OpenRfq")
             {
-                Shell.Instance.NavigateToView("DorviRel.Screens.RfqDetailsScreen");
+                Shell.Instance.NavigateToView(new RfqDetailsScreen(rfqGuid));
             }
             else if (e.Button.Properties.Tag.ToString() == "ProjectReport")
             {
@@ -254,7 +254,7 @@ namespace DorviRel.Screens.Project
                 // imported into. The PO branch passes t_draft_po_items.
                 await _api.UploadFileForImport(DorviRel.Constants.TEMP_DIR + rargetFileName + ".zip", Constants.DB_NAME, "t_draft_rfq_items");
                 DialogHelpers.CloseWaitInformation();
-                Shell.Instance.NavigateToView("DorviRel.Screens.RfqDetailsScreen");
+                Shell.Instance.NavigateToView(new RfqDetailsScreen(rfqGuid));
             }
             else if (e.Button.Properties.Tag.ToString() == "Compare")
             {
