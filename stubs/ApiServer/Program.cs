@@ -44,6 +44,7 @@ namespace ApiServer
         static void Handle(HttpListenerContext context)
         {
             var request = context.Request;
+            if (request.Url.AbsolutePath.StartsWith("/files/quotes/")) { QuoteFile(context); return; }
             int status = 200;
             object body;
             try
@@ -100,6 +101,7 @@ namespace ApiServer
             {
                 return NotFound(ref status);
             }
+            if (path.Length == 3 && path[2] == "vendors") return Vendors(tokenOrg);
             if (path.Length == 3 && path[2] == "users")
             {
                 var orgId = (string)tokenOrg["cinx_org_id"];

@@ -11,7 +11,6 @@ using TelnoNix.Services;
 using DorviRel.Models;
 using DorviRel.Services;
 using DorviRel.Xpo;
-using VendorSettings = DorviRel.Models.VendorSettings;
 using MySql.Data.MySqlClient;
 using Newtonsoft.Json;
 using System;

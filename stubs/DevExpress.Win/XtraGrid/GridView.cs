@@ -66,7 +66,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		DataGridView hooked;
 		object newRow;
 		int newRowIndex = -1, editRowIndex = -1, busy, focusedHandle = GridControl.InvalidRowHandle;
-		bool rowsValid, autoColumns, populating, building, suppressList, syncPending, rowDirty, syncingFocus;
+		bool reloaded, rowsValid, autoColumns, populating, building, suppressList, syncPending, rowDirty, syncingFocus;
 		GridColumn focusedColumn;
 		ToolStripDropDown popup;
 
@@ -251,6 +251,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 					if (sorted != null) { var l = sorted.ToList(); rows.Clear(); rows.AddRange(l); }
 				}
 			}
+			reloaded = true;
 			UpdateSummaries();
 			SyncGrid();
 		}
@@ -565,6 +566,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 				FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
 				if (!CheckBoxMode && h >= 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, h));
 			}
+			// reloaded rows select the focused row anew
+			else if (!CheckBoxMode && h >= 0 && reloaded) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, h));
+			reloaded = false;
 			if (col != focusedColumn)
 			{
 				var prev = focusedColumn;
