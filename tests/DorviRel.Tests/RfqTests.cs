@@ -111,6 +111,24 @@ namespace DorviRel.Tests
             return texts;
         }
 
+        /// <summary>Runs the action while saving the file its save dialog asks for as <paramref name="path"/>; returns the texts of its message boxes.</summary>
+        static List<string> Saving(string path, Action action)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Save As").ToList())
+                    {
+                        dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                        dialog.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    }
+                };
+                timer.Start();
+                return Ui.ClosingMessageBoxes(action, true);
+            }
+        }
+
         ProjectRfqListScreen RfqList()
         {
             var screen = Show(new ProjectRfqListScreen());
@@ -151,6 +169,16 @@ namespace DorviRel.Tests
                 quotes.SetRowCellValue(h, "IsSelected", true);
         }
 
+        /// <summary>Compares the two quotes (no price columns) from the submitted RFQs, as the Shell shows it.</summary>
+        CompareQuotesScreen Compare()
+        {
+            Quotes();
+            var list = RfqList();
+            Tick(list, "Northside " + tag, "Summit " + tag);
+            Answering(() => Press(list, "Compare Selected Quotes"));
+            return Show((CompareQuotesScreen)Shell.Instance.Controls.Find("screenContainer", true).Single().Controls[0]);
+        }
+
         object Price(string item) => Db.Scalar("SELECT CONCAT(bp_base, ' ', IFNULL(bp_source_name, '')) FROM project_items WHERE bom_item_guid = @b", ("@b", item + tag));
 
         [Fact]
@@ -172,6 +200,39 @@ namespace DorviRel.Tests
             var draft = Show(new RfqDetailsScreen(rfq));
             Assert.Equal(new[] { "Number, Name, and at least one Vendor should be provided" }, Ui.ClosingMessageBoxes(() => Header(draft, "Submit"), true));
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM project_rfqs_view WHERE id = @r", ("@r", rfq))));
+        }
+
+        [Fact]
+        public void DeletingAGroupedItemOfTheDraftDeletesItsRows()
+        {
+            Draft(OneVendor, "GV", "BV", "GV");
+            var items = Ui.Find<GridControl>(Show(new RfqDetailsScreen(rfq)), "grdJobItems").MainView as GridView;
+            items.FocusedRowHandle = Enumerable.Range(0, items.RowCount).Single(h => (string)items.GetRowCellValue(h, "DatabaseId") == "GV" + tag);
+            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)items.Columns.Single(c => c.Caption == "Delete").ColumnEdit).RaiseButtonClick(null, null);
+            Assert.Equal("BV" + tag, Db.Scalar("SELECT GROUP_CONCAT(database_id) FROM t_draft_rfq_items WHERE rfq_guid = @r", ("@r", rfq)));
+        }
+
+        [Fact]
+        public void SavingTheDraftWritesItsHeader()
+        {
+            Draft(OneVendor, "GV");
+            var draft = Show(new RfqDetailsScreen(rfq));
+            Ui.Find<XtraTabControl>(draft, "tabDraftRfq").SelectedTabPage = Ui.Find<XtraTabPage>(draft, "tpRfqHeader");
+            // typed into the name, then on to the next field
+            var name = Ui.Find<TextEdit>(draft, "txtName");
+            name.Focus();
+            name.EditValue = "Valves, level 2";
+            draft.SelectNextControl(name, true, true, true, true);
+            Assert.Equal(new[] { "Changes have been saved" }, Ui.ClosingMessageBoxes(() => Header(draft, "Save"), true));
+            Assert.Equal("Valves, level 2", Db.Scalar("SELECT rfq_name FROM t_draft_rfq WHERE id = @r", ("@r", rfq)));
+        }
+
+        [Fact]
+        public void DeletingTheDraftRemovesIt()
+        {
+            Draft(OneVendor, "GV");
+            Answering(() => Header(Show(new RfqDetailsScreen(rfq)), "Delete RFQ"));
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM t_draft_rfq WHERE id = @r", ("@r", rfq))));
         }
 
         [Fact]
@@ -208,12 +269,7 @@ namespace DorviRel.Tests
         public void ComparingQuotesAppliesTheTopQuotesPricesFirst()
         {
             Db.Scalar("INSERT INTO user_roles (id, user_guid, role_guid, sys_status) VALUES (UUID(), @u, @r, 'A')", ("@u", user), ("@r", Admin));
-            Quotes();
-            var list = RfqList();
-            Tick(list, "Northside " + tag, "Summit " + tag);
-            Answering(() => Press(list, "Compare Selected Quotes"));
-            var compare = Show((CompareQuotesScreen)Shell.Instance.Controls.Find("screenContainer", true).Single().Controls[0]);
-
+            var compare = Compare();
             Assert.Contains("Prices have been successfully applied to the project", Answering(() => Ui.Find<SimpleButton>(compare, "ApplyButton").PerformClick()));
             Assert.Equal(("10.5 Northside " + tag, "7 Summit " + tag), (Price("GV"), Price("BV")));
         }
@@ -227,6 +283,31 @@ namespace DorviRel.Tests
             Assert.Equal(new[] { "PO(s) have been created successfully" }, Ui.ClosingMessageBoxes(() => Press(list, "Create PO From Quote"), true));
             var po = Db.Scalar("SELECT id FROM purchase_orders WHERE project_guid = @p AND number = @n AND vendor_guid = @n", ("@p", project), ("@n", "Summit " + tag));
             Assert.Equal("BV 7, GV 12", Db.Scalar("SELECT GROUP_CONCAT(org_id, ' ', unit_price ORDER BY org_id SEPARATOR ', ') FROM purchase_order_items WHERE po_guid = @po", ("@po", po)).ToString().Replace(tag, ""));
+        }
+
+        [Fact]
+        public void ApplyingQuotePricesNeedsThePermission()
+        {
+            var compare = Compare();
+            Assert.Equal(new[] { "You don't have the permission to execute this function. Please contact your addin administrator to have your permissions changed" },
+                Answering(() => Ui.Find<SimpleButton>(compare, "ApplyButton").PerformClick()));
+            Assert.Equal(("1 ", "1 "), (Price("GV"), Price("BV")));
+        }
+
+        [Fact]
+        public void DownloadingAQuotesPdfSavesTheVendorsFile()
+        {
+            Quotes();
+            var quotes = Ui.Find<GridControl>(RfqList(), "grdQuoteList").MainView as GridView;
+            var pdf = (DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)quotes.Columns["BratenexPdfUrl"].ColumnEdit;
+            var file = Path.Combine(Path.GetTempPath(), "quote-" + tag + ".pdf");
+            foreach (var (vendor, saved) in new[] { ("Northside ", true), ("Summit ", false) })
+            {
+                quotes.FocusedRowHandle = Enumerable.Range(0, quotes.RowCount).Single(h => (string)quotes.GetRowCellValue(h, "Id") == vendor + tag);
+                var texts = Saving(file, () => pdf.RaiseButtonClick(null, null));
+                Assert.Equal(saved ? new string[0] : new[] { "No PDF file exists for the current selection" }, texts);
+            }
+            Assert.Equal(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/ApiServer/quote-files/Q-1001.pdf")), File.ReadAllBytes(file));
         }
     }
 }
