@@ -16,6 +16,8 @@ namespace TelnoNix.Services
         ImportProfile,
         Rfq,
         Pricingsettings,
+        Requisition,
+        PurchaseOrder,
     }
 
     /// <summary>
