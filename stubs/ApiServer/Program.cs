@@ -100,6 +100,7 @@ namespace ApiServer
             {
                 return NotFound(ref status);
             }
+            if (path.Length == 4 && path[2] == "auto-number") return AutoNumber(tokenOrg, path[3]);
             if (path.Length == 3 && path[2] == "users")
             {
                 var orgId = (string)tokenOrg["cinx_org_id"];

@@ -1,0 +1,239 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DorviRel.Dialogs;
+using DorviRel.Models;
+using DorviRel.Screens;
+using DorviRel.Services;
+using DevExpress.XtraBars.FluentDesignSystem;
+using TelnoNix.Models;
+using TelnoNix.Services;
+using Xunit;
+using ZalreNor;
+
+namespace DorviRel.Tests
+{
+    /// <summary>
+    /// The work order and spool lists of a project (status, filter, spools), the RFQ, requisition and PO they create
+    /// from a ticked row, and the requisition and PO settings screens.
+    /// </summary>
+    public class WorkOrdersTests
+    {
+        readonly string project = Guid.NewGuid().ToString(), workOrder = Guid.NewGuid().ToString(), spool = Guid.NewGuid().ToString();
+
+        public WorkOrdersTests()
+        {
+            Db.Connect();
+            Constants.DB_SERVER = Db.Server; Constants.DB_NAME = Db.Name; Constants.DB_USERNAME = Db.User; Constants.DB_PASSWORD = Db.Password;
+            StateService.User = new CurrentUserInformation { Username = "alice", Password = "alice-pass", UserGuid = Guid.NewGuid().ToString(), ApiToken = "8ac955d2-46c3-4fc7-85be-eaadbaaa444d" };
+            StateService.ApiClient = new ZalreNorClient("alice", "alice-pass");
+            StateService.ProjectGuid = null;
+            Db.Scalar("INSERT INTO projects (id, number, name, sys_status) VALUES (@p, 'WO-1', 'Plant', 'A');" +
+                      "INSERT INTO bom_work_orders (id, bom_guid, code, name) VALUES (@w, @p, 'W1', 'Boiler room');" +
+                      "INSERT INTO bom_spools (id, bom_guid, code, name, bom_work_order_guid) VALUES (@s, @p, 'S1', 'Spool 1', @w)",
+                      ("@p", project), ("@w", workOrder), ("@s", spool));
+            Item(workOrder, spool, "Plumbing");
+            Item(workOrder, spool, "Plumbing");
+        }
+
+        /// <summary>A project item of the test's project (an item of the catalogue, its bom item), 2 of it.</summary>
+        string Item(string wo, string sp, string serviceType)
+        {
+            string item = Guid.NewGuid().ToString(), bomItem = Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO items (id, org_id, org_desc, size, weight) VALUES (@i, 'EL-90', 'Elbow 90', '2\"', 1.5);" +
+                      "INSERT INTO bom_items (id, item_guid, project_guid) VALUES (@b, @i, @p);" +
+                      "INSERT INTO project_items (id, bom_item_guid, project_guid, bom_work_order_guid, bom_spool_guid, quantity, service_type, bp_unit) VALUES (UUID(), @b, @p, @w, @s, 2, @t, 10)",
+                      ("@i", item), ("@b", bomItem), ("@p", project), ("@w", wo), ("@s", sp), ("@t", serviceType));
+            return bomItem;
+        }
+
+        /// <summary>A shell showing the named list screen of the test's project.</summary>
+        Shell Open(string screen)
+        {
+            var shell = new Shell();
+            StateService.ProjectGuid = project;
+            shell.Show();
+            shell.NavigateToView("DorviRel.Screens." + screen);
+            return shell;
+        }
+
+        static Control Screen(Shell shell) => shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls[0];
+
+        static DataTable Rows(Control screen, string grid) => (DataTable)Ui.Find<GridControl>(screen, grid).DataSource;
+
+        static void Tick(DataTable rows, string id) => rows.Rows.Cast<DataRow>().Single(r => (string)r["Id"] == id)["IsSelected"] = 1;
+
+        /// <summary>Runs the action (which opens a dialog T) while answering the dialog, once it shows, with answer.</summary>
+        static void Answering<T>(Action action, Action<T> answer) where T : Form
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null) return;
+                    timer.Stop();
+                    answer(dialog);
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        /// <summary>Waits for the dialog's number (from the API stand-in's auto-number), names it and clicks OK.</summary>
+        static string NameAndCreate(Form dialog)
+        {
+            var number = Ui.Find<TextEdit>(dialog, "txtNumber");
+            Ui.Until(() => number.Text != "");
+            Ui.Find<TextEdit>(dialog, "txtName").Text = "Boiler room material";
+            Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick();
+            return number.Text;
+        }
+
+        [Fact]
+        public void ChangingAWorkOrdersStatusStoresIt()
+        {
+            using (var shell = Open("WorkOrderListScreen"))
+            {
+                var view = (GridView)Ui.Find<GridControl>(Screen(shell), "WOListGrid").MainView;
+                view.FocusedRowHandle = Rows(Screen(shell), "WOListGrid").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Id"] == workOrder);
+                string status = Guid.NewGuid().ToString();
+                view.SetRowCellValue(view.FocusedRowHandle, "Status", status);
+                Assert.Equal(status, Db.Scalar("SELECT workflow_status_guid FROM bom_work_orders WHERE id = @w", ("@w", workOrder)));
+            }
+        }
+
+        [Fact]
+        public void ChangingASpoolsStatusStoresIt()
+        {
+            using (var shell = Open("SpoolListScreen"))
+            {
+                var view = (GridView)Ui.Find<GridControl>(Screen(shell), "SpoolListGrid").MainView;
+                view.FocusedRowHandle = 0;
+                string status = Guid.NewGuid().ToString();
+                view.SetRowCellValue(0, "Status", status);
+                Assert.Equal(status, Db.Scalar("SELECT workflow_status_guid FROM bom_spools WHERE id = @s", ("@s", spool)));
+            }
+        }
+
+        [Fact]
+        public void TheFilterLeavesOutTheWorkOrdersOfATickedServiceType()
+        {
+            string hvac = Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO bom_work_orders (id, bom_guid, code, name) VALUES (@w, @p, 'W2', 'Air handling')", ("@w", hvac), ("@p", project));
+            Item(hvac, null, "HVAC");
+            using (var shell = Open("WorkOrderListScreen"))
+            {
+                Assert.Equal(2, Rows(Screen(shell), "WOListGrid").Rows.Count);
+                Answering<SimpleProjectItemsFilterDialog>(() => Ui.Find<SimpleButton>(Screen(shell), "FilterButton").PerformClick(), dialog =>
+                {
+                    ((System.Collections.Generic.List<ProjectServiceType>)Ui.Find<GridControl>(dialog, "grdServiceTypes").DataSource).Single(t => t.ServiceType == "HVAC").IsSelected = true;
+                    Ui.Find<SimpleButton>(dialog, "btnApply").PerformClick();
+                });
+                Assert.Equal(new[] { workOrder }, Rows(Screen(shell), "WOListGrid").Rows.Cast<DataRow>().Select(r => (string)r["Id"]));
+            }
+        }
+
+        [Fact]
+        public void SpoolsOpensTheSpoolListOfTheTickedWorkOrder()
+        {
+            using (var shell = Open("WorkOrderListScreen"))
+            {
+                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
+                Ui.Find<SimpleButton>(Screen(shell), "SpoolsButton").PerformClick();
+                var spools = (GridView)Ui.Find<GridControl>(Assert.IsType<SpoolListScreen>(Screen(shell)), "SpoolListGrid").MainView;
+                Assert.Equal(1, spools.RowCount);
+                Assert.Equal(spool, spools.GetRowCellValue(0, "Id"));
+            }
+        }
+
+        [Fact]
+        public void CreateRfqWritesTheDraftWithTheWorkOrdersItemsAndTheRfqSettings()
+        {
+            SettingsService.Instance.Save(new RfqSettings { ShipVia = "Truck", DeliverTo = "Site gate", RespondBy = "3 Days" }, SettingTypes.Rfq);
+            using (var shell = Open("WorkOrderListScreen"))
+            {
+                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
+                string number = null;
+                Answering<CreateRfq>(() => Ui.Find<SimpleButton>(Screen(shell), "RfqButton").PerformClick(), d => number = NameAndCreate(d));
+                Assert.Equal("Truck|Site gate|" + DateTime.Today.AddDays(3).ToString("yyyy-MM-dd") + "|2",
+                    Db.Scalar("SELECT CONCAT_WS('|', ship_via, deliver_to, DATE(respond_by), (SELECT COUNT(*) FROM t_draft_rfq_items i WHERE i.rfq_guid = r.id AND i.quantity = 2)) FROM t_draft_rfq r WHERE project_guid = @p AND rfq_number = @n AND rfq_name = 'Boiler room material'", ("@p", project), ("@n", number)));
+            }
+        }
+
+        [Fact]
+        public void NewRequisitionWritesTheRequisitionWithTheWorkOrdersItemsAndTheRequisitionSettings()
+        {
+            SettingsService.Instance.Save(new TelnoNix.Models.RequisitionSettings { AutoNumber = true, Priority = "Urgent", CostCode = "CC-15" }, SettingTypes.Requisition);
+            using (var shell = Open("WorkOrderListScreen"))
+            {
+                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
+                string number = null;
+                Answering<NewRequisitionForm>(() => Ui.Find<SimpleButton>(Screen(shell), "ReqButton").PerformClick(), d => number = NameAndCreate(d));
+                Assert.Equal("Urgent|2", Db.Scalar("SELECT CONCAT_WS('|', priority, (SELECT COUNT(*) FROM requisition_items i WHERE i.requisition_guid = r.id AND i.cost_code = 'CC-15')) FROM requisitions r WHERE project_guid = @p AND number = @n", ("@p", project), ("@n", number)));
+            }
+        }
+
+        [Fact]
+        public void CreatePoWritesTheDraftWithTheSpoolsItemsAndThePoSettings()
+        {
+            SettingsService.Instance.Save(new PurchaseOrderSettings { ShipVia = "Courier", Taxable = true }, SettingTypes.PurchaseOrder);
+            using (var shell = Open("SpoolListScreen"))
+            {
+                Tick(Rows(Screen(shell), "SpoolListGrid"), spool);
+                string number = null;
+                Answering<CreatePo>(() => Ui.Find<SimpleButton>(Screen(shell), "PoButton").PerformClick(), d => number = NameAndCreate(d));
+                Assert.Equal("Courier|1|2", Db.Scalar("SELECT CONCAT_WS('|', dlvr_ship_via, tax_taxable, (SELECT COUNT(*) FROM t_draft_po_items i WHERE i.po_id = p.id AND i.quantity = 2)) FROM t_draft_po p WHERE project_cinx_guid = @p AND po_number = @n", ("@p", project), ("@n", number)));
+            }
+        }
+
+        [Fact]
+        public void CreatingWithNoWorkOrderTickedSaysToSelectOne()
+        {
+            using (var shell = Open("WorkOrderListScreen"))
+            {
+                var texts = Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(Screen(shell), "PoButton").PerformClick(), true);
+                Assert.Equal(new[] { "Work order should be selected from the list" }, texts);
+            }
+        }
+
+        /// <summary>Types the value into the settings screen's editor, saves, and gives that editor's text on a new screen.</summary>
+        static string SaveAndReopen<T>(string editor, string value) where T : Control, new()
+        {
+            using (var form = new Form())
+            {
+                var screen = new T();
+                form.Controls.Add(screen);
+                form.Show();
+                var text = Ui.Find<TextEdit>(screen, editor);
+                text.Text = value;
+                // what leaving the editor does: its value goes to the settings
+                text.DataBindings[0].WriteValue();
+                var group = Ui.Find<GroupControl>(screen, "grpMainGroup");
+                Assert.Equal(new[] { "Info" }, Ui.ClosingMessageBoxes(() => group.PerformHeaderButtonClick(group.CustomHeaderButtons[0])));
+                form.Controls.Clear();
+                screen = new T();
+                form.Controls.Add(screen);
+                return Ui.Find<TextEdit>(screen, editor).Text;
+            }
+        }
+
+        [Fact]
+        public void SavedRequisitionSettingsComeBack()
+        {
+            string priority = "P-" + Guid.NewGuid();
+            Assert.Equal(priority, SaveAndReopen<Screens.RequisitionSettings>("txtPriority", priority));
+        }
+
+        [Fact]
+        public void SavedPurchaseOrderSettingsComeBack()
+        {
+            string terms = "Net " + Guid.NewGuid();
+            Assert.Equal(terms, SaveAndReopen<SettingsPurchaseOrderScreen>("txtTerms", terms));
+        }
+    }
+}
