@@ -1,9 +1,6 @@
 -- Work orders and spools (Screens/WorkOrderListScreen, Screens/SpoolListScreen, DatabaseHelpers.GetProjectWorkOrders /
 -- GetProjectSpools) and the requisition and PO settings rows (SettingsService.Save only updates an existing row).
-
--- The catalogue items as the lists read them (id, weight) with the rest of their columns.
-CREATE OR REPLACE VIEW items_view AS
-SELECT * FROM items;
+-- The lists also read items_view (08_rfq.sql) and project_items_view (05_imports.sql).
 
 DELIMITER //
 
