@@ -337,6 +337,7 @@ namespace DorviRel.Screens
             this.lkpStatuses.AutoHeight = false;
             this.lkpStatuses.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lkpStatuses.DataSource = this.xpStatuses;
             this.lkpStatuses.DisplayMember = "Name";
             this.lkpStatuses.Name = "lkpStatuses";
             this.lkpStatuses.NullText = "";
