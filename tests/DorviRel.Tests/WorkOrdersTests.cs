@@ -152,6 +152,17 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void ItemsOpensTheItemsScreen()
+        {
+            using (var shell = Open("WorkOrderListScreen"))
+            {
+                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
+                Ui.Find<SimpleButton>(Screen(shell), "ItemsButton").PerformClick();
+                Assert.IsType<Screens.Project.BrowseItems>(Screen(shell));
+            }
+        }
+
+        [Fact]
         public void CreateRfqWritesTheDraftWithTheWorkOrdersItemsAndTheRfqSettings()
         {
             SettingsService.Instance.Save(new RfqSettings { ShipVia = "Truck", DeliverTo = "Site gate", RespondBy = "3 Days" }, SettingTypes.Rfq);
