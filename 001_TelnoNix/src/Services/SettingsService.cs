@@ -17,6 +17,8 @@ namespace TelnoNix.Services
         Rfq,
         Pricingsettings,
         Vendor,
+        Requisition,
+        PurchaseOrder,
     }
 
     /// <summary>
