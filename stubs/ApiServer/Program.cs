@@ -59,9 +59,10 @@ namespace ApiServer
                 body = new { status = "error", message = ex.Message, error = new { status = 500, message = ex.Message } };
             }
             Console.WriteLine($"{request.HttpMethod} {request.Url.PathAndQuery} -> {status}");
-            var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
+            var bytes = body as byte[] ?? Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
             context.Response.StatusCode = status;
-            context.Response.ContentType = "application/json";
+            context.Response.ContentType = body is byte[] ? "application/octet-stream" : "application/json";
+            if (status == 401) context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"api\"");
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
@@ -105,7 +106,7 @@ namespace ApiServer
                 var orgId = (string)tokenOrg["cinx_org_id"];
                 return Rows(_data["users"].Where(u => u["organizations"].Any(o => (string)o == orgId)).Select(CinxUser).ToArray());
             }
-            return NotFound(ref status);
+            return PriceUpdates(request, path, tokenOrg, user, ref status) ?? NotFound(ref status);
         }
 
         /// <summary>POST /addin/api/db/upgrade?version=N: runs upgrade_dir/N.sql against the signed-in user's organisation database.</summary>

@@ -15,7 +15,7 @@ namespace TelnoNix.Services
         FieldDatabase,
         ImportProfile,
         Rfq,
-        Pricingsettings,
+        Price,
     }
 
     /// <summary>

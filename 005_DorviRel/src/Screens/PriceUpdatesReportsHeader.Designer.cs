@@ -67,7 +67,7 @@ namespace DorviRel.Screens
             // xpSettings
             // 
             this.xpSettings.CriteriaString = "[Key] = \'Price\'";
-            this.xpSettings.ObjectType = typeof(TelnoNix.Database.Settings);
+            this.xpSettings.ObjectType = typeof(DorviRel.Xpo.Settings);
             // 
             // PriceUpdatesReportsHeader
             // 

@@ -27,7 +27,7 @@ namespace DorviRel.Screens
             InitializeComponent();
 
             // Repository data
-            bsPriceSettings.DataSource = _settingsSrvc.Get<PriceSettings>(SettingTypes.Pricingsettings);
+            bsPriceSettings.DataSource = _settingsSrvc.Get<PriceSettings>(SettingTypes.Price);
         }
 
         #endregion
@@ -43,7 +43,7 @@ namespace DorviRel.Screens
             bsPriceSettings.EndEdit();
             // EndEdit must run first so edits still pending in the bound editors reach the
             // settings object before it is saved.
-            _settingsSrvc.Save(bsPriceSettings.DataSource as PriceSettings, SettingTypes.Pricingsettings);
+            _settingsSrvc.Save(bsPriceSettings.DataSource as PriceSettings, SettingTypes.Price);
 
             // Message
             _messageSrvc.ShowInfo($"Price settings have been successfully saved");
