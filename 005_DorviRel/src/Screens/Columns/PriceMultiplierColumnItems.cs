@@ -151,9 +151,11 @@ namespace DorviRel.Screens.Columns
             // 
             // BackToPricesheetsButton
             // 
+            this.LayoutTablePanel.SetColumn(this.BackToPricesheetsButton, 2);
             this.BackToPricesheetsButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("BackToPricesheetsButton.ImageOptions.SvgImage")));
             this.BackToPricesheetsButton.Location = new System.Drawing.Point(1194, 3);
             this.BackToPricesheetsButton.Name = "BackToPricesheetsButton";
+            this.LayoutTablePanel.SetRow(this.BackToPricesheetsButton, 0);
             this.BackToPricesheetsButton.Size = new System.Drawing.Size(40, 40);
             this.BackToPricesheetsButton.TabIndex = 6;
             this.BackToPricesheetsButton.ToolTip = "Back to pricesheets list";
@@ -161,11 +163,14 @@ namespace DorviRel.Screens.Columns
             // 
             // PriceProfileItemsGrid
             // 
+            this.LayoutTablePanel.SetColumn(this.PriceProfileItemsGrid, 0);
+            this.LayoutTablePanel.SetColumnSpan(this.PriceProfileItemsGrid, 4);
             this.PriceProfileItemsGrid.DataSource = this.xpServerCollectionProfileItems;
             this.PriceProfileItemsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PriceProfileItemsGrid.Location = new System.Drawing.Point(3, 49);
             this.PriceProfileItemsGrid.MainView = this.PriceProfileItemsGridView;
             this.PriceProfileItemsGrid.Name = "PriceProfileItemsGrid";
+            this.LayoutTablePanel.SetRow(this.PriceProfileItemsGrid, 1);
             this.PriceProfileItemsGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.EditMultButton,
             this.UsersLookup});
