@@ -117,6 +117,26 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void ASheetNotSetToAutoUpdateKeepsItsPricesOnRefresh()
+        {
+            ColumnWithSheet();
+            using (var shell = new Shell())
+            {
+                var sheets = new PriceMultipliers("Column", column);
+                shell.NavigateToView(sheets);
+                shell.Show();
+                var view = (GridView)Ui.Find<GridControl>(sheets, "PriceMultiplierDetailsGrid").MainView;
+                Focus(view, "Id", sheet);
+                view.SetRowCellValue(view.FocusedRowHandle, "AutoUpdate", false);
+                view.SetRowCellValue(view.FocusedRowHandle, "Multiplier", 0.6);
+
+                Ui.Find<SimpleButton>(sheets, "RefreshButton").PerformClick();
+            }
+            Assert.Equal(0.6, Convert.ToDouble(Db.Scalar("SELECT multiplier FROM price_profile_multipliers WHERE id = @m", ("@m", sheet))), 6);
+            Assert.Equal(5, Price(), 6);
+        }
+
+        [Fact]
         public void APerItemMultiplierIsStoredAndARefreshKeepsIt()
         {
             ColumnWithSheet();
@@ -151,6 +171,11 @@ namespace DorviRel.Tests
         {
             Db.Scalar("INSERT INTO price_profiles (id, name, sys_status) VALUES (@c, @n, 'A')", ("@c", column), ("@n", "Column " + column));
             Db.Scalar("INSERT INTO items (id, org_id, org_desc, sys_status) VALUES (@i, 'V-2', 'Check valve', 'A')", ("@i", item));
+            // An item the column has already is not offered.
+            string had = Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO items (id, org_id, org_desc, sys_status) VALUES (@i, 'V-3', 'Ball valve', 'A')", ("@i", had));
+            Db.Scalar("INSERT INTO price_profiles_items (id, item_guid, price_profile_guid) VALUES (@p, @i, @c)", ("@p", columnItem), ("@i", had), ("@c", column));
+            var offered = new List<object>();
             using (var shell = new Shell())
             {
                 var list = Open<PriceProfilesList>(shell, "PriceProfileManagementProfilesList");
@@ -163,6 +188,7 @@ namespace DorviRel.Tests
                     if (host == null) return;
                     timer.Stop();
                     var view = (GridView)Ui.Find<GridControl>(host, "grdGrid").MainView;
+                    offered.AddRange(Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, "id")));
                     Focus(view, "id", item);
                     ((RepositoryItemButtonEdit)view.Columns.Single(c => c.Name == "colAddItem").ColumnEdit).RaiseButtonClick(view, null);
                 };
@@ -170,8 +196,9 @@ namespace DorviRel.Tests
                 ClickHeader(Ui.Find<GroupControl>(list, "grpPriceProfiles"), "MissingItems");
                 timer.Dispose();
             }
-            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM price_profiles_items WHERE item_guid = @i AND price_profile_guid = @c", ("@i", item), ("@c", column)));
-            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM vw_not_in_price_profile_items WHERE id = @i AND price_profile_guid = @c", ("@i", item), ("@c", column)));
+            Assert.Contains(item, offered);
+            Assert.DoesNotContain(had, offered);
+            Assert.Equal(user, Db.Scalar("SELECT creator_guid FROM price_profiles_items WHERE item_guid = @i AND price_profile_guid = @c", ("@i", item), ("@c", column)));
         }
     }
 }
