@@ -308,7 +308,7 @@ namespace DorviRel
             // 
             this.LaborProfileManagementUseTypes.Name = "LaborProfileManagementUseTypes";
             this.LaborProfileManagementUseTypes.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
-            this.LaborProfileManagementUseTypes.Tag = "LaborUseTypesList";
+            this.LaborProfileManagementUseTypes.Tag = "ProfileUseType";
             this.LaborProfileManagementUseTypes.Text = "Labor Use Types";
             // 
             // LaborProfileManagementUnitsList

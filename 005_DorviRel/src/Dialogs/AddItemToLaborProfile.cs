@@ -28,14 +28,13 @@ namespace DorviRel.Dialogs
         CurrentUserInformation _user { get; set; } = StateService.User;
         /// <summary>
         /// One UnitOfWork for the life of the form, shared by every data source and by newly
-        /// created units. Nothing in this class commits it.
+        /// created units. OK commits it.
         /// </summary>
         UnitOfWork uow = new UnitOfWork();
         private string profileGuid;
 
         /// <summary>
-        /// profileGuid is stored for the labor profile this dialog adds items to; nothing in this
-        /// class reads it after the constructor.
+        /// profileGuid is stored for the labor profile this dialog adds items to; OK reads it.
         /// </summary>
         public AddItemToLaborProfile( string profileGuid)
         {
@@ -60,8 +59,8 @@ namespace DorviRel.Dialogs
                 ModifierGuid = _user.UserGuid
             };
             CreateLaborUnit newTag = new CreateLaborUnit(laborUnit, uow);
-            // On any result other than OK nothing is reloaded. The LaborUnits object still stays
-            // in uow, because this method never deletes or rolls it back.
+            // On any result other than OK nothing is reloaded; CreateLaborUnit has then deleted
+            // the LaborUnits object from uow again.
             if (newTag.ShowDialog() == DialogResult.OK)
             {
                 // The wait form is shown over ParentForm rather than this form. Reload is
@@ -88,7 +87,45 @@ namespace DorviRel.Dialogs
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-
+            if (lkpLaborUnit.EditValue == null)
+            {
+                MessageBox.Show("Please pick a labor unit");
+                return;
+            }
+            LaborUnits laborUnit = uow.GetObjectByKey<LaborUnits>(lkpLaborUnit.EditValue);
+            var now = DateTime.Now;
+            LaborProfiles profile = uow.GetObjectByKey<LaborProfiles>(profileGuid);
+            // Each ticked item gets the picked unit (its default one when "Is Default" is ticked)
+            // and a line in the profile carrying that unit's code, base unit and uom.
+            foreach (int rowHandle in grvItems.GetSelectedRows())
+            {
+                Items item = (Items)grvItems.GetRow(rowHandle);
+                ItemsLaborUnits itemLaborUnit = new ItemsLaborUnits(uow)
+                {
+                    Id = Guid.NewGuid().ToString(),
+                    LaborUnitGuid = laborUnit,
+                    ItemGuid = item,
+                    IsDefault = chkIsDefault.Checked
+                };
+                new LaborProfilesItems(uow)
+                {
+                    Id = Guid.NewGuid().ToString(),
+                    ItemLaborUnitGuid = itemLaborUnit.Id,
+                    LaborProfileGuid = profile,
+                    ItemGuid = item.Id,
+                    LaborCode = laborUnit.OrgLaborCode,
+                    BaseUnit = laborUnit.BaseUnit,
+                    Uom = laborUnit.Uom,
+                    CreateDate = now,
+                    CreatorGuid = _user.UserGuid,
+                    ModDate = now,
+                    ModifierGuid = _user.UserGuid,
+                    SysStatus = 'A'
+                };
+            }
+            uow.CommitChanges();
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
         /// <summary>
@@ -511,6 +548,8 @@ namespace DorviRel.Dialogs
             this.grvItems.GridControl = this.grdItems;
             this.grvItems.Name = "grvItems";
             this.grvItems.OptionsDetail.EnableMasterViewMode = false;
+            this.grvItems.OptionsSelection.MultiSelect = true;
+            this.grvItems.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
             this.grvItems.OptionsView.ShowAutoFilterRow = true;
             this.grvItems.OptionsView.ShowGroupPanel = false;
             // 

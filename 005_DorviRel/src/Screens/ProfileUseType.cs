@@ -147,7 +147,7 @@ namespace DorviRel.Screens
 
         private void cmdPrint_Click(object sender, EventArgs e)
         {
-
+            gridProfileUse.ShowPrintPreview();
         }
 
         private void gvProfileUse_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)

@@ -657,6 +657,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 		#endregion
 
 		#region check-box selection, editors, styles
+		/// <summary>The handles of the selected rows: the ticked ones in check-box mode, else the focused row.</summary>
+		public int[] GetSelectedRows()
+		{
+			EnsureRows();
+			if (CheckBoxMode) return Enumerable.Range(0, rows.Count).Where(h => IsChecked(rows[h])).ToArray();
+			return focusedHandle >= 0 && focusedHandle < rows.Count ? new[] { focusedHandle } : new int[0];
+		}
+
+		/// <summary>Ticks a row in check-box mode, as a click on its check box does.</summary>
+		public void SelectRow(int rowHandle)
+		{
+			var row = GetRow(rowHandle);
+			if (CheckBoxMode && row != null && !IsChecked(row)) SetChecked(rowHandle, row, true);
+		}
+
 		bool IsChecked(object row)
 		{
 			var f = OptionsSelection.CheckBoxSelectorField;
