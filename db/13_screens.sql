@@ -39,3 +39,61 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- The permissions a role may be given (UserRolePermissions.RolePermissions picks from permissions_view and
+-- copies the code, name and description into roles_permissions), with the one permission the code checks
+-- (CompareQuotesScreen: applying quote prices).
+CREATE TABLE IF NOT EXISTS `permissions` (
+  `id` varchar(36) NOT NULL,
+  `code` varchar(30) NULL,
+  `name` varchar(75) NULL,
+  `desc` varchar(250) NULL,
+  `modifier_guid` varchar(36) NULL,
+  `mod_date` datetime NULL,
+  `creator_guid` varchar(36) NULL,
+  `create_date` datetime NULL,
+  `deletor_guid` varchar(36) NULL,
+  `delete_date` datetime NULL,
+  `sys_status` char(1) NULL DEFAULT 'A',
+  PRIMARY KEY (`id`)
+);
+INSERT IGNORE INTO permissions (id, code, name, `desc`, create_date, sys_status)
+VALUES ('ac8a6d43-a2a6-514c-9f8e-f56fe4e97032', 'APPLY_QUOTE_PRICES', 'Apply quote prices',
+        'Apply the prices of compared quotes to the project items', NOW(), 'A');
+
+CREATE OR REPLACE VIEW permissions_view AS
+SELECT id, code, name, `desc`, modifier_guid, mod_date, creator_guid, create_date, deletor_guid, delete_date, sys_status
+  FROM permissions
+ WHERE IFNULL(sys_status, 'A') <> 'D';
+
+-- A role's permissions with their names (Xpo.RolePermissionsView).
+CREATE OR REPLACE VIEW role_permissions_view AS
+SELECT rp.id, rp.roles_guid, rp.permissions_guid, COALESCE(p.name, rp.name) AS name
+  FROM roles_permissions rp
+  LEFT JOIN permissions p ON p.id = rp.permissions_guid
+ WHERE IFNULL(rp.sys_status, 'A') <> 'D';
+
+-- The roles a user may be given (Dialogs/UserRolesDialog, Xpo.VwRoleList).
+CREATE OR REPLACE VIEW vw_role_list AS
+SELECT id, name AS role_description
+  FROM roles
+ WHERE IFNULL(sys_status, 'A') <> 'D';
+
+-- A user's roles with their names (Xpo.UserRolesView).
+CREATE OR REPLACE VIEW user_roles_view AS
+SELECT ur.id, ur.user_guid, ur.role_guid, r.name
+  FROM user_roles ur
+  JOIN roles r ON r.id = ur.role_guid
+ WHERE IFNULL(ur.sys_status, 'A') <> 'D';
+
+-- The labor sources a project may use (ProjectDefinition's labor source, as the add-in's wizard offers them).
+CREATE OR REPLACE VIEW vw_labor_profile_multipliers AS
+SELECT m.id, t.name AS labor_use_type, m.multiplier, p.name AS labor_profile
+  FROM labor_profiles_multipliers m
+  JOIN labor_profiles p ON p.id = m.labor_profile_guid
+  LEFT JOIN labor_use_types t ON t.id = m.labor_use_type_guid
+ WHERE IFNULL(m.sys_status, 'A') <> 'D';
+
+-- The project settings (TelnoNix.Models.ProjectSettings, SettingTypes.Project): SettingsService.Save only
+-- updates an existing row.
+INSERT IGNORE INTO settings (`key`, `value`) VALUES ('Project', '{}');

@@ -45,16 +45,6 @@ namespace DorviRel.Tests
         static Control Screen(Shell shell) =>
             shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().SingleOrDefault();
 
-        /// <summary>A click on the grid cell of that row and column, as the mouse gives it.</summary>
-        static void ClickCell(GridControl grid, int rowHandle, string column)
-        {
-            var view = (GridView)grid.MainView;
-            view.FocusedRowHandle = rowHandle;
-            var dgv = grid.Controls.OfType<DataGridView>().Single();
-            var index = dgv.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag)?.Name == column).Index;
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(index, rowHandle) });
-        }
-
         /// <summary>Runs the action, answering Yes to the questions it asks.</summary>
         static void AnsweringYes(Action action)
         {
@@ -81,7 +71,7 @@ namespace DorviRel.Tests
                 shell.Show();
                 var grid = Ui.Find<GridControl>(Screen(shell), "ProjectListGrid");
 
-                ClickCell(grid, Row<ProjectListItem>(grid, p => p.Id == project), "colAction");
+                Grids.ClickCell(grid, Row<ProjectListItem>(grid, p => p.Id == project), "colAction");
 
                 Assert.IsType<BrowseItems>(Screen(shell));
                 Assert.Equal(project, StateService.ProjectGuid);
@@ -99,7 +89,7 @@ namespace DorviRel.Tests
                 var list = Screen(shell);
                 var grid = Ui.Find<GridControl>(list, "ProjectListGrid");
 
-                AnsweringYes(() => ClickCell(grid, Row<ProjectListItem>(grid, p => p.Id == project), "colArchive"));
+                AnsweringYes(() => Grids.ClickCell(grid, Row<ProjectListItem>(grid, p => p.Id == project), "colArchive"));
                 Assert.Equal(-1, Row<ProjectListItem>(grid, p => p.Id == project));
 
                 Ui.Find<CheckEdit>(list, "ShowArchivedCheckBox").Checked = true;
@@ -107,7 +97,7 @@ namespace DorviRel.Tests
                 Assert.Equal("D", ((ProjectListItem)((GridView)grid.MainView).GetRow(archived)).SysStatus);
 
                 // Archiving it again is refused.
-                Assert.Equal(new[] { "This project is already archived" }, Ui.ClosingMessageBoxes(() => ClickCell(grid, archived, "colArchive"), true));
+                Assert.Equal(new[] { "This project is already archived" }, Ui.ClosingMessageBoxes(() => Grids.ClickCell(grid, archived, "colArchive"), true));
             }
         }
 
@@ -132,7 +122,7 @@ namespace DorviRel.Tests
                 var grid = Members(shell);
                 Assert.Null(Member(grid, "Frank" + project).DateJoined);
 
-                ClickCell(grid, 0, "colAction");
+                Grids.ClickCell(grid, 0, "colAction");
                 Assert.NotNull(Member(grid, "Frank" + project).DateJoined);
 
                 SignIn(frank);
@@ -172,10 +162,10 @@ namespace DorviRel.Tests
                 }
                 Assert.NotNull(Member(grid, "Gina" + project).DateJoined);
 
-                ClickCell(grid, 0, "colAction");
+                Grids.ClickCell(grid, 0, "colAction");
                 Assert.NotNull(Member(grid, "Gina" + project).DateRemoved);
 
-                ClickCell(grid, 0, "colAction");
+                Grids.ClickCell(grid, 0, "colAction");
                 Assert.Null(Member(grid, "Gina" + project).DateRemoved);
             }
         }
@@ -191,5 +181,21 @@ namespace DorviRel.Tests
                     Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(Screen(shell), "AddMembersButton").PerformClick(), true));
             }
         }
+    }
+
+    /// <summary>What a user does with the mouse in a grid.</summary>
+    static class Grids
+    {
+        /// <summary>A click on the cell of that row (the row after the last is the new-item row) and column.</summary>
+        public static void ClickCell(GridControl grid, int rowHandle, string column)
+        {
+            var view = (GridView)grid.MainView;
+            if (rowHandle < view.RowCount) view.FocusedRowHandle = rowHandle;
+            var dgv = grid.Controls.OfType<DataGridView>().Single();
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(Index(dgv, column), rowHandle) });
+        }
+
+        public static int Index(DataGridView dgv, string column) =>
+            dgv.Columns.Cast<DataGridViewColumn>().Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag)?.Name == column).Index;
     }
 }

@@ -39,8 +39,8 @@ namespace DorviRel.Tests
                 // The constructor opens the project list (tag "ProjectList").
                 Assert.IsType<ProjectList>(Screen(shell));
 
-                // "SettingsLevelScreen" (Data Management > Levels) names no class.
-                shell.NavigateToView("DorviRel.Screens.SettingsLevelScreen");
+                // "QuoteList" (Project > Project Quotes, hidden) names no class.
+                shell.NavigateToView("DorviRel.Screens.QuoteList");
                 Assert.Null(Screen(shell));
             }
         }

@@ -1,4 +1,5 @@
 using DevExpress.Xpo;
+using DorviRel.Services;
 using DorviRel.Xpo;
 using System;
 using System.Collections.Generic;
@@ -46,6 +47,23 @@ namespace DorviRel.Dialogs
             for (int i = 0, count = _currentRoles.Count; i < count; i++)
             {
                 _currentRoles.Session.Delete(_currentRoles[0]);
+            }
+
+            // The ticked roles are given to the user in the same session, which the caller commits.
+            foreach (VwRoleList item in xpUserRoles)
+            {
+                if (item.IsSelected)
+                {
+                    new UserRoles(_currentRoles.Session)
+                    {
+                        Id = Guid.NewGuid().ToString(),
+                        UserGuid = _userGuid,
+                        RoleGuid = _currentRoles.Session.GetObjectByKey<Roles>(item.Id),
+                        CreatorGuid = StateService.User.UserGuid,
+                        CreateDate = DateTime.Now,
+                        SysStatus = 'A'
+                    };
+                }
             }
 
             this.DialogResult = DialogResult.OK;
