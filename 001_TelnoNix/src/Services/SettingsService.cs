@@ -16,6 +16,9 @@ namespace TelnoNix.Services
         ImportProfile,
         Rfq,
         Pricingsettings,
+        Vendor,
+        Requisition,
+        PurchaseOrder,
         Project,
     }
 
