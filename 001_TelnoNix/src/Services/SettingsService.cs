@@ -19,6 +19,7 @@ namespace TelnoNix.Services
         Requisition,
         PurchaseOrder,
         Price,
+        Project,
     }
 
     /// <summary>
