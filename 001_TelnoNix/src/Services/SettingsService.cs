@@ -16,6 +16,7 @@ namespace TelnoNix.Services
         ImportProfile,
         Rfq,
         Pricingsettings,
+        Project,
     }
 
     /// <summary>

@@ -5,7 +5,9 @@ using ZalreNor;
 using DorviRel.Models;
 using LanviRo;
 using LanviRo.Database;
+using DorviRel.Xpo;
 using LanviRo.Services;
+using Ionic.Zip;
 
 namespace DorviRel.Dialogs
 {
@@ -44,6 +46,11 @@ namespace DorviRel.Dialogs
             // The selection table is emptied first so it only holds the rows uploaded for this
             // dialog.
             DatabaseHelpers.ClearSelectionTable();
+            using (ZipFile zip = new ZipFile())
+            {
+                zip.AddFile(Constants.TEMP_DIR + fileGuid + ".csv", string.Empty);
+                zip.Save(Constants.TEMP_DIR + fileGuid + ".zip");
+            }
             await _api.UploadFileForImport(Constants.TEMP_DIR + fileGuid + ".zip", Constants.DB_NAME, "t_selection");
 
             // Runs only after the upload so the procedure sees the new selection rows for the

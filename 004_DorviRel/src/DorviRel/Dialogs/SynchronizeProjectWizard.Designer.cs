@@ -214,7 +214,7 @@ namespace DorviRel.Dialogs
             // 
             // xpPriceProfiles
             // 
-            this.xpPriceProfiles.ObjectType = typeof(LanviRo.Database.PriceProfiles);
+            this.xpPriceProfiles.ObjectType = typeof(DorviRel.Xpo.PriceProfiles);
             // 
             // lkpPriceSource
             // 
@@ -236,7 +236,7 @@ namespace DorviRel.Dialogs
             // 
             // xpPriceSource
             // 
-            this.xpPriceSource.ObjectType = typeof(LanviRo.Database.PriceSourceTypes);
+            this.xpPriceSource.ObjectType = typeof(DorviRel.Xpo.PriceSourceTypes);
             // 
             // labelControl6
             // 
@@ -267,7 +267,7 @@ namespace DorviRel.Dialogs
             // 
             // xpLaborProfiles
             // 
-            this.xpLaborProfiles.ObjectType = typeof(LanviRo.Database.VwLaborProfileMultipliers);
+            this.xpLaborProfiles.ObjectType = typeof(DorviRel.Xpo.VwLaborProfileMultipliers);
             // 
             // labelControl5
             // 
@@ -314,7 +314,7 @@ namespace DorviRel.Dialogs
             // 
             // xpStatus
             // 
-            this.xpStatus.ObjectType = typeof(LanviRo.Database.VwProjectStatuses);
+            this.xpStatus.ObjectType = typeof(DorviRel.Xpo.VwProjectStatuses);
             // 
             // labelControl3
             // 
@@ -446,7 +446,7 @@ namespace DorviRel.Dialogs
             // 
             // xpUsers
             // 
-            this.xpUsers.ObjectType = typeof(LanviRo.Database.Users);
+            this.xpUsers.ObjectType = typeof(DorviRel.Xpo.Users);
             // 
             // colLastSyncDate
             // 
@@ -654,15 +654,15 @@ namespace DorviRel.Dialogs
             // 
             // xpLevels
             // 
-            this.xpLevels.ObjectType = typeof(LanviRo.Database.Levels);
+            this.xpLevels.ObjectType = typeof(DorviRel.Xpo.Levels);
             // 
             // xpServiceTypes
             // 
-            this.xpServiceTypes.ObjectType = typeof(LanviRo.Database.VwSystemTypes);
+            this.xpServiceTypes.ObjectType = typeof(DorviRel.Xpo.VwSystemTypes);
             // 
             // xpLaborSource
             // 
-            this.xpLaborSource.ObjectType = typeof(LanviRo.Database.VwLaborProvidersMethods);
+            this.xpLaborSource.ObjectType = typeof(DorviRel.Xpo.VwLaborProvidersMethods);
             // 
             // SynchronizeProjectWizard
             // 

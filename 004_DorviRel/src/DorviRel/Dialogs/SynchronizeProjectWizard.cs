@@ -20,11 +20,12 @@ using DorviRel.Models;
 using ZallaVik.Services;
 using LanviRo;
 using LanviRo.Database;
+using DorviRel.Xpo;
 using LanviRo.Services;
 using Newtonsoft.Json;
 
 using Constants = LanviRo.Constants;
-using Settings = LanviRo.Database.Settings;
+using Settings = DorviRel.Xpo.Settings;
 using System.Diagnostics;
 
 namespace DorviRel.Dialogs;
