@@ -26,7 +26,7 @@ namespace DorviRel.Tests
         {
             Db.Connect();
             StateService.ProjectGuid = null;
-            StateService.User = new CurrentUserInformation { Username = "alice", Password = "alice-pass", UserGuid = Alice };
+            StateService.User = new CurrentUserInformation { Username = "alice", Password = "alice-pass", UserGuid = Alice, ApiToken = "8ac955d2-46c3-4fc7-85be-eaadbaaa444d" };
             Constants.DB_SERVER = Db.Server; Constants.DB_NAME = Db.Name; Constants.DB_USERNAME = Db.User; Constants.DB_PASSWORD = Db.Password;
             Constants.TEMP_DIR = Path.Combine(Path.GetTempPath(), "dorvirel-tests-temp") + "/";
             Directory.CreateDirectory(Constants.TEMP_DIR);

@@ -140,6 +140,35 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void CreateRfqMakesADraftOfTheTickedItemsAndEnablesAddAndOpen()
+        {
+            Rows.Single(r => r.OrgId == tee).IsSelected = true;
+            WithDialog<CreateRfq>(dialog =>
+            {
+                Ui.Until(() => Ui.Find<TextEdit>(dialog, "txtNumber").Text != "");
+                Ui.Find<TextEdit>(dialog, "txtName").Text = "Tees";
+                Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick();
+            }, () => Click("Rfq"));
+
+            Assert.Equal("Tees:3", Db.Scalar("SELECT CONCAT(r.rfq_name, ':', SUM(i.quantity)) FROM t_draft_rfq r JOIN t_draft_rfq_items i ON i.rfq_guid = r.id WHERE r.project_guid = @p GROUP BY r.id", ("@p", project)));
+            Assert.False(Button("Rfq").Properties.Enabled);
+            Assert.True(Button("AddItems").Properties.Enabled && Button("OpenRfq").Properties.Enabled);
+        }
+
+        [Fact]
+        public void CreatePoMakesADraftPoOfTheTickedItems()
+        {
+            Rows.Single(r => r.OrgId == elbow).IsSelected = true;
+            WithDialog<CreatePo>(dialog =>
+            {
+                Ui.Find<TextEdit>(dialog, "txtName").Text = "Elbows";
+                Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick();
+            }, () => Click("CreatePO"));
+
+            Assert.Equal("Elbows:12", Db.Scalar("SELECT CONCAT(p.po_name, ':', SUM(i.quantity)) FROM t_draft_po p JOIN t_draft_po_items i ON i.po_id = p.id WHERE p.project_cinx_guid = @p GROUP BY p.id", ("@p", project)));
+        }
+
+        [Fact]
         public void AddedItemsLandInTheDraftRfqWhichOpens()
         {
             Assert.True(Button("Rfq").Properties.Enabled);

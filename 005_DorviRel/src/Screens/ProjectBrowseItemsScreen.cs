@@ -120,6 +120,10 @@ namespace DorviRel.Screens.Project
            
             if (e.Button.Properties.Tag.ToString() == "Rfq")
             {
+                if (new CreateRfq(GetSelectedProjectItems()).ShowDialog() == DialogResult.OK)
+                {
+                    SetRfqState();
+                }
             }
             else if (e.Button.Properties.Tag.ToString() == "Print")
             {
@@ -283,6 +287,7 @@ namespace DorviRel.Screens.Project
             }
             else if (e.Button.Properties.Tag.ToString() == "CreatePO")
             {
+                new CreatePo(GetSelectedProjectItems()).ShowDialog();
             }
             else if (e.Button.Properties.Tag.ToString() == "OpenPO")
             {
@@ -374,6 +379,16 @@ namespace DorviRel.Screens.Project
         #endregion
 
         #region Custom Events
+        /// <summary>
+        /// The ticked rows as project item view rows, a grouped row standing for its members, for
+        /// the Create RFQ and Create PO dialogs. Nothing ticked gives an empty list.
+        /// </summary>
+        private List<ProjectItemsView> GetSelectedProjectItems()
+        {
+            var ids = gridDataSource.Where(x => x.IsSelected).SelectMany(x => x.Items != null && x.Items.Count > 0 ? x.Items : new List<ProjectItem> { x }).Select(x => x.Id).ToList();
+            return _uow.Query<ProjectItemsView>().Where(x => ids.Contains(x.Id)).ToList();
+        }
+
         /// <summary>
         /// Only an unsubmitted draft RFQ for the current project and current user counts. When one
         /// exists, Create is disabled and Open/Add are enabled. Without one, the states are
