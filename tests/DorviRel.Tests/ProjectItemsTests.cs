@@ -166,6 +166,10 @@ namespace DorviRel.Tests
             }, () => Click("CreatePO"));
 
             Assert.Equal("Elbows:12", Db.Scalar("SELECT CONCAT(p.po_name, ':', SUM(i.quantity)) FROM t_draft_po p JOIN t_draft_po_items i ON i.po_id = p.id WHERE p.project_cinx_guid = @p GROUP BY p.id", ("@p", project)));
+
+            WithDialog<PoSelect>(dialog => Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick(), () => Click("OpenPO"));
+            var items = (List<PoGroupedItemsView>)Ui.Find<GridControl>(Screen, "grdItems").DataSource;
+            Assert.Equal("Copper 90 Elbow:12", string.Join(";", items.Select(i => $"{i.Description}:{i.Quantity}")));
         }
 
         [Fact]

@@ -47,26 +47,28 @@ namespace DorviRel.Screens
                     IsSubmitted = po.IsSubmitted
                 }
             };
-            // The uploaded lines carry the item's id, not its text, so the text comes from the item.
-            grdItems.DataSource = po.TDraftPoItemsCollection.GroupBy(x => x.ItemCinxGuid).Select(g =>
+            // Lines added from the items screen carry the item's id and not its text, lines of the
+            // Create PO dialog the text and not the id; the text comes from the line or its item.
+            grdItems.DataSource = po.TDraftPoItemsCollection.GroupBy(x => x.ItemCinxGuid ?? x.OrgId).Select(g =>
             {
-                Items item = _uow.GetObjectByKey<Items>(g.Key);
+                TDraftPoItems line = g.First();
+                Items item = line.ItemCinxGuid == null ? null : _uow.GetObjectByKey<Items>(line.ItemCinxGuid);
                 return new PoGroupedItemsView(_uow)
                 {
-                    Id = g.First().Id,
-                    CinxGuid = g.Key,
+                    Id = line.Id,
+                    CinxGuid = line.ItemCinxGuid,
                     PoGuid = po.Id,
-                    OrgItemId = item?.OrgId,
-                    Description = item?.OrgDesc,
-                    Size = item?.Size,
-                    MfrName = item?.MfrName,
-                    MfrPartNumber = item?.MfrPart,
+                    OrgItemId = line.OrgId ?? item?.OrgId,
+                    Description = line.Description ?? item?.OrgDesc,
+                    Size = line.Size ?? item?.Size,
+                    MfrName = line.MfrName ?? item?.MfrName,
+                    MfrPartNumber = line.MfrPartNo ?? item?.MfrPart,
                     Quantity = g.Sum(x => x.Quantity),
-                    UnitPrice = g.First().UnitPrice,
-                    PriceSourceType = g.First().PriceSourceTypeName,
+                    UnitPrice = line.UnitPrice,
+                    PriceSourceType = line.PriceSourceTypeName,
                     Weight = g.Sum(x => x.Weight),
-                    Taxable = g.First().TaxTaxable,
-                    AllowSubstitutes = g.First().AllowSubstitutes
+                    Taxable = line.TaxTaxable,
+                    AllowSubstitutes = line.AllowSubstitutes
                 };
             }).ToList();
         }
