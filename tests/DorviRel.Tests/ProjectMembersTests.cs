@@ -24,8 +24,9 @@ namespace DorviRel.Tests
         public ProjectMembersTests()
         {
             Db.Connect();
-            // The program's start makes the folder where screens save their grid layouts.
+            // The program's start makes the folder where screens save their grid layouts; its sign-in gives the database.
             System.IO.Directory.CreateDirectory(Constants.LAYOUTS_DIR);
+            (Constants.DB_SERVER, Constants.DB_NAME, Constants.DB_USERNAME, Constants.DB_PASSWORD) = (Db.Server, Db.Name, Db.User, Db.Password);
             StateService.ProjectGuid = null;
             SignIn(admin);
         }
