@@ -29,7 +29,8 @@ namespace DorviRel.Tests
         {
             Db.Connect();
             Db.Scalar("INSERT INTO users (id, first_name, last_name, sys_status) VALUES (@id, 'Hal', @k, 'A')", ("@id", user), ("@k", key));
-            Db.Scalar("INSERT INTO projects (id, number, name, sys_status) VALUES (@id, @k, 'Chiller plant', 'A')", ("@id", project), ("@k", key));
+            // An archived project, so that the tests' projects stay out of the project list.
+            Db.Scalar("INSERT INTO projects (id, number, name, sys_status) VALUES (@id, @k, 'Chiller plant', 'D')", ("@id", project), ("@k", key));
             StateService.User = new CurrentUserInformation { Username = "hal", UserGuid = user };
             StateService.ProjectGuid = null;
             shell = new Shell();

@@ -17,7 +17,7 @@ using Xunit;
 namespace DorviRel.Tests
 {
     /// <summary>Opening and archiving projects in the project list, and managing a project's members.</summary>
-    public class ProjectMembersTests
+    public class ProjectMembersTests : IDisposable
     {
         readonly string admin = NewUser("Erin"), project = Guid.NewGuid().ToString();
 
@@ -30,6 +30,9 @@ namespace DorviRel.Tests
             StateService.ProjectGuid = null;
             SignIn(admin);
         }
+
+        /// <summary>The test's project goes to the archived list, out of the way of the next runs.</summary>
+        public void Dispose() => Db.Scalar("UPDATE projects SET sys_status = 'D' WHERE id = @id", ("@id", project));
 
         static string NewUser(string name)
         {
