@@ -121,7 +121,7 @@ namespace DevExpress.XtraEditors
 			var result = new Rectangle[headerButtons.Count];
 			using (var g = CreateGraphics())
 			{
-				int x = CustomHeaderButtonsLocation == GroupElementLocation.AfterText ? 8 + (int)g.MeasureString(Text, CaptionFont).Width + 8 : -1;
+				int x = CustomHeaderButtonsLocation == GroupElementLocation.AfterText ? 8 + (int)g.MeasureString(Text, CaptionFont).Width + 8 : CustomHeaderButtonsLocation == GroupElementLocation.BeforeText ? 6 : -1;
 				if (x < 0)
 				{
 					int total = 0;
@@ -155,8 +155,11 @@ namespace DevExpress.XtraEditors
 			using (var b = new SolidBrush(SystemColors.ControlLight)) g.FillRectangle(b, header);
 			g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
 			var fore = AppearanceCaption.Options.UseForeColor ? AppearanceCaption.ForeColor : ForeColor;
-			TextRenderer.DrawText(g, Text, CaptionFont, new Rectangle(6, 0, Width, HeaderHeight), fore, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
 			var bounds = GetHeaderButtonBounds();
+			// BeforeText: the caption follows the buttons.
+			int textX = 6;
+			if (CustomHeaderButtonsLocation == GroupElementLocation.BeforeText) foreach (var r in bounds) if (!r.IsEmpty) textX = Math.Max(textX, r.Right + 6);
+			TextRenderer.DrawText(g, Text, CaptionFont, new Rectangle(textX, 0, Width, HeaderHeight), fore, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
 			for (int i = 0; i < headerButtons.Count; i++)
 			{
 				if (!headerButtons[i].Visible) continue;

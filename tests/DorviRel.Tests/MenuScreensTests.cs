@@ -39,7 +39,13 @@ namespace DorviRel.Tests
             StateService.ProjectGuid = project;
         }
 
-        public void Dispose() => shell.Dispose();
+        /// <summary>The organisation-wide rows the test made go again, so that the lists stay short.</summary>
+        public void Dispose()
+        {
+            shell.Dispose();
+            foreach (var table in new[] { "levels", "address_types", "systems", "roles" })
+                Db.Scalar($"DELETE FROM {table} WHERE code = @k", ("@k", key));
+        }
 
         static IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) =>
             elements.SelectMany(e => new[] { e }.Concat(All(e.Elements)));
