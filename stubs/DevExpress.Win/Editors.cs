@@ -173,7 +173,16 @@ namespace DevExpress.XtraEditors
 			base.OnMouseClick(e);
 			var bounds = GetHeaderButtonBounds();
 			for (int i = 0; i < headerButtons.Count; i++)
-				if (bounds[i].Contains(e.Location)) { PerformHeaderButtonClick(headerButtons[i]); return; }
+				if (bounds[i].Contains(e.Location))
+				{
+					// The header takes no focus: the value of the editor being typed in is written to its data source first,
+					// as .NET's BindingSource.EndEdit (which the Save handlers call) pulls it and Mono's does not.
+					Control focused = FindForm();
+					while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
+					foreach (Binding binding in focused?.DataBindings ?? new ControlBindingsCollection(this)) binding.WriteValue();
+					PerformHeaderButtonClick(headerButtons[i]);
+					return;
+				}
 		}
 	}
 
