@@ -45,6 +45,9 @@ namespace DorviRel.Tests
             shell.Dispose();
             foreach (var table in new[] { "levels", "address_types", "systems", "roles" })
                 Db.Scalar($"DELETE FROM {table} WHERE code = @k", ("@k", key));
+            Db.Scalar("DELETE FROM vendor_accounts WHERE account_name = @k", ("@k", key));
+            Db.Scalar("DELETE FROM vendors WHERE name = @k", ("@k", key));
+            Db.Scalar("DELETE FROM users WHERE id = @id", ("@id", user));
         }
 
         static IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) =>
@@ -126,14 +129,14 @@ namespace DorviRel.Tests
         public void AVendorAccountIsLinkedToTheProject()
         {
             string vendor = Guid.NewGuid().ToString(), account = Guid.NewGuid().ToString();
-            Db.Scalar("INSERT INTO vendors (id, name, sys_status) VALUES (@id, 'Pipe Supply Co', 'A')", ("@id", vendor));
+            Db.Scalar("INSERT INTO vendors (id, name, sys_status) VALUES (@id, @k, 'A')", ("@id", vendor), ("@k", key));
             Db.Scalar("INSERT INTO vendor_accounts (id, vendor_id, account_number, account_name, sys_status) VALUES (@id, @v, '42', @k, 'A')", ("@id", account), ("@v", vendor), ("@k", key));
             var screen = Open("ProjectMaterialVendorsElement");
             var grid = Ui.Find<GridControl>(screen, "grdVendors");
             Pick(grid, NewRow(grid), "colVendorAccount", key);
             Save(screen, "grpVendors");
             Assert.Equal(account, Db.Scalar("SELECT vendor_account_id FROM project_vendor_accounts WHERE project_id = @p", ("@p", project)));
-            Assert.Equal("Pipe Supply Co", ((GridView)grid.MainView).GetRowCellValue(0, "VendorAccountId.VendorId.Name"));
+            Assert.Equal(key, ((GridView)grid.MainView).GetRowCellValue(0, "VendorAccountId.VendorId.Name"));
         }
 
         [Fact]

@@ -19,11 +19,13 @@ namespace DorviRel.Tests
     /// <summary>Opening and archiving projects in the project list, and managing a project's members.</summary>
     public class ProjectMembersTests : IDisposable
     {
-        readonly string admin = NewUser("Erin"), project = Guid.NewGuid().ToString();
+        readonly List<string> users = new List<string>();
+        readonly string admin, project = Guid.NewGuid().ToString();
 
         public ProjectMembersTests()
         {
             Db.Connect();
+            admin = NewUser("Erin");
             // The program's start makes the folder where screens save their grid layouts; its sign-in gives the database.
             System.IO.Directory.CreateDirectory(Constants.LAYOUTS_DIR);
             (Constants.DB_SERVER, Constants.DB_NAME, Constants.DB_USERNAME, Constants.DB_PASSWORD) = (Db.Server, Db.Name, Db.User, Db.Password);
@@ -31,12 +33,17 @@ namespace DorviRel.Tests
             SignIn(admin);
         }
 
-        /// <summary>The test's project goes to the archived list, out of the way of the next runs.</summary>
-        public void Dispose() => Db.Scalar("UPDATE projects SET sys_status = 'D' WHERE id = @id", ("@id", project));
+        /// <summary>The test's project goes to the archived list and its users go, out of the way of the next runs.</summary>
+        public void Dispose()
+        {
+            Db.Scalar("UPDATE projects SET sys_status = 'D' WHERE id = @id", ("@id", project));
+            foreach (var user in users) Db.Scalar("DELETE FROM users WHERE id = @id", ("@id", user));
+        }
 
-        static string NewUser(string name)
+        string NewUser(string name)
         {
             var id = Guid.NewGuid().ToString();
+            users.Add(id);
             Db.Scalar("INSERT INTO users (id, first_name, last_name, sys_status) VALUES (@id, @n, 'Test', 'A')", ("@id", id), ("@n", name));
             return id;
         }
