@@ -135,3 +135,14 @@ SELECT ts.DatabaseId, ts.UniqueId
 
 -- The project settings row (key "Project") that the add-in's and the desktop's project settings screens save into.
 INSERT IGNORE INTO settings (`key`, `value`) VALUES ('Project', NULL);
+
+-- The project statuses the wizard's and the settings screen's status lookups list (DorviRel.Xpo.VwProjectStatuses).
+CREATE OR REPLACE VIEW vw_project_statuses AS
+SELECT * FROM project_statuses;
+
+-- The price sources a project takes its prices from (the wizard requires one): the code names these three ids
+-- (a price column, whose profile the wizard then asks for; prices the user entered; quote prices).
+INSERT IGNORE INTO price_source_types (id, code, name, display_seq, sys_status) VALUES
+  ('22b6d231-e889-51b3-9ff6-7e5ef70122ad', 'PP', 'Price Column', 1, 'A'),
+  ('17f34382-abc5-516b-99a4-02f8f25366be', 'UE', 'User Entered', 2, 'A'),
+  ('fac1f5ef-f34e-55d3-a724-72c201a5f97e', 'QT', 'Quote', 3, 'A');
