@@ -206,6 +206,10 @@ partial class SettingsProjectScreen
         // 
         this.xpStatus.ObjectType = typeof(DorviRel.Xpo.VwProjectStatuses);
         // 
+        // bsProjectSettings
+        // 
+        this.bsProjectSettings.DataSource = typeof(DorviRel.Models.ProjectManagementSettings);
+        // 
         // btnSave
         // 
         this.btnSave.Location = new System.Drawing.Point(470, 345);
