@@ -33,10 +33,11 @@ namespace DevExpress.XtraWizard
 
 	public class BaseWizardPage : Panel
 	{
-		public bool AllowNext { get; set; } = true;
-		public bool AllowBack { get; set; } = true;
-		public bool AllowCancel { get; set; } = true;
-		public bool AllowFinish { get; set; } = true;
+		bool allowNext = true, allowBack = true, allowCancel = true, allowFinish = true;
+		public bool AllowNext { get => allowNext; set { allowNext = value; (Parent as WizardControl)?.RefreshButtons(); } }
+		public bool AllowBack { get => allowBack; set { allowBack = value; (Parent as WizardControl)?.RefreshButtons(); } }
+		public bool AllowCancel { get => allowCancel; set { allowCancel = value; (Parent as WizardControl)?.RefreshButtons(); } }
+		public bool AllowFinish { get => allowFinish; set { allowFinish = value; (Parent as WizardControl)?.RefreshButtons(); } }
 		public event EventHandler PageInit;
 		public event WizardPageValidatingEventHandler PageValidating;
 		internal void RaisePageInit() => PageInit?.Invoke(this, EventArgs.Empty);

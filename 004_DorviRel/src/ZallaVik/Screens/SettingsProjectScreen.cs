@@ -24,6 +24,10 @@ public partial class SettingsProjectScreen : XtraUserControl
         }
 
         bsProjectSettings.DataSource = _settingsSrvc.Get<ProjectManagementSettings>(SettingTypes.Project) ?? new ProjectManagementSettings();
+        // An empty editor hands DBNull back to its binding, which a text setting cannot take: it is stored as null.
+        foreach (Control editor in grpProjectSettings.Controls)
+            foreach (Binding binding in editor.DataBindings)
+                binding.Parse += (s, e) => { if (e.Value == DBNull.Value) e.Value = null; };
     }
 
     private void btnSave_Click(object sender, EventArgs e)
