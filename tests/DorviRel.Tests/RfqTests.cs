@@ -52,6 +52,7 @@ namespace DorviRel.Tests
             Db.Scalar("UPDATE settings SET value = @r WHERE `key` = 'Rfq'", ("@r", rfqSettings));
             Db.Scalar("UPDATE settings SET value = @v WHERE `key` = 'Vendor'", ("@v", vendorSettings));
             Db.Scalar("DELETE FROM user_roles WHERE user_guid = @u", ("@u", user));
+            Db.Scalar("DELETE FROM projects WHERE id = @p", ("@p", project));
         }
 
         /// <summary>The user's draft RFQ with the given vendors (JSON), and an item per database id, each of its own bom item.</summary>

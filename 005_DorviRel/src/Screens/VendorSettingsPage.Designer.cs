@@ -178,11 +178,12 @@ namespace DorviRel.Screens
             // 
             // coldelete
             // 
+            coldelete.Caption = "Remove";
             coldelete.ColumnEdit = btnRemoveVendor;
             coldelete.Name = "coldelete";
             coldelete.Visible = true;
             coldelete.VisibleIndex = 4;
-            coldelete.Width = 43;
+            coldelete.Width = 60;
             // 
             // btnRemoveVendor
             // 

@@ -61,6 +61,7 @@ namespace DorviRel.Screens
         private void grpMainGroup_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e)
         {
             // Update settings
+            grvVendors.PostEditor();
             bsVendorSettings.EndEdit();
             _settingsSrvc.Save(bsVendorSettings.DataSource as List<VendorSettings>, SettingTypes.Vendor);
 
