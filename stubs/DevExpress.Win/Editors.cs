@@ -140,17 +140,10 @@ namespace DevExpress.XtraEditors
 			return result;
 		}
 
-		/// <summary>
-		/// Raises CustomButtonClick for a header button, as a click on it does (if it is enabled); the focused editor's
-		/// value reaches its bound data first, as when a pressed button ends the edit.
-		/// </summary>
+		/// <summary>Raises CustomButtonClick for a header button, as a click on it does (if it is enabled).</summary>
 		public void PerformHeaderButtonClick(BaseButton button)
 		{
-			if (!button.Enabled || !button.Visible) return;
-			Control focused = FindForm();
-			while (focused is ContainerControl c && c.ActiveControl != null) focused = c.ActiveControl;
-			for (; focused != null; focused = focused.Parent) foreach (Binding b in focused.DataBindings) b.WriteValue();
-			CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(button));
+			if (button.Enabled && button.Visible) CustomButtonClick?.Invoke(this, new BaseButtonEventArgs(button));
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
