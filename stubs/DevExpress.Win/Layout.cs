@@ -226,7 +226,7 @@ namespace DevExpress.Utils.Layout
 					int w = cols.Skip(col).Take(Math.Max(1, GetColumnSpan(c))).Sum(), h = rows.Skip(row).Take(Math.Max(1, GetRowSpan(c))).Sum();
 					var cell = Rectangle.FromLTRB(x + c.Margin.Left, y + c.Margin.Top, x + w - c.Margin.Right, y + h - c.Margin.Bottom);
 					var a = c.Dock == DockStyle.None ? c.Anchor : AnchorStyles.None;
-					int cw = Stretches(c, true) ? Math.Max(0, cell.Width) : c.Width, ch = Stretches(c, false) ? Math.Max(0, cell.Height) : c.Height;
+					int cw = Stretches(c, true) ? Math.Max(0, cell.Width) : Own(c).Width, ch = Stretches(c, false) ? Math.Max(0, cell.Height) : Own(c).Height;
 					int cx = c.Dock == DockStyle.Right || a.HasFlag(AnchorStyles.Right) && !a.HasFlag(AnchorStyles.Left) ? cell.Right - cw
 						: c.Dock == DockStyle.Left || a.HasFlag(AnchorStyles.Left) ? cell.X : cell.X + (cell.Width - cw) / 2;
 					int cy = c.Dock == DockStyle.Bottom || a.HasFlag(AnchorStyles.Bottom) && !a.HasFlag(AnchorStyles.Top) ? cell.Bottom - ch
@@ -241,6 +241,9 @@ namespace DevExpress.Utils.Layout
 			|| (horizontal ? c.Dock == DockStyle.Top || c.Dock == DockStyle.Bottom : c.Dock == DockStyle.Left || c.Dock == DockStyle.Right)
 			|| c.Dock == DockStyle.None && (horizontal ? (c.Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == (AnchorStyles.Left | AnchorStyles.Right)
 				: (c.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == (AnchorStyles.Top | AnchorStyles.Bottom));
+
+		/// <summary>A control's own size; an auto-sized one (a label whose text is set in code) takes its preferred size.</summary>
+		static Size Own(Control c) => c.AutoSize ? c.PreferredSize : c.Size;
 
 		/// <summary>The sizes of the rows (or columns) for <paramref name="available"/> pixels, by the rule in the class summary.</summary>
 		int[] Axis(List<TablePanelEntity> ents, int available, bool horizontal, List<Control> kids)
@@ -257,7 +260,7 @@ namespace DevExpress.Utils.Layout
 				bool stretch = Stretches(c, horizontal);
 				if (stretch) hasStretch[i] = true; else hasFixed[i] = true;
 				if (stretch && ents[i].Style != TablePanelEntityStyle.AutoSize) continue;
-				var s = stretch ? designed[c] : c.Size;
+				var s = stretch ? designed[c] : Own(c);
 				if (stretch && c.AutoSize) s = new Size(Math.Max(s.Width, c.PreferredSize.Width), Math.Max(s.Height, c.PreferredSize.Height));
 				size[i] = Math.Max(size[i], horizontal ? s.Width + c.Margin.Horizontal : s.Height + c.Margin.Vertical);
 			}

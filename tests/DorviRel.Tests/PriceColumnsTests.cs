@@ -151,8 +151,10 @@ namespace DorviRel.Tests
                 var items = Assert.IsType<PriceMultiplierColumnItems>(Screen(shell));
                 shell.Show();
                 var grid = Ui.Find<GridControl>(items, "PriceProfileItemsGrid");
-                // The grid sits in the table's second row, under the title and the buttons.
+                // The grid sits in the table's second row, under the buttons and the title, the sheet's name in full.
+                var title = Ui.Find<LabelControl>(items, "FormTitleLabel");
                 Assert.True(grid.Top >= Ui.Find<SimpleButton>(items, "PrintButton").Bottom && grid.Height > 200);
+                Assert.True(title.Text == "Acme valves" && title.Width >= title.PreferredSize.Width);
                 var view = (GridView)grid.MainView;
                 Focus(view, "Id", columnItem);
                 view.SetRowCellValue(view.FocusedRowHandle, "Multiplier", 0.8);
