@@ -15,7 +15,11 @@ namespace TelnoNix.Services
         FieldDatabase,
         ImportProfile,
         Rfq,
-        Pricingsettings,
+        Vendor,
+        Requisition,
+        PurchaseOrder,
+        Price,
+        Project,
     }
 
     /// <summary>

@@ -66,7 +66,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		DataGridView hooked;
 		object newRow;
 		int newRowIndex = -1, editRowIndex = -1, busy, focusedHandle = GridControl.InvalidRowHandle;
-		bool rowsValid, autoColumns, populating, building, suppressList, syncPending, rowDirty, syncingFocus;
+		bool reloaded, rowsValid, autoColumns, populating, building, suppressList, syncPending, rowDirty, syncingFocus;
 		GridColumn focusedColumn;
 		ToolStripDropDown popup;
 
@@ -251,6 +251,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 					if (sorted != null) { var l = sorted.ToList(); rows.Clear(); rows.AddRange(l); }
 				}
 			}
+			reloaded = true;
 			UpdateSummaries();
 			SyncGrid();
 		}
@@ -565,6 +566,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 				FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
 				if (!CheckBoxMode && h >= 0) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, h));
 			}
+			// reloaded rows select the focused row anew
+			else if (!CheckBoxMode && h >= 0 && reloaded) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, h));
+			reloaded = false;
 			if (col != focusedColumn)
 			{
 				var prev = focusedColumn;
@@ -657,6 +661,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 		#endregion
 
 		#region check-box selection, editors, styles
+		/// <summary>The handles of the selected rows: the ticked ones in check-box mode, else the focused row.</summary>
+		public int[] GetSelectedRows()
+		{
+			EnsureRows();
+			if (CheckBoxMode) return Enumerable.Range(0, rows.Count).Where(h => IsChecked(rows[h])).ToArray();
+			return focusedHandle >= 0 && focusedHandle < rows.Count ? new[] { focusedHandle } : new int[0];
+		}
+
+		/// <summary>Ticks a row in check-box mode, as a click on its check box does.</summary>
+		public void SelectRow(int rowHandle)
+		{
+			var row = GetRow(rowHandle);
+			if (CheckBoxMode && row != null && !IsChecked(row)) SetChecked(rowHandle, row, true);
+		}
+
 		bool IsChecked(object row)
 		{
 			var f = OptionsSelection.CheckBoxSelectorField;
