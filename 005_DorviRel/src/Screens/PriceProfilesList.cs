@@ -38,7 +38,7 @@ namespace DorviRel.Screens {
                 case "MissingItems":
                     // The list closes its host form once it has added an item to the column.
                     if (grvPriceProfiles.GetFocusedRow() is PriceProfiles profile)
-                        new UserControlHost(new NotInProfileItemsList(profile.Id)) { Text = "Add Items to " + profile.Name }.ShowDialog(this);
+                        new UserControlHost(new NotInProfileItemsList(profile.Id)).ShowDialog(this);
                     break;
                 default:
                     break;
