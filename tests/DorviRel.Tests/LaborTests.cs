@@ -239,14 +239,23 @@ namespace DorviRel.Tests
         }
 
         [Fact]
-        public void WithoutALaborUnitNothingIsAdded()
+        public void AUnitWithAWrongBaseUnitIsRefusedAndWithoutAUnitNothingIsAdded()
         {
+            string code = Code();
             var (profile, _) = AddItemsDialog(dialog =>
             {
+                InDialog<CreateLaborUnit>(() => Ui.Find<SimpleButton>(dialog, "btnNewLaborUnit").PerformClick(), unit =>
+                {
+                    Ui.Find<TextEdit>(unit, "txtCode").EditValue = code;
+                    Ui.Find<TextEdit>(unit, "txtBaseUnit").EditValue = "0.8E";
+                    Assert.Equal(new[] { "Base Unit must be a number" }, Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(unit, "btnOk").PerformClick(), texts: true));
+                    Ui.Find<SimpleButton>(unit, "btnCancel").PerformClick();
+                });
                 Assert.Equal(new[] { "Please pick a labor unit" }, Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(dialog, "simpleButton1").PerformClick(), texts: true));
                 dialog.Close();
             });
 
+            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM labor_units WHERE org_labor_code = @c", ("@c", code)));
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM labor_profiles_items WHERE labor_profile_guid = @p", ("@p", profile)));
         }
     }

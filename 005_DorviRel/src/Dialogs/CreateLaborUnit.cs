@@ -20,18 +20,22 @@ namespace DorviRel.Dialogs
             InitializeComponent();
             _unit = unit;
             _uow = uow;
-            _unit.EffectiveDate = DateTime.Today;
-            _unit.SysStatus = 'A';
-            // The editors write straight into the unit as they change.
-            txtCode.DataBindings.Add(new Binding("EditValue", _unit, "OrgLaborCode", true, DataSourceUpdateMode.OnPropertyChanged));
-            txtDesc.DataBindings.Add(new Binding("EditValue", _unit, "Desc", true, DataSourceUpdateMode.OnPropertyChanged));
-            txtBaseUnit.DataBindings.Add(new Binding("EditValue", _unit, "BaseUnit", true, DataSourceUpdateMode.OnPropertyChanged));
-            txtUom.DataBindings.Add(new Binding("EditValue", _unit, "Uom", true, DataSourceUpdateMode.OnPropertyChanged));
-            dteEffectiveDate.DataBindings.Add(new Binding("EditValue", _unit, "EffectiveDate", true, DataSourceUpdateMode.OnPropertyChanged));
+            dteEffectiveDate.EditValue = DateTime.Today;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (!double.TryParse(txtBaseUnit.Text, out double baseUnit))
+            {
+                MessageBox.Show("Base Unit must be a number");
+                return;
+            }
+            _unit.OrgLaborCode = txtCode.Text;
+            _unit.Desc = txtDesc.Text;
+            _unit.BaseUnit = baseUnit;
+            _unit.Uom = txtUom.Text;
+            _unit.EffectiveDate = (DateTime)dteEffectiveDate.EditValue;
+            _unit.SysStatus = 'A';
             _uow.CommitChanges();
             DialogResult = DialogResult.OK;
             Close();
