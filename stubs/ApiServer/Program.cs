@@ -44,6 +44,7 @@ namespace ApiServer
         static void Handle(HttpListenerContext context)
         {
             var request = context.Request;
+            if (request.Url.AbsolutePath.StartsWith("/files/quotes/")) { QuoteFile(context); return; }
             int status = 200;
             object body;
             try
@@ -51,6 +52,7 @@ namespace ApiServer
                 var path = request.Url.AbsolutePath.TrimEnd('/');
                 body = path.StartsWith("/2.0/") ? Api(request, path.Substring(5).Split('/'), ref status)
                      : path == "/addin/api/db/upgrade" && request.HttpMethod == "POST" ? Upgrade(request, ref status)
+                     : path == "/taddin/upload" && request.HttpMethod == "POST" ? Upload(request, ref status)
                      : NotFound(ref status);
             }
             catch (Exception ex)
@@ -59,9 +61,10 @@ namespace ApiServer
                 body = new { status = "error", message = ex.Message, error = new { status = 500, message = ex.Message } };
             }
             Console.WriteLine($"{request.HttpMethod} {request.Url.PathAndQuery} -> {status}");
-            var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
+            var bytes = body as byte[] ?? Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
             context.Response.StatusCode = status;
-            context.Response.ContentType = "application/json";
+            context.Response.ContentType = body is byte[] ? "application/octet-stream" : "application/json";
+            if (status == 401) context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"api\"");
             context.Response.ContentLength64 = bytes.Length;
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();
@@ -100,12 +103,14 @@ namespace ApiServer
             {
                 return NotFound(ref status);
             }
+            if (path.Length == 3 && path[2] == "vendors") return Vendors(tokenOrg);
+            if (path.Length == 4 && path[2] == "auto-number") return AutoNumber(tokenOrg, path[3]);
             if (path.Length == 3 && path[2] == "users")
             {
                 var orgId = (string)tokenOrg["cinx_org_id"];
                 return Rows(_data["users"].Where(u => u["organizations"].Any(o => (string)o == orgId)).Select(CinxUser).ToArray());
             }
-            return NotFound(ref status);
+            return PriceUpdates(request, path, tokenOrg, user, ref status) ?? NotFound(ref status);
         }
 
         /// <summary>POST /addin/api/db/upgrade?version=N: runs upgrade_dir/N.sql against the signed-in user's organisation database.</summary>
