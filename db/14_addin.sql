@@ -133,9 +133,6 @@ SELECT ts.DatabaseId, ts.UniqueId
   FROM t_selection ts
  WHERE NOT EXISTS (SELECT 1 FROM project_items_view piv WHERE piv.unique_id = ts.UniqueId AND piv.project_guid = ts.BomGuid);
 
--- The project settings row (key "Project") that the add-in's and the desktop's project settings screens save into.
-INSERT IGNORE INTO settings (`key`, `value`) VALUES ('Project', NULL);
-
 -- The project statuses the wizard's and the settings screen's status lookups list (DorviRel.Xpo.VwProjectStatuses).
 CREATE OR REPLACE VIEW vw_project_statuses AS
 SELECT * FROM project_statuses;
