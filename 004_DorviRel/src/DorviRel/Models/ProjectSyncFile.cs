@@ -1,4 +1,5 @@
 using LanviRo.Database;
+using DorviRel.Xpo;
 
 namespace DorviRel.Models;
 
