@@ -15,10 +15,10 @@ namespace TelnoNix.Services
         FieldDatabase,
         ImportProfile,
         Rfq,
-        Pricingsettings,
         Vendor,
         Requisition,
         PurchaseOrder,
+        Price,
         Project,
     }
 
