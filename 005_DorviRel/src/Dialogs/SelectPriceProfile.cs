@@ -1,4 +1,5 @@
 using System.Linq;
+using DevExpress.Xpo;
 using DorviRel.Xpo;
 
 namespace DorviRel.Dialogs
@@ -12,6 +13,8 @@ namespace DorviRel.Dialogs
         public SelectPriceProfile()
         {
             Text = "Select Price Column";
+            // Its own unit of work, so no column stays ticked from an earlier choice.
+            xpVendorProfiles.Session = new UnitOfWork();
         }
 
         /// <summary>Id of the first ticked price column; null when none is ticked.</summary>
