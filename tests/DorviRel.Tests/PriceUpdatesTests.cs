@@ -241,9 +241,11 @@ namespace DorviRel.Tests
             var settings = Db.Scalar("SELECT value FROM settings WHERE `key` = 'Price'");
             try
             {
+                Db.Scalar("UPDATE settings SET value = JSON_SET(value, '$.EmailNotificationUsers', JSON_ARRAY(JSON_OBJECT('FullName', 'Bob Baker', 'Email', 'bob@example.com'))) WHERE `key` = 'Price'");
                 using (var form = Show(new SettingsPriceManagementScreen()))
                 {
                     var screen = form.Controls[0];
+                    Assert.Equal("bob@example.com", Field<GridView>(screen, "grvGrid").GetRowCellValue(0, "Email"));
                     // Typed in and left, as the user does: the editors' bindings write their values.
                     var date = Field<DateEdit>(screen, "dtpServiceDate");
                     date.EditValue = new DateTime(2026, 12, 1);
@@ -257,6 +259,7 @@ namespace DorviRel.Tests
                 var read = Field<PriceManagementSettings>(new PriceUpdatesList(), "_settings");
                 Assert.Equal(new DateTime(2026, 12, 1), read.ServiceStartDate.Date);
                 Assert.True(read.SetPoaToZero);
+                Assert.Equal("Bob Baker", read.EmailNotificationUsers.Single().FullName);
                 using (var form = Show(new PriceUpdatesList()))
                 {
                     Ui.Until(() => !(Field<GridControl>(form.Controls[0], "grdGrid").DataSource is BindingSource));

@@ -28,6 +28,10 @@ namespace DorviRel.Screens
 
             // Repository data
             bsPriceSettings.DataSource = _settingsSrvc.Get<PriceSettings>(SettingTypes.Price);
+            // Mono's BindingSource drops the member it could not find in the designer's type: name it
+            // again and bind the users grid to the list it now gives.
+            bsEmailNotificationList.DataMember = "EmailNotificationUsers";
+            grdGrid.DataSource = bsEmailNotificationList;
         }
 
         #endregion
