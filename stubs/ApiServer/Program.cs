@@ -44,6 +44,7 @@ namespace ApiServer
         static void Handle(HttpListenerContext context)
         {
             var request = context.Request;
+            if (request.Url.AbsolutePath.StartsWith("/files/quotes/")) { QuoteFile(context); return; }
             int status = 200;
             object body;
             try
@@ -51,6 +52,7 @@ namespace ApiServer
                 var path = request.Url.AbsolutePath.TrimEnd('/');
                 body = path.StartsWith("/2.0/") ? Api(request, path.Substring(5).Split('/'), ref status)
                      : path == "/addin/api/db/upgrade" && request.HttpMethod == "POST" ? Upgrade(request, ref status)
+                     : path == "/taddin/upload" && request.HttpMethod == "POST" ? Upload(request, ref status)
                      : NotFound(ref status);
             }
             catch (Exception ex)
@@ -101,6 +103,8 @@ namespace ApiServer
             {
                 return NotFound(ref status);
             }
+            if (path.Length == 3 && path[2] == "vendors") return Vendors(tokenOrg);
+            if (path.Length == 4 && path[2] == "auto-number") return AutoNumber(tokenOrg, path[3]);
             if (path.Length == 3 && path[2] == "users")
             {
                 var orgId = (string)tokenOrg["cinx_org_id"];

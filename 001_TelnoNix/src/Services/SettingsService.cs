@@ -15,7 +15,11 @@ namespace TelnoNix.Services
         FieldDatabase,
         ImportProfile,
         Rfq,
+        Vendor,
+        Requisition,
+        PurchaseOrder,
         Price,
+        Project,
     }
 
     /// <summary>
