@@ -20,7 +20,7 @@ namespace ApiServer
         static string UpdatesDir => Path.Combine(_dataDir, "price-updates");
         /// <summary>Uploaded documents and the outbox are written under bin/ (not part of the repository).</summary>
         static string DocumentsDir => Directory.CreateDirectory(Path.Combine(_dataDir, "bin", "documents")).FullName;
-        public static string OutboxDir => Directory.CreateDirectory(Path.Combine(_dataDir, "bin", "outbox")).FullName;
+        static string OutboxDir => Directory.CreateDirectory(Path.Combine(_dataDir, "bin", "outbox")).FullName;
 
         /// <summary>
         /// sub/{token}/app/{app}/price-updates | price-update/{guid}[/bulletin|/apply] | full/update,
@@ -70,7 +70,7 @@ namespace ApiServer
                 var dir = Directory.CreateDirectory(Path.Combine(DocumentsDir, id)).FullName;
                 File.WriteAllText(Path.Combine(dir, "parent"), path[3]);
                 File.WriteAllText(Path.Combine(dir, "name"), request.QueryString["name"] ?? "");
-                File.WriteAllBytes(Path.Combine(dir, "content"), UploadedFile(request));
+                File.WriteAllBytes(Path.Combine(dir, "content"), ReadMultipart(request)["file"]);
                 return Rows(new object[] { new { id, name = request.QueryString["name"], type = request.QueryString["type"] } });
             }
             if (path.Length >= 4 && path[2] == "lib-doc" && Directory.Exists(Path.Combine(DocumentsDir, Path.GetFileName(path[3]))))
@@ -99,18 +99,6 @@ namespace ApiServer
             Tuple<string, DateTime> consumption;
             if (_consumptions.TryGetValue(guid, out consumption)) listing["consumed"] = consumption.Item2.ToString("yyyy-MM-dd HH:mm");
             return listing;
-        }
-
-        /// <summary>The content of the first file part of a multipart/form-data request body.</summary>
-        public static byte[] UploadedFile(HttpListenerRequest request)
-        {
-            var latin1 = Encoding.GetEncoding(28591);
-            var boundary = "--" + request.ContentType.Split(new[] { "boundary=" }, StringSplitOptions.None)[1].Trim('"');
-            string body;
-            using (var reader = new StreamReader(request.InputStream, latin1)) body = reader.ReadToEnd();
-            var part = body.IndexOf("filename=", StringComparison.Ordinal);
-            var start = body.IndexOf("\r\n\r\n", part, StringComparison.Ordinal) + 4;
-            return latin1.GetBytes(body.Substring(start, body.IndexOf("\r\n" + boundary, start, StringComparison.Ordinal) - start));
         }
     }
 }
