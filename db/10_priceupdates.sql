@@ -69,7 +69,7 @@ DROP PROCEDURE IF EXISTS sp_pu_apply //
 CREATE PROCEDURE sp_pu_apply(IN puGuid VARCHAR(36))
 BEGIN
   DECLARE discToZero, poaToZero TINYINT DEFAULT 0;
-  SELECT JSON_VALUE(`value`, '$.SetDiscontinuedToZero') = 'true', JSON_VALUE(`value`, '$.SetPoaToZero') = 'true'
+  SELECT JSON_EXTRACT(`value`, '$.SetDiscontinuedToZero') = 'true', JSON_EXTRACT(`value`, '$.SetPoaToZero') = 'true'
     INTO discToZero, poaToZero
     FROM settings WHERE `key` = 'Price';
   INSERT INTO price_profiles_items_history

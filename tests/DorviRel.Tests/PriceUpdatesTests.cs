@@ -173,7 +173,7 @@ namespace DorviRel.Tests
             var settings = Db.Scalar("SELECT value FROM settings WHERE `key` = 'Price'");
             try
             {
-                Db.Scalar("UPDATE settings SET value = JSON_SET(value, '$.EmailNotificationUsers', JSON_ARRAY(JSON_OBJECT('FullName', 'Bob Baker', 'Email', 'bob@example.com'))) WHERE `key` = 'Price'");
+                Db.Scalar("UPDATE settings SET value = JSON_SET(value, '$.EmailNotificationUsers', JSON_ARRAY(JSON_OBJECT('FullName', 'Bob Baker', 'Email', 'bob@example.com')), '$.SetDiscontinuedToZero', true) WHERE `key` = 'Price'");
                 var template = Path.Combine(Constants.CONFIG_DIR, "PriceUpdateReport.xlsx");
                 Directory.CreateDirectory(Constants.CONFIG_DIR);
                 File.Copy(Path.Combine(Stand, "../../../005_DorviRel/Config/PriceUpdateReport.xlsx"), template, true);
@@ -185,6 +185,7 @@ namespace DorviRel.Tests
                 double Price(string org) => Convert.ToDouble(Db.Scalar("SELECT ppi.price FROM price_profiles_items ppi JOIN items i ON i.id = ppi.item_guid WHERE i.org_id = @org AND ppi.price_profile_guid = @pp", ("@org", org), ("@pp", column)));
                 Assert.Equal(48.75, Price("PU-BV-100"));
                 Assert.Equal(55.0, Price("PU-EL-400"));
+                Assert.Equal(0.0, Price("PU-GV-200"));
                 Assert.Equal("D", Db.Scalar("SELECT ppi.status FROM price_profiles_items ppi JOIN items i ON i.id = ppi.item_guid WHERE i.org_id = 'PU-GV-200' AND ppi.price_profile_guid = @pp", ("@pp", column)));
 
                 var mail = Directory.GetFiles(Path.Combine(Stand, "outbox")).OrderBy(File.GetLastWriteTime).Last();
