@@ -109,20 +109,22 @@ namespace DorviRel.Tests
         /// <summary>Runs the action that shows a modal dialog of type T, doing the user's part in it once it shows.</summary>
         static void InDialog<T>(Action action, Action<T> user) where T : Form
         {
-            bool done = false;
+            T shown = null;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                    if (dialog == null || done) return;
-                    done = true;
+                    if (dialog == null || shown != null) return;
+                    shown = dialog;
                     user(dialog);
                 };
                 timer.Start();
                 action();
             }
-            Assert.True(done);
+            Assert.NotNull(shown);
+            // the program leaves the shown dialog to the finalizer, where Mono's Form.Dispose fails
+            shown.Dispose();
         }
 
         [Fact]
