@@ -109,20 +109,22 @@ namespace DorviRel.Tests
         /// <summary>Runs the action that shows a modal dialog of type T, doing the user's part in it once it shows.</summary>
         static void InDialog<T>(Action action, Action<T> user) where T : Form
         {
-            bool done = false;
+            T shown = null;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                    if (dialog == null || done) return;
-                    done = true;
+                    if (dialog == null || shown != null) return;
+                    shown = dialog;
                     user(dialog);
                 };
                 timer.Start();
                 action();
             }
-            Assert.True(done);
+            Assert.NotNull(shown);
+            // the program leaves the shown dialog to the finalizer, where Mono's Form.Dispose fails
+            shown.Dispose();
         }
 
         [Fact]
@@ -239,14 +241,23 @@ namespace DorviRel.Tests
         }
 
         [Fact]
-        public void WithoutALaborUnitNothingIsAdded()
+        public void AUnitWithAWrongBaseUnitIsRefusedAndWithoutAUnitNothingIsAdded()
         {
+            string code = Code();
             var (profile, _) = AddItemsDialog(dialog =>
             {
+                InDialog<CreateLaborUnit>(() => Ui.Find<SimpleButton>(dialog, "btnNewLaborUnit").PerformClick(), unit =>
+                {
+                    Ui.Find<TextEdit>(unit, "txtCode").EditValue = code;
+                    Ui.Find<TextEdit>(unit, "txtBaseUnit").EditValue = "0.8E";
+                    Assert.Equal(new[] { "Base Unit must be a number" }, Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(unit, "btnOk").PerformClick(), texts: true));
+                    Ui.Find<SimpleButton>(unit, "btnCancel").PerformClick();
+                });
                 Assert.Equal(new[] { "Please pick a labor unit" }, Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(dialog, "simpleButton1").PerformClick(), texts: true));
                 dialog.Close();
             });
 
+            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM labor_units WHERE org_labor_code = @c", ("@c", code)));
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM labor_profiles_items WHERE labor_profile_guid = @p", ("@p", profile)));
         }
     }
