@@ -327,7 +327,7 @@ public class ApplicationCmd : IExternalCommand
     {
         var doc = cmdData.Application.ActiveUIDocument.Document;
         var revitService = new RevitService(doc, cmdData.Application);
-        var path = $@"C:\Program Files (x86)\HPH\CINX Desktop\DorviRel.exe";
+        var path = System.Configuration.ConfigurationManager.AppSettings["DesktopExePath"] ?? $@"C:\Program Files (x86)\HPH\CINX Desktop\DorviRel.exe";
         
         var psi = new ProcessStartInfo();
         psi.FileName = path;

@@ -396,7 +396,7 @@ public partial class SynchronizeProjectWizard : XtraForm
             try
             {
                 ProcessStartInfo psi = new ProcessStartInfo();
-                psi.FileName = @"C:\Program Files (x86)\HPH\Materials and Labor\Desktop\DorviRel.exe";
+                psi.FileName = System.Configuration.ConfigurationManager.AppSettings["DesktopExePath"] ?? @"C:\Program Files (x86)\HPH\Materials and Labor\Desktop\DorviRel.exe";
                 psi.Arguments = (_state.ProjectGuid ?? "");
                 Process p = new Process();
                 p.StartInfo = psi;
