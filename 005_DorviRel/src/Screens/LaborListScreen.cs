@@ -1,13 +1,11 @@
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using System.Windows.Forms;
 
 namespace DorviRel.Screens {
     /// <summary>
     /// What the labor units and labor unit columns screens share, in the pattern of the labor rates
     /// screen: one unit of work for the whole screen, in which every grid edit stays pending until
-    /// the Save header button commits it, and a Print header button.
+    /// the Save header button (ListScreens.HeaderButtonClick) commits it.
     /// </summary>
     public class LaborListScreen : XtraUserControl {
         protected readonly UnitOfWork _uow = new UnitOfWork();
@@ -17,23 +15,6 @@ namespace DorviRel.Screens {
         /// </summary>
         protected void xpCollection_ResolveSession(object sender, ResolveSessionEventArgs e) {
             e.Session = _uow;
-        }
-
-        /// <summary>
-        /// Runs the "Save" or "Print" header button; false for any other tag.
-        /// </summary>
-        protected bool SaveOrPrint(string tag, GridControl grid) {
-            switch (tag) {
-                case "Save":
-                    _uow.CommitChanges();
-                    MessageBox.Show("Data was saved");
-                    return true;
-                case "Print":
-                    grid.ShowPrintPreview();
-                    return true;
-                default:
-                    return false;
-            }
         }
     }
 }

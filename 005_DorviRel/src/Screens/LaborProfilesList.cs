@@ -1,9 +1,7 @@
-using System;
 using DevExpress.XtraGrid.Views.Grid;
 
 using DorviRel.Dialogs;
 using DorviRel.Xpo;
-using DorviRel.Services;
 
 namespace DorviRel.Screens {
     /// <summary>
@@ -17,7 +15,8 @@ namespace DorviRel.Screens {
 
         private void grpLaborProfiles_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e) {
             string tag = e.Button.Properties.Tag.ToString();
-            if (!SaveOrPrint(tag, grdLaborProfiles) && tag == "AddItems" && grvLaborProfiles.GetFocusedRow() is LaborProfiles profile) {
+            ListScreens.HeaderButtonClick(tag, _uow, grdLaborProfiles);
+            if (tag == "AddItems" && grvLaborProfiles.GetFocusedRow() is LaborProfiles profile) {
                 // The dialog stores the ticked items in its own unit of work, under this column's key.
                 using (var dialog = new AddItemToLaborProfile(profile.Id)) {
                     dialog.ShowDialog(this);
@@ -26,15 +25,7 @@ namespace DorviRel.Screens {
         }
 
         private void grvLaborProfiles_InitNewRow(object sender, InitNewRowEventArgs e) {
-            if (grvLaborProfiles.GetRow(e.RowHandle) is LaborProfiles newRow) {
-                var now = DateTime.Now;
-                newRow.Id = Guid.NewGuid().ToString();
-                newRow.CreatorGuid = StateService.User.UserGuid;
-                newRow.CreateDate = now;
-                newRow.ModifierGuid = StateService.User.UserGuid;
-                newRow.ModDate = now;
-                newRow.SysStatus = 'A';
-            }
+            ListScreens.StampNewRow(grvLaborProfiles.GetRow(e.RowHandle));
         }
     }
 }

@@ -1,11 +1,8 @@
-using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 
 using DorviRel.Xpo;
-using DorviRel.Services;
 using DevExpress.Xpo;
-using System.Windows.Forms;
 
 namespace DorviRel.Screens {
     /// <summary>
@@ -27,34 +24,15 @@ namespace DorviRel.Screens {
         }
 
         private void grpPriceProfiles_CustomButtonClick(object sender, DevExpress.XtraBars.Docking2010.BaseButtonEventArgs e) {
-            switch (e.Button.Properties.Tag.ToString()) {
-                case "Save":
-                    _uow.CommitChanges();
-                    MessageBox.Show("Data was saved");
-                    break;
-                case "Print":
-                    grdPriceProfiles.ShowPrintPreview();
-                    break;
-                case "MissingItems":
-                    // The list closes its host form once it has added an item to the column.
-                    if (grvPriceProfiles.GetFocusedRow() is PriceProfiles profile)
-                        new UserControlHost(new NotInProfileItemsList(profile.Id)).ShowDialog(this);
-                    break;
-                default:
-                    break;
-            }
+            string tag = e.Button.Properties.Tag.ToString();
+            ListScreens.HeaderButtonClick(tag, _uow, grdPriceProfiles);
+            // The list closes its host form once it has added an item to the column.
+            if (tag == "MissingItems" && grvPriceProfiles.GetFocusedRow() is PriceProfiles profile)
+                new UserControlHost(new NotInProfileItemsList(profile.Id)).ShowDialog(this);
         }
 
         private void grvPriceProfiles_InitNewRow(object sender, InitNewRowEventArgs e) {
-            if (grvPriceProfiles.GetRow(e.RowHandle) is PriceProfiles newRow) {
-                var now = DateTime.Now;
-                newRow.Id = Guid.NewGuid().ToString();
-                newRow.CreatorGuid = StateService.User.UserGuid;
-                newRow.CreateDate = now;
-                newRow.ModifierGuid = StateService.User.UserGuid;
-                newRow.ModDate = now;
-                newRow.SysStatus = 'A';
-            }
+            ListScreens.StampNewRow(grvPriceProfiles.GetRow(e.RowHandle));
         }
     }
 }

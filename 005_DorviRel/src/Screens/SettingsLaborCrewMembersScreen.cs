@@ -1,9 +1,7 @@
-using System;
 using DevExpress.Xpo;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DorviRel.Services;
 using DorviRel.Xpo;
 
 namespace DorviRel.Screens
@@ -38,21 +36,8 @@ namespace DorviRel.Screens
 
         private void grvCrewMembers_InitNewRow(object sender, InitNewRowEventArgs e)
         {
-            DateTime now = DateTime.Now;
-
             // The new line is added to the crew's collection, which makes it the crew's line.
-            var row = grvCrewMembers.GetRow(e.RowHandle) as LaborCrewsRates;
-
-            if (row != null)
-            {
-                row.Id = Guid.NewGuid().ToString();
-                row.Quantity = 1;
-                row.ModDate = now;
-                row.ModifierGuid = StateService.User.UserGuid;
-                row.CreateDate = now;
-                row.CreatorGuid = StateService.User.UserGuid;
-                row.SysStatus = 'A';
-            }
+            ListScreens.StampNewRow(grvCrewMembers.GetRow(e.RowHandle), ("Quantity", 1));
         }
 
         private void grpCrewMembers_CustomButtonClick(object sender, BaseButtonEventArgs e)
