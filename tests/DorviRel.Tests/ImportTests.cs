@@ -32,21 +32,18 @@ namespace DorviRel.Tests
             Directory.CreateDirectory(Constants.TEMP_DIR);
         }
 
-        public static Control Screen(Shell shell) =>
-            shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().SingleOrDefault();
-
         /// <summary>Opens the import screen from the menu tag, fills it as a user would and presses OK; returns the message boxes' texts.</summary>
         public static System.Collections.Generic.List<string> Import(Shell shell, string screen, string name, string number, string file)
         {
             shell.NavigateToView("DorviRel.Screens." + screen);
-            var import = Screen(shell);
+            var import = Ui.Screen(shell);
             Ui.Find<TextEdit>(import, "ProjectNameText").Text = name;
             Ui.Find<TextEdit>(import, "ProjectNumberText").Text = number;
             ((XtraOpenFileDialog)import.GetType().GetField("UploadFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(import)).FileName = file;
             return Ui.ClosingMessageBoxes(() =>
             {
                 Ui.Find<SimpleButton>(import, "OKButton").PerformClick();
-                Ui.Until(() => file == "" || Screen(shell) is BrowseItems);
+                Ui.Until(() => file == "" || Ui.Screen(shell) is BrowseItems);
             }, true);
         }
 
@@ -58,7 +55,7 @@ namespace DorviRel.Tests
                 shell.Show();
                 Import(shell, screen, "Take-off " + number, number, Path.Combine(Data, file));
 
-                Assert.IsType<BrowseItems>(Screen(shell));
+                Assert.IsType<BrowseItems>(Ui.Screen(shell));
                 var project = StateService.ProjectGuid;
                 Assert.Equal(number, Db.Scalar("SELECT number FROM projects WHERE id = @p AND name = @n", ("@p", project), ("@n", "Take-off " + number)));
                 Assert.Equal((long)rows, Db.Scalar("SELECT COUNT(*) FROM project_items WHERE project_guid = @p", ("@p", project)));
@@ -83,7 +80,7 @@ namespace DorviRel.Tests
             {
                 shell.Show();
                 Assert.Equal(new[] { "All fields are required" }, Import(shell, "ImportTakeOff", "Take-off", "T-0", ""));
-                Assert.IsType<DorviRel.Screens.ImportTakeOff>(Screen(shell));
+                Assert.IsType<DorviRel.Screens.ImportTakeOff>(Ui.Screen(shell));
             }
         }
     }

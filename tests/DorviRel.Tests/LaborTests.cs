@@ -44,10 +44,7 @@ namespace DorviRel.Tests
 
         Control Screen() => shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().Single();
 
-        static IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) =>
-            elements.SelectMany(e => new[] { e }.Concat(All(e.Elements)));
-
-        AccordionControlElement Element(string name) => All(shell.Controls.OfType<AccordionControl>().Single().Elements).Single(e => e.Name == name);
+        AccordionControlElement Element(string name) => Ui.All(shell.Controls.OfType<AccordionControl>().Single().Elements).Single(e => e.Name == name);
 
         /// <summary>Opens a Data Management screen by its menu element.</summary>
         Control Click(string element)
@@ -85,47 +82,6 @@ namespace DorviRel.Tests
         }
 
         static int Handle(GridView view, Func<object, bool> match) => Enumerable.Range(0, view.RowCount).Single(h => match(view.GetRow(h)));
-
-        /// <summary>Runs the action, answering Yes to the message boxes it opens; returns their texts.</summary>
-        static List<string> AnsweringYes(Action action)
-        {
-            var texts = new List<string>();
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                        box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Yes").PerformClick();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
-        }
-
-        /// <summary>Runs the action that shows a modal dialog of type T, doing the user's part in it once it shows.</summary>
-        static void InDialog<T>(Action action, Action<T> user) where T : Form
-        {
-            T shown = null;
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
-                    if (dialog == null || shown != null) return;
-                    shown = dialog;
-                    user(dialog);
-                };
-                timer.Start();
-                action();
-            }
-            Assert.NotNull(shown);
-            // the program leaves the shown dialog to the finalizer, where Mono's Form.Dispose fails
-            shown.Dispose();
-        }
 
         [Fact]
         public void ANewLaborRateIsStoredBySave()
@@ -170,7 +126,7 @@ namespace DorviRel.Tests
             var screen = Assert.IsType<ProfileUseType>(Open("LaborProfileManagementUseTypes"));
             AddRow(Ui.Find<GridControl>(screen, "gridProfileUse"), ("code", code), ("name", "Shop"));
 
-            Assert.Equal(new[] { "Are you sure to commit changes ?" }, AnsweringYes(() => Ui.Find<SimpleButton>(screen, "cmdSave").PerformClick()));
+            Assert.Equal(new[] { "Are you sure to commit changes ?" }, Ui.AnsweringYes(() => Ui.Find<SimpleButton>(screen, "cmdSave").PerformClick()));
 
             Assert.Equal("Shop|A", Db.Scalar("SELECT CONCAT_WS('|', name, sys_status) FROM labor_use_types WHERE code = @c", ("@c", code)));
         }
@@ -206,7 +162,7 @@ namespace DorviRel.Tests
             var view = (GridView)Ui.Find<GridControl>(screen, "grdLaborProfiles").MainView;
             view.FocusedRowHandle = Handle(view, r => ((Xpo.LaborProfiles)r).Id == profile);
 
-            InDialog<AddItemToLaborProfile>(() => Header(screen, "grpLaborProfiles", "AddItems"), dialog =>
+            Ui.InDialog<AddItemToLaborProfile>(() => Header(screen, "grpLaborProfiles", "AddItems"), dialog =>
             {
                 var items = (GridView)Ui.Find<GridControl>(dialog, "grdItems").MainView;
                 items.SelectRow(Handle(items, r => ((Xpo.Items)r).Id == item));
@@ -221,7 +177,7 @@ namespace DorviRel.Tests
             string code = Code();
             var (profile, item) = AddItemsDialog(dialog =>
             {
-                InDialog<CreateLaborUnit>(() => Ui.Find<SimpleButton>(dialog, "btnNewLaborUnit").PerformClick(), unit =>
+                Ui.InDialog<CreateLaborUnit>(() => Ui.Find<SimpleButton>(dialog, "btnNewLaborUnit").PerformClick(), unit =>
                 {
                     Ui.Find<TextEdit>(unit, "txtCode").EditValue = code;
                     Ui.Find<TextEdit>(unit, "txtDesc").EditValue = "90 elbow";
@@ -246,7 +202,7 @@ namespace DorviRel.Tests
             string code = Code();
             var (profile, _) = AddItemsDialog(dialog =>
             {
-                InDialog<CreateLaborUnit>(() => Ui.Find<SimpleButton>(dialog, "btnNewLaborUnit").PerformClick(), unit =>
+                Ui.InDialog<CreateLaborUnit>(() => Ui.Find<SimpleButton>(dialog, "btnNewLaborUnit").PerformClick(), unit =>
                 {
                     Ui.Find<TextEdit>(unit, "txtCode").EditValue = code;
                     Ui.Find<TextEdit>(unit, "txtBaseUnit").EditValue = "0.8E";

@@ -50,14 +50,11 @@ namespace DorviRel.Tests
             Db.Scalar("DELETE FROM users WHERE id = @id", ("@id", user));
         }
 
-        static IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) =>
-            elements.SelectMany(e => new[] { e }.Concat(All(e.Elements)));
-
         /// <summary>Clicks the menu element and returns the screen it shows.</summary>
         Control Open(string element)
         {
             var menu = shell.Controls.OfType<AccordionControl>().Single();
-            menu.PerformElementClick(All(menu.Elements).Single(e => e.Name == element));
+            menu.PerformElementClick(Ui.All(menu.Elements).Single(e => e.Name == element));
             return shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().Single();
         }
 

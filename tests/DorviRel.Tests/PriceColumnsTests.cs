@@ -47,18 +47,12 @@ namespace DorviRel.Tests
 
         double Price() => Convert.ToDouble(Db.Scalar("SELECT price FROM price_profiles_items WHERE id = @p", ("@p", columnItem)));
 
-        static Control Screen(Shell shell) =>
-            shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().SingleOrDefault();
-
-        static IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) =>
-            elements.SelectMany(e => new[] { e }.Concat(All(e.Elements)));
-
         /// <summary>Clicks the Price Columns menu element of that name and returns the screen it opens.</summary>
         static T Open<T>(Shell shell, string element) where T : Control
         {
             var menu = shell.Controls.OfType<AccordionControl>().Single();
-            menu.PerformElementClick(All(menu.Elements).Single(e => e.Name == element));
-            return Assert.IsType<T>(Screen(shell));
+            menu.PerformElementClick(Ui.All(menu.Elements).Single(e => e.Name == element));
+            return Assert.IsType<T>(Ui.Screen(shell));
         }
 
         /// <summary>Focuses the grid's row whose field has that value.</summary>
@@ -104,7 +98,7 @@ namespace DorviRel.Tests
                 Focus((GridView)Ui.Find<GridControl>(columns, "grdMultiplierColumns").MainView, "Id", column);
                 ClickHeader(Ui.Find<GroupControl>(columns, "grpMultiplierColumns"), "PriceSheets");
 
-                var sheets = Assert.IsType<PriceMultipliers>(Screen(shell));
+                var sheets = Assert.IsType<PriceMultipliers>(Ui.Screen(shell));
                 var view = (GridView)Ui.Find<GridControl>(sheets, "PriceMultiplierDetailsGrid").MainView;
                 Focus(view, "Id", sheet);
                 Assert.Equal("Acme valves", view.GetFocusedRowCellValue("Name"));
@@ -148,7 +142,7 @@ namespace DorviRel.Tests
                 Focus(sheetView, "Id", sheet);
                 ((RepositoryItemButtonEdit)sheetView.Columns.Single(c => c.Name == "colEditItems").ColumnEdit).RaiseButtonClick(sheetView, null);
 
-                var items = Assert.IsType<PriceMultiplierColumnItems>(Screen(shell));
+                var items = Assert.IsType<PriceMultiplierColumnItems>(Ui.Screen(shell));
                 shell.Show();
                 var grid = Ui.Find<GridControl>(items, "PriceProfileItemsGrid");
                 // The grid sits in the table's second row, under the buttons and the title, the sheet's name in full.
@@ -162,7 +156,7 @@ namespace DorviRel.Tests
                 Assert.Equal(8, Price(), 6);
 
                 Ui.Find<SimpleButton>(items, "BackToPricesheetsButton").PerformClick();
-                Assert.Same(sheets, Screen(shell));
+                Assert.Same(sheets, Ui.Screen(shell));
                 Ui.Find<SimpleButton>(sheets, "RefreshButton").PerformClick();
             }
             Assert.Equal(8, Price(), 6);

@@ -49,7 +49,7 @@ namespace DorviRel.Tests
 
         static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        Control Screen => ImportTests.Screen(shell);
+        Control Screen => Ui.Screen(shell);
         BrowseItems Items => (BrowseItems)Screen;
         List<ProjectItem> Rows => (List<ProjectItem>)Ui.Find<GridControl>(Items, "grdProjectItems").DataSource;
         IBaseButton Button(string tag) => Field<GroupControl>(Items, "grpMainGroup").CustomHeaderButtons.Cast<IBaseButton>().Single(b => (string)b.Properties.Tag == tag);
@@ -62,39 +62,6 @@ namespace DorviRel.Tests
             Db.Scalar("INSERT INTO t_draft_rfq (id, project_guid, rfq_number, rfq_name, vendor, is_submitted, user_guid, create_date) VALUES (@id, @p, 'R-1', 'Plant', '[]', 0, @u, NOW())", ("@id", rfq), ("@p", project), ("@u", ImportTests.Alice));
             shell.NavigateToView("DorviRel.Screens.Project.BrowseItems", true);
             return rfq;
-        }
-
-        /// <summary>Runs the action while a timer does to the first open form of type T what a user would.</summary>
-        static void WithDialog<T>(Action<T> use, Action action) where T : Form
-        {
-            var done = false;
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) => { var form = Application.OpenForms.OfType<T>().FirstOrDefault(); if (form != null && !done) { done = true; use(form); } };
-                timer.Start();
-                action();
-            }
-        }
-
-        /// <summary>Runs the action answering "Yes" to the message boxes that ask and closing the others; returns their texts.</summary>
-        static List<string> AnsweringYes(Action action)
-        {
-            var texts = new List<string>();
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                        var yes = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
-                        if (yes != null) yes.PerformClick(); else box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return texts;
         }
 
         [Fact]
@@ -143,12 +110,12 @@ namespace DorviRel.Tests
         public void CreateRfqMakesADraftOfTheTickedItemsAndEnablesAddAndOpen()
         {
             Rows.Single(r => r.OrgId == tee).IsSelected = true;
-            WithDialog<CreateRfq>(dialog =>
+            Ui.InDialog<CreateRfq>(() => Click("Rfq"), dialog =>
             {
                 Ui.Until(() => Ui.Find<TextEdit>(dialog, "txtNumber").Text != "");
                 Ui.Find<TextEdit>(dialog, "txtName").Text = "Tees";
                 Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick();
-            }, () => Click("Rfq"));
+            });
 
             Assert.Equal("Tees:3", Db.Scalar("SELECT CONCAT(r.rfq_name, ':', SUM(i.quantity)) FROM t_draft_rfq r JOIN t_draft_rfq_items i ON i.rfq_guid = r.id WHERE r.project_guid = @p GROUP BY r.id", ("@p", project)));
             Assert.False(Button("Rfq").Properties.Enabled);
@@ -159,15 +126,15 @@ namespace DorviRel.Tests
         public void CreatePoMakesADraftPoOfTheTickedItems()
         {
             Rows.Single(r => r.OrgId == elbow).IsSelected = true;
-            WithDialog<CreatePo>(dialog =>
+            Ui.InDialog<CreatePo>(() => Click("CreatePO"), dialog =>
             {
                 Ui.Find<TextEdit>(dialog, "txtName").Text = "Elbows";
                 Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick();
-            }, () => Click("CreatePO"));
+            });
 
             Assert.Equal("Elbows:12", Db.Scalar("SELECT CONCAT(p.po_name, ':', SUM(i.quantity)) FROM t_draft_po p JOIN t_draft_po_items i ON i.po_id = p.id WHERE p.project_cinx_guid = @p GROUP BY p.id", ("@p", project)));
 
-            WithDialog<PoSelect>(dialog => Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick(), () => Click("OpenPO"));
+            Ui.InDialog<PoSelect>(() => Click("OpenPO"), dialog => Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick());
             var items = (List<PoGroupedItemsView>)Ui.Find<GridControl>(Screen, "grdItems").DataSource;
             Assert.Equal("Copper 90 Elbow:12", string.Join(";", items.Select(i => $"{i.Description}:{i.Quantity}")));
         }
@@ -217,14 +184,14 @@ namespace DorviRel.Tests
             }
 
             Rows.Single(r => r.OrgId == tee).IsSelected = true;
-            WithDialog<PoSelect>(Choose, () => { Click("AddItemsPo"); Ui.Until(() => Screen is PoDetailsScreen); });
+            Ui.InDialog<PoSelect>(() => { Click("AddItemsPo"); Ui.Until(() => Screen is PoDetailsScreen); }, Choose);
 
             Assert.Equal((double)3, Db.Scalar("SELECT SUM(quantity) FROM t_draft_po_items WHERE po_id = @po", ("@po", po)));
             var items = (List<PoGroupedItemsView>)Ui.Find<GridControl>(Screen, "grdItems").DataSource;
             Assert.Equal("Copper Tee:3", string.Join(";", items.Select(i => $"{i.Description}:{i.Quantity}")));
 
             shell.NavigateToView("DorviRel.Screens.Project.BrowseItems");
-            WithDialog<PoSelect>(Choose, () => Click("OpenPO"));
+            Ui.InDialog<PoSelect>(() => Click("OpenPO"), Choose);
             Assert.Equal("PO-1", ((List<PoHeaderView>)Ui.Find<GridControl>(Screen, "grdHeader").DataSource).Single().Number);
         }
 
@@ -246,9 +213,9 @@ namespace DorviRel.Tests
                 Ui.Find<SimpleButton>(dialog, "btnOk").PerformClick();
             }
 
-            WithDialog<frmSelectVendorPriceProfile>(Choose, () => Click("Compare"));
+            Ui.InDialog<frmSelectVendorPriceProfile>(() => Click("Compare"), Choose);
             Assert.IsType<CompareProjectsScreen>(Screen);
-            var texts = AnsweringYes(() => Ui.Find<SimpleButton>(Screen, "ApplyButton").PerformClick());
+            var texts = Ui.AnsweringYes(() => Ui.Find<SimpleButton>(Screen, "ApplyButton").PerformClick());
 
             Assert.Contains("Prices have been successfully applied to the project", texts);
             Assert.IsType<BrowseItems>(Screen);

@@ -53,24 +53,6 @@ namespace DorviRel.Tests
         void NewProject(string access) =>
             Db.Scalar("INSERT INTO projects (id, number, name, user_access_status, sys_status) VALUES (@id, 'P-20', 'Boiler room', @a, 'A')", ("@id", project), ("@a", access));
 
-        static Control Screen(Shell shell) =>
-            shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().SingleOrDefault();
-
-        /// <summary>Runs the action, answering Yes to the questions it asks.</summary>
-        static void AnsweringYes(Action action)
-        {
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                        box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Yes").PerformClick();
-                };
-                timer.Start();
-                action();
-            }
-        }
-
         static int Row<T>(GridControl grid, Func<T, bool> which) => ((IEnumerable<T>)grid.DataSource).ToList().FindIndex(r => which(r));
 
         [Fact]
@@ -80,11 +62,11 @@ namespace DorviRel.Tests
             using (var shell = new Shell())
             {
                 shell.Show();
-                var grid = Ui.Find<GridControl>(Screen(shell), "ProjectListGrid");
+                var grid = Ui.Find<GridControl>(Ui.Screen(shell), "ProjectListGrid");
 
                 Grids.ClickCell(grid, Row<ProjectListItem>(grid, p => p.Id == project), "colAction");
 
-                Assert.IsType<BrowseItems>(Screen(shell));
+                Assert.IsType<BrowseItems>(Ui.Screen(shell));
                 Assert.Equal(project, StateService.ProjectGuid);
                 Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM user_project_logins WHERE project_guid = @p AND user_guid = @u", ("@p", project), ("@u", admin)));
             }
@@ -97,10 +79,10 @@ namespace DorviRel.Tests
             using (var shell = new Shell())
             {
                 shell.Show();
-                var list = Screen(shell);
+                var list = Ui.Screen(shell);
                 var grid = Ui.Find<GridControl>(list, "ProjectListGrid");
 
-                AnsweringYes(() => Grids.ClickCell(grid, Row<ProjectListItem>(grid, p => p.Id == project), "colArchive"));
+                Ui.AnsweringYes(() => Grids.ClickCell(grid, Row<ProjectListItem>(grid, p => p.Id == project), "colArchive"));
                 Assert.Equal(-1, Row<ProjectListItem>(grid, p => p.Id == project));
 
                 Ui.Find<CheckEdit>(list, "ShowArchivedCheckBox").Checked = true;
@@ -115,8 +97,8 @@ namespace DorviRel.Tests
         GridControl Members(Shell shell)
         {
             shell.NavigateToView("DorviRel.Screens.ProjectMembers");
-            Ui.Find<SearchLookUpEdit>(Screen(shell), "SearchProjectsLookUp").EditValue = project;
-            return Ui.Find<GridControl>(Screen(shell), "ProjectMembersGrid");
+            Ui.Find<SearchLookUpEdit>(Ui.Screen(shell), "SearchProjectsLookUp").EditValue = project;
+            return Ui.Find<GridControl>(Ui.Screen(shell), "ProjectMembersGrid");
         }
 
         static ProjectMemberItem Member(GridControl grid, string name) => ((IEnumerable<ProjectMemberItem>)grid.DataSource).Single(m => m.Name == name + " Test");
@@ -138,7 +120,7 @@ namespace DorviRel.Tests
 
                 SignIn(frank);
                 shell.NavigateToView("DorviRel.Screens.ProjectList");
-                var list = Ui.Find<GridControl>(Screen(shell), "ProjectListGrid");
+                var list = Ui.Find<GridControl>(Ui.Screen(shell), "ProjectListGrid");
                 // Access status 0 is the one that gives the row its Open button.
                 Assert.Equal(0, ((IEnumerable<ProjectListItem>)list.DataSource).Single(p => p.Id == project).AccessStatus);
             }
@@ -169,7 +151,7 @@ namespace DorviRel.Tests
                         Ui.Find<SimpleButton>(dialog, "AddUsersButton").PerformClick();
                     };
                     timer.Start();
-                    Ui.Find<SimpleButton>(Screen(shell), "AddMembersButton").PerformClick();
+                    Ui.Find<SimpleButton>(Ui.Screen(shell), "AddMembersButton").PerformClick();
                 }
                 Assert.NotNull(Member(grid, "Gina" + project).DateJoined);
 
@@ -189,7 +171,7 @@ namespace DorviRel.Tests
                 shell.Show();
                 shell.NavigateToView("DorviRel.Screens.ProjectMembers");
                 Assert.Equal(new[] { "You must select a project to add members to it" },
-                    Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(Screen(shell), "AddMembersButton").PerformClick(), true));
+                    Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(Ui.Screen(shell), "AddMembersButton").PerformClick(), true));
             }
         }
     }

@@ -25,23 +25,17 @@ namespace DorviRel.Tests
             StateService.User = new CurrentUserInformation { Username = "alice", UserGuid = "227f0770-944c-42ea-b719-8443446fade6" };
         }
 
-        static Control Screen(Shell shell) =>
-            shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls.Cast<Control>().SingleOrDefault();
-
-        static IEnumerable<AccordionControlElement> All(IEnumerable<AccordionControlElement> elements) =>
-            elements.SelectMany(e => new[] { e }.Concat(All(e.Elements)));
-
         [Fact]
         public void NavigateToViewShowsAScreenThatResolvesAndClearsForOneThatDoesNot()
         {
             using (var shell = new Shell())
             {
                 // The constructor opens the project list (tag "ProjectList").
-                Assert.IsType<ProjectList>(Screen(shell));
+                Assert.IsType<ProjectList>(Ui.Screen(shell));
 
                 // "QuoteList" (Project > Project Quotes, hidden) names no class.
                 shell.NavigateToView("DorviRel.Screens.QuoteList");
-                Assert.Null(Screen(shell));
+                Assert.Null(Ui.Screen(shell));
             }
         }
 
@@ -51,11 +45,11 @@ namespace DorviRel.Tests
             using (var shell = new Shell())
             {
                 var menu = shell.Controls.OfType<AccordionControl>().Single();
-                var viewItems = All(menu.Elements).Single(e => e.Name == "ProjectItemsViewElement");
+                var viewItems = Ui.All(menu.Elements).Single(e => e.Name == "ProjectItemsViewElement");
 
                 menu.PerformElementClick(viewItems);
 
-                Assert.IsType<BrowseItems>(Screen(shell));
+                Assert.IsType<BrowseItems>(Ui.Screen(shell));
                 Assert.Empty(Application.OpenForms.OfType<WaitInformation>());
             }
         }

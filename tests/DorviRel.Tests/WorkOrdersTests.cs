@@ -61,28 +61,9 @@ namespace DorviRel.Tests
             return shell;
         }
 
-        static Control Screen(Shell shell) => shell.Controls.OfType<FluentDesignFormContainer>().Single().Controls[0];
-
         static DataTable Rows(Control screen, string grid) => (DataTable)Ui.Find<GridControl>(screen, grid).DataSource;
 
         static void Tick(DataTable rows, string id) => rows.Rows.Cast<DataRow>().Single(r => (string)r["Id"] == id)["IsSelected"] = 1;
-
-        /// <summary>Runs the action (which opens a dialog T) while answering the dialog, once it shows, with answer.</summary>
-        static void Answering<T>(Action action, Action<T> answer) where T : Form
-        {
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (dialog == null) return;
-                    timer.Stop();
-                    answer(dialog);
-                };
-                timer.Start();
-                action();
-            }
-        }
 
         /// <summary>Waits for the dialog's number (from the API stand-in's auto-number), names it and clicks OK.</summary>
         static string NameAndCreate(Form dialog)
@@ -99,8 +80,8 @@ namespace DorviRel.Tests
         {
             using (var shell = Open("WorkOrderListScreen"))
             {
-                var view = (GridView)Ui.Find<GridControl>(Screen(shell), "WOListGrid").MainView;
-                view.FocusedRowHandle = Rows(Screen(shell), "WOListGrid").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Id"] == workOrder);
+                var view = (GridView)Ui.Find<GridControl>(Ui.Screen(shell), "WOListGrid").MainView;
+                view.FocusedRowHandle = Rows(Ui.Screen(shell), "WOListGrid").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Id"] == workOrder);
                 string status = Guid.NewGuid().ToString();
                 view.SetRowCellValue(view.FocusedRowHandle, "Status", status);
                 Assert.Equal(status, Db.Scalar("SELECT workflow_status_guid FROM bom_work_orders WHERE id = @w", ("@w", workOrder)));
@@ -112,7 +93,7 @@ namespace DorviRel.Tests
         {
             using (var shell = Open("SpoolListScreen"))
             {
-                var view = (GridView)Ui.Find<GridControl>(Screen(shell), "SpoolListGrid").MainView;
+                var view = (GridView)Ui.Find<GridControl>(Ui.Screen(shell), "SpoolListGrid").MainView;
                 view.FocusedRowHandle = 0;
                 string status = Guid.NewGuid().ToString();
                 view.SetRowCellValue(0, "Status", status);
@@ -128,13 +109,13 @@ namespace DorviRel.Tests
             Item(hvac, null, "HVAC");
             using (var shell = Open("WorkOrderListScreen"))
             {
-                Assert.Equal(2, Rows(Screen(shell), "WOListGrid").Rows.Count);
-                Answering<SimpleProjectItemsFilterDialog>(() => Ui.Find<SimpleButton>(Screen(shell), "FilterButton").PerformClick(), dialog =>
+                Assert.Equal(2, Rows(Ui.Screen(shell), "WOListGrid").Rows.Count);
+                Ui.InDialog<SimpleProjectItemsFilterDialog>(() => Ui.Find<SimpleButton>(Ui.Screen(shell), "FilterButton").PerformClick(), dialog =>
                 {
                     ((System.Collections.Generic.List<ProjectServiceType>)Ui.Find<GridControl>(dialog, "grdServiceTypes").DataSource).Single(t => t.ServiceType == "HVAC").IsSelected = true;
                     Ui.Find<SimpleButton>(dialog, "btnApply").PerformClick();
                 });
-                Assert.Equal(new[] { workOrder }, Rows(Screen(shell), "WOListGrid").Rows.Cast<DataRow>().Select(r => (string)r["Id"]));
+                Assert.Equal(new[] { workOrder }, Rows(Ui.Screen(shell), "WOListGrid").Rows.Cast<DataRow>().Select(r => (string)r["Id"]));
             }
         }
 
@@ -143,9 +124,9 @@ namespace DorviRel.Tests
         {
             using (var shell = Open("WorkOrderListScreen"))
             {
-                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
-                Ui.Find<SimpleButton>(Screen(shell), "SpoolsButton").PerformClick();
-                var spools = (GridView)Ui.Find<GridControl>(Assert.IsType<SpoolListScreen>(Screen(shell)), "SpoolListGrid").MainView;
+                Tick(Rows(Ui.Screen(shell), "WOListGrid"), workOrder);
+                Ui.Find<SimpleButton>(Ui.Screen(shell), "SpoolsButton").PerformClick();
+                var spools = (GridView)Ui.Find<GridControl>(Assert.IsType<SpoolListScreen>(Ui.Screen(shell)), "SpoolListGrid").MainView;
                 Assert.Equal(1, spools.RowCount);
                 Assert.Equal(spool, spools.GetRowCellValue(0, "Id"));
             }
@@ -156,9 +137,9 @@ namespace DorviRel.Tests
         {
             using (var shell = Open("WorkOrderListScreen"))
             {
-                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
-                Ui.Find<SimpleButton>(Screen(shell), "ItemsButton").PerformClick();
-                Assert.IsType<Screens.Project.BrowseItems>(Screen(shell));
+                Tick(Rows(Ui.Screen(shell), "WOListGrid"), workOrder);
+                Ui.Find<SimpleButton>(Ui.Screen(shell), "ItemsButton").PerformClick();
+                Assert.IsType<Screens.Project.BrowseItems>(Ui.Screen(shell));
             }
         }
 
@@ -168,9 +149,9 @@ namespace DorviRel.Tests
             SettingsService.Instance.Save(new RfqSettings { ShipVia = "Truck", DeliverTo = "Site gate", RespondBy = "3 Days" }, SettingTypes.Rfq);
             using (var shell = Open("WorkOrderListScreen"))
             {
-                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
+                Tick(Rows(Ui.Screen(shell), "WOListGrid"), workOrder);
                 string number = null;
-                Answering<CreateRfq>(() => Ui.Find<SimpleButton>(Screen(shell), "RfqButton").PerformClick(), d => number = NameAndCreate(d));
+                Ui.InDialog<CreateRfq>(() => Ui.Find<SimpleButton>(Ui.Screen(shell), "RfqButton").PerformClick(), d => number = NameAndCreate(d));
                 Assert.Equal("Truck|Site gate|" + DateTime.Today.AddDays(3).ToString("yyyy-MM-dd") + "|2",
                     Db.Scalar("SELECT CONCAT_WS('|', ship_via, deliver_to, DATE(respond_by), (SELECT COUNT(*) FROM t_draft_rfq_items i WHERE i.rfq_guid = r.id AND i.quantity = 2)) FROM t_draft_rfq r WHERE project_guid = @p AND rfq_number = @n AND rfq_name = 'Boiler room material'", ("@p", project), ("@n", number)));
             }
@@ -182,9 +163,9 @@ namespace DorviRel.Tests
             SettingsService.Instance.Save(new TelnoNix.Models.RequisitionSettings { AutoNumber = true, Priority = "Urgent", CostCode = "CC-15" }, SettingTypes.Requisition);
             using (var shell = Open("WorkOrderListScreen"))
             {
-                Tick(Rows(Screen(shell), "WOListGrid"), workOrder);
+                Tick(Rows(Ui.Screen(shell), "WOListGrid"), workOrder);
                 string number = null;
-                Answering<NewRequisitionForm>(() => Ui.Find<SimpleButton>(Screen(shell), "ReqButton").PerformClick(), d => number = NameAndCreate(d));
+                Ui.InDialog<NewRequisitionForm>(() => Ui.Find<SimpleButton>(Ui.Screen(shell), "ReqButton").PerformClick(), d => number = NameAndCreate(d));
                 Assert.Equal("Urgent|2", Db.Scalar("SELECT CONCAT_WS('|', priority, (SELECT COUNT(*) FROM requisition_items i WHERE i.requisition_guid = r.id AND i.cost_code = 'CC-15')) FROM requisitions r WHERE project_guid = @p AND number = @n", ("@p", project), ("@n", number)));
             }
         }
@@ -195,9 +176,9 @@ namespace DorviRel.Tests
             SettingsService.Instance.Save(new PurchaseOrderSettings { ShipVia = "Courier", Taxable = true }, SettingTypes.PurchaseOrder);
             using (var shell = Open("SpoolListScreen"))
             {
-                Tick(Rows(Screen(shell), "SpoolListGrid"), spool);
+                Tick(Rows(Ui.Screen(shell), "SpoolListGrid"), spool);
                 string number = null;
-                Answering<CreatePo>(() => Ui.Find<SimpleButton>(Screen(shell), "PoButton").PerformClick(), d => number = NameAndCreate(d));
+                Ui.InDialog<CreatePo>(() => Ui.Find<SimpleButton>(Ui.Screen(shell), "PoButton").PerformClick(), d => number = NameAndCreate(d));
                 Assert.Equal("Courier|1|2", Db.Scalar("SELECT CONCAT_WS('|', dlvr_ship_via, tax_taxable, (SELECT COUNT(*) FROM t_draft_po_items i WHERE i.po_id = p.id AND i.quantity = 2)) FROM t_draft_po p WHERE project_cinx_guid = @p AND po_number = @n", ("@p", project), ("@n", number)));
             }
         }
@@ -207,7 +188,7 @@ namespace DorviRel.Tests
         {
             using (var shell = Open("WorkOrderListScreen"))
             {
-                var texts = Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(Screen(shell), "PoButton").PerformClick(), true);
+                var texts = Ui.ClosingMessageBoxes(() => Ui.Find<SimpleButton>(Ui.Screen(shell), "PoButton").PerformClick(), true);
                 Assert.Equal(new[] { "Work order should be selected from the list" }, texts);
             }
         }
