@@ -133,11 +133,9 @@ namespace ApiServer
             {
                 return new { status = "ok", message = $"No upgrade script for version {version}" };
             }
-            var db = Organizations(user).First()["database"];
-            var cs = new MySqlConnectionStringBuilder { Server = (string)db["host"], Port = (uint)db["port"], Database = (string)db["name"], UserID = (string)db["user"], Password = (string)db["password"] };
             try
             {
-                using (var connection = new MySqlConnection(cs.ConnectionString))
+                using (var connection = new MySqlConnection(ConnectionString(Organizations(user).First()["database"])))
                 {
                     connection.Open();
                     new MySqlScript(connection, File.ReadAllText(script)).Execute();
@@ -148,6 +146,12 @@ namespace ApiServer
                 return new { status = "error", message = $"Upgrade script {version} failed: {ex.Message}" };
             }
             return new { status = "ok", message = $"Upgrade script {version} applied" };
+        }
+
+        /// <summary>The connection string of an organisation's database (its "database" entry in data.json).</summary>
+        static string ConnectionString(JToken db)
+        {
+            return new MySqlConnectionStringBuilder { Server = (string)db["host"], Port = (uint)db["port"], Database = (string)db["name"], UserID = (string)db["user"], Password = (string)db["password"] }.ConnectionString;
         }
 
         static JToken BasicUser(HttpListenerRequest request)

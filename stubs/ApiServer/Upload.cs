@@ -39,9 +39,8 @@ namespace ApiServer
                 status = 400;
                 return new { status = "error", message = "file, db and table are required" };
             }
-            var cs = new MySqlConnectionStringBuilder { Server = (string)org["database"]["host"], Port = (uint)org["database"]["port"], Database = db, UserID = (string)org["database"]["user"], Password = (string)org["database"]["password"] };
             int rows = 0;
-            using (var connection = new MySqlConnection(cs.ConnectionString))
+            using (var connection = new MySqlConnection(ConnectionString(org["database"])))
             using (var archive = new ZipArchive(new MemoryStream(zip)))
             {
                 connection.Open();
