@@ -1,12 +1,13 @@
-// Stand-in for Revit as the host of the add-in: one short example that loads ZallaVik.dll, opens a model
-// (a few fabrication parts on two services and two levels, a link to a structural model), starts the add-in
-// (IExternalApplication.OnStartup) and presses its ribbon buttons (IExternalCommand.Execute), as Revit does.
+// Stand-in for Revit as the host of the add-in: one short example that loads the add-in its manifest ZallaVik.addin
+// names, opens a model (a few fabrication parts on two services and two levels, a link to a structural model), starts
+// the add-in (IExternalApplication.OnStartup) and presses its ribbon buttons (IExternalCommand.Execute), as Revit does.
 // Usage: mono RevitHost.exe [Sync Settings Selection Login Application ResetProject AttachProject]
 using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
@@ -20,20 +21,7 @@ namespace RevitHost
         public static int Main(string[] args)
         {
             Application.EnableVisualStyles();
-            var addin = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZallaVik.dll"));
-            var app = (IExternalApplication)Activator.CreateInstance(addin.GetType("ZallaVik.App"));
-            try
-            {
-                app.OnStartup(new UIControlledApplication());
-            }
-            catch (Exception e) when (e.ToString().Contains("PresentationCore"))
-            {
-                // The ribbon icons are WPF BitmapImages, which Mono does not have: go on with what OnStartup
-                // does after the ribbon.
-                Console.WriteLine("Ribbon skipped (no WPF here): " + e.GetType().Name);
-                LanviRo.Services.SubscriptionService.Instance.Setup();
-            }
-
+            var addin = StartAddin();
             var uiApp = OpenModel();
             foreach (var button in args.Length > 0 ? args : ribbon)
             {
@@ -51,6 +39,30 @@ namespace RevitHost
                 }
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Starts the add-in from its manifest ZallaVik.addin beside it, as Revit does: loads the assembly it names,
+        /// creates the application class it names and calls its OnStartup.
+        /// </summary>
+        public static Assembly StartAddin()
+        {
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            var manifest = XElement.Load(Path.Combine(dir, "ZallaVik.addin")).Element("AddIn");
+            var addin = Assembly.LoadFrom(Path.Combine(dir, (string)manifest.Element("Assembly")));
+            var app = (IExternalApplication)Activator.CreateInstance(addin.GetType((string)manifest.Element("FullClassName"), true));
+            try
+            {
+                app.OnStartup(new UIControlledApplication());
+            }
+            catch (Exception e) when (e.ToString().Contains("PresentationCore"))
+            {
+                // The ribbon icons are WPF BitmapImages, which Mono does not have: go on with what OnStartup
+                // does after the ribbon.
+                Console.WriteLine("Ribbon skipped (no WPF here): " + e.GetType().Name);
+                LanviRo.Services.SubscriptionService.Instance.Setup();
+            }
+            return addin;
         }
 
         /// <summary>The session with the model open and its fabrication parts selected.</summary>

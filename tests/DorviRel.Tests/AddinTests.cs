@@ -95,7 +95,7 @@ namespace DorviRel.Tests
 
             state.User = null;
             AddinConstants.DB_NAME = string.Empty;
-            SubscriptionService.Instance.Setup();
+            host::RevitHost.Program.StartAddin(); // as Revit starts it, from its manifest
             Assert.Equal("alice", state.User.Username);
             Assert.Equal("1001", state.User.OrgId);
             Assert.Equal("dorvirel", AddinConstants.DB_NAME);
