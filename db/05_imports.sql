@@ -312,3 +312,13 @@ BEGIN
 END //
 
 DELIMITER ;
+
+-- The workflow status and the price source the take-off imports give a new project (ImportTakeOff,
+-- StratusTakeOffImport), with the other statuses a project moves through.
+INSERT IGNORE INTO project_statuses (id, code, name, display_seq, sys_status) VALUES
+  ('48935bdb-e0eb-5c7e-b311-36460424f409', 'EST', 'Estimating', 1, 'A'),
+  ('bd404bfc-ceec-49f5-adde-fe2b8f15c6c3', 'AWD', 'Awarded', 2, 'A'),
+  ('48e0b34c-860c-4136-8db8-39b3078402ca', 'INP', 'In Progress', 3, 'A'),
+  ('d1f2ac08-52fd-44c8-b9b1-fcba2fdb0d6a', 'CMP', 'Completed', 4, 'A');
+INSERT IGNORE INTO price_source_types (id, code, name, display_seq, sys_status) VALUES
+  ('df67c6bb-d8dc-5b63-928c-6e64152189cf', 'TO', 'Take-off', 4, 'A');

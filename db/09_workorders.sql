@@ -22,3 +22,9 @@ DELIMITER ;
 
 -- Keys of SettingTypes.Requisition and SettingTypes.PurchaseOrder, empty until the settings screens save them.
 INSERT IGNORE INTO settings (`key`, `value`) VALUES ('Requisition', NULL), ('PurchaseOrder', NULL);
+
+-- The statuses the work order and spool lists' status lookup offers.
+INSERT IGNORE INTO statuses (id, code, name, display_seq, sys_status) VALUES
+  ('c7054bb9-82ad-45d6-a057-034502f4817d', 'NEW', 'Not Started', 1, 'A'),
+  ('dab6cfd8-81f4-4bdb-83c8-8816ce918062', 'INP', 'In Progress', 2, 'A'),
+  ('b6b381e7-98b4-43aa-90d7-80e9923f168b', 'CMP', 'Complete', 3, 'A');

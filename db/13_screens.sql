@@ -97,3 +97,13 @@ SELECT m.id, t.name AS labor_use_type, m.multiplier, p.name AS labor_profile
 -- The project settings (TelnoNix.Models.ProjectSettings, SettingTypes.Project): SettingsService.Save only
 -- updates an existing row.
 INSERT IGNORE INTO settings (`key`, `value`) VALUES ('Project', '{}');
+
+-- The address and location types the project addresses' Type and Location lookups offer.
+INSERT IGNORE INTO address_types (id, code, name, display_seq, sys_status) VALUES
+  ('12f8aea1-b4eb-4d2f-aeec-5c7f6cdb5098', 'SITE', 'Job Site', 1, 'A'),
+  ('35cd2b96-16ba-4375-bc31-5a9cf25fa5bc', 'SHIP', 'Shipping', 2, 'A'),
+  ('1397d902-6d9b-475c-bcf8-fcbe2ab32ad2', 'BILL', 'Billing', 3, 'A');
+INSERT IGNORE INTO address_location_types (id, code, name, display_seq, sys_status) VALUES
+  ('247dcaee-328f-4e91-90f2-de66db87c23a', 'OFF', 'Office', 1, 'A'),
+  ('24aff8e0-e65a-4230-bc81-b1d9b5c22ed9', 'WH', 'Warehouse', 2, 'A'),
+  ('a5f25a11-914c-4bd3-b182-8d51adde493e', 'YARD', 'Yard', 3, 'A');

@@ -39,6 +39,7 @@ namespace DorviRel
             // Set before any navigation, because the wait dialogs use Shell.Instance as their
             // owner.
             Instance = this;
+            lblUser.Text = StateService.User.FullName;
 
             // The labor menu group is hidden for users without labor access. Its screens stay
             // reachable only through this menu.

@@ -43,7 +43,7 @@ namespace DorviRel.Tests
         public void Dispose()
         {
             shell.Dispose();
-            foreach (var table in new[] { "levels", "address_types", "systems", "roles" })
+            foreach (var table in new[] { "levels", "systems", "roles" })
                 Db.Scalar($"DELETE FROM {table} WHERE code = @k", ("@k", key));
             Db.Scalar("DELETE FROM vendor_accounts WHERE account_name = @k", ("@k", key));
             Db.Scalar("DELETE FROM vendors WHERE name = @k", ("@k", key));
@@ -113,13 +113,12 @@ namespace DorviRel.Tests
         [Fact]
         public void AnAddressIsAddedToTheProject()
         {
-            Db.Scalar("INSERT INTO address_types (id, code, name, sys_status) VALUES (UUID(), @k, @k, 'A')", ("@k", key));
             var screen = Open("ProjectAddressesElement");
             var grid = Ui.Find<GridControl>(screen, "grdAddresses");
-            Pick(grid, NewRow(grid), "colAddressType", key);
+            Pick(grid, NewRow(grid), "colAddressType", "Shipping");
             Type(grid, "colAddress1", "12 Quay Street");
             Save(screen, "grpAddresses");
-            Assert.Equal(key, Db.Scalar("SELECT t.code FROM addresses a JOIN address_types t ON t.id = a.address_type_guid WHERE a.bom_guid = @p AND a.address1 = '12 Quay Street'", ("@p", project)));
+            Assert.Equal("SHIP", Db.Scalar("SELECT t.code FROM addresses a JOIN address_types t ON t.id = a.address_type_guid WHERE a.bom_guid = @p AND a.address1 = '12 Quay Street'", ("@p", project)));
         }
 
         [Fact]

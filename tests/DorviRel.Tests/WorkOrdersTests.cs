@@ -82,7 +82,7 @@ namespace DorviRel.Tests
             {
                 var view = (GridView)Ui.Find<GridControl>(Ui.Screen(shell), "WOListGrid").MainView;
                 view.FocusedRowHandle = Rows(Ui.Screen(shell), "WOListGrid").Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Id"] == workOrder);
-                string status = Guid.NewGuid().ToString();
+                string status = "dab6cfd8-81f4-4bdb-83c8-8816ce918062"; // In Progress, seeded by db/09_workorders.sql
                 view.SetRowCellValue(view.FocusedRowHandle, "Status", status);
                 Assert.Equal(status, Db.Scalar("SELECT workflow_status_guid FROM bom_work_orders WHERE id = @w", ("@w", workOrder)));
             }
@@ -95,7 +95,7 @@ namespace DorviRel.Tests
             {
                 var view = (GridView)Ui.Find<GridControl>(Ui.Screen(shell), "SpoolListGrid").MainView;
                 view.FocusedRowHandle = 0;
-                string status = Guid.NewGuid().ToString();
+                string status = "b6b381e7-98b4-43aa-90d7-80e9923f168b"; // Complete
                 view.SetRowCellValue(0, "Status", status);
                 Assert.Equal(status, Db.Scalar("SELECT workflow_status_guid FROM bom_spools WHERE id = @s", ("@s", spool)));
             }
