@@ -1,3 +1,4 @@
+using System.IO;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using MySql.Data.MySqlClient;
@@ -21,6 +22,9 @@ namespace DorviRel.Tests
         public static void Connect()
         {
             if (connected) return;
+            // The program's folders, as Program.Main makes them before the shell opens.
+            foreach (var dir in new[] { Constants.CONFIG_DIR, Constants.TEMP_DIR, Constants.LAYOUTS_DIR })
+                Directory.CreateDirectory(dir);
             XpoDefault.DataLayer = XpoDefault.GetDataLayer(Xpo, AutoCreateOption.SchemaAlreadyExists);
             XpoDefault.Session = new UnitOfWork();
             connected = true;
