@@ -100,8 +100,9 @@ namespace RevitHost
             {
                 LevelId = level.Id, ServiceId = serviceId, ServiceName = service, ServiceAbbreviation = code, ServiceType = 1,
                 ProductCode = productCode, ProductLongDescription = description, ProductMaterialDescription = code == "DCW" ? "Copper" : "Carbon Steel",
-                Size = size, Weight = 1.5, Straight = length > 0
+                Size = size, Weight = 1.5, Straight = length > 0, SpoolName = code + "-1"
             });
+            part.Parameters.Add(new Parameter("Work Order", "WO-" + code));
             part.Parameters.Add(new Parameter("Length", length));
             part.Parameters.Add(new Parameter("Material Abbreviation", code == "DCW" ? "CU" : "CS"));
             return part;
