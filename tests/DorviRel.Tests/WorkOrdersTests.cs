@@ -132,16 +132,37 @@ namespace DorviRel.Tests
             }
         }
 
-        [Fact]
-        public void ItemsOpensTheItemsScreen()
+        /// <summary>
+        /// Beside another work order and spool with an item (2), ticks the test's row and clicks Items: the items screen shows
+        /// the row's two items (grouped, 4); a later plain View Items shows all.
+        /// </summary>
+        void ItemsShowsTheTickedRowsItems(string screen, string grid, string id)
         {
-            using (var shell = Open("WorkOrderListScreen"))
+            string other = Guid.NewGuid().ToString(), otherSpool = Guid.NewGuid().ToString();
+            Db.Scalar("INSERT INTO bom_work_orders (id, bom_guid, code, name) VALUES (@w, @p, 'W2', 'Air handling');" +
+                      "INSERT INTO bom_spools (id, bom_guid, code, name, bom_work_order_guid) VALUES (@s, @p, 'S2', 'Spool 2', @w)",
+                      ("@w", other), ("@s", otherSpool), ("@p", project));
+            Item(other, otherSpool, "Plumbing");
+            using (var shell = Open(screen))
             {
-                Tick(Rows(Ui.Screen(shell), "WOListGrid"), workOrder);
+                Tick(Rows(Ui.Screen(shell), grid), id);
                 Ui.Find<SimpleButton>(Ui.Screen(shell), "ItemsButton").PerformClick();
-                Assert.IsType<Screens.Project.BrowseItems>(Ui.Screen(shell));
+                double[] Quantities()
+                {
+                    var view = (GridView)Ui.Find<GridControl>(Assert.IsType<Screens.Project.BrowseItems>(Ui.Screen(shell)), "grdProjectItems").MainView;
+                    return Enumerable.Range(0, view.RowCount).Select(h => ((ProjectItem)view.GetRow(h)).Quantity).OrderBy(q => q).ToArray();
+                }
+                Assert.Equal(new[] { 4.0 }, Quantities());
+                shell.NavigateToView("DorviRel.Screens.Project.BrowseItems", true);
+                Assert.Equal(new[] { 2.0, 4.0 }, Quantities());
             }
         }
+
+        [Fact]
+        public void ItemsShowsTheTickedWorkOrdersItems() => ItemsShowsTheTickedRowsItems("WorkOrderListScreen", "WOListGrid", workOrder);
+
+        [Fact]
+        public void ItemsShowsTheTickedSpoolsItems() => ItemsShowsTheTickedRowsItems("SpoolListScreen", "SpoolListGrid", spool);
 
         [Fact]
         public void CreateRfqWritesTheDraftWithTheWorkOrdersItemsAndTheRfqSettings()

@@ -474,6 +474,8 @@ namespace DorviRel.Database
                             MfrListPrice = string.IsNullOrEmpty(reader["mfr_list_price"].ToString()) ? 0 : reader.GetDouble("mfr_list_price"),
                             RfqStatus = reader.GetInt32("rfq_status"),
                             BomItemGuid = reader["bom_item_guid"].ToString(),
+                            WorkOrderName = reader["work_order_name"].ToString(),
+                            SpoolName = reader["spool_name"].ToString(),
                         });
                     }
                     conn.Close();

@@ -87,6 +87,8 @@ namespace DorviRel.Models
         /// </summary>
         public int RfqStatus { get; set; }
         public string BomItemGuid { get; set; }
+        public string WorkOrderName { get; set; }
+        public string SpoolName { get; set; }
         /// <summary>
         /// Child items under this item. No instance is created here, so this stays null until a
         /// caller assigns a list.

@@ -91,6 +91,9 @@ namespace DorviRel.Screens.Project
             {
                 grvProjectItems.RestoreLayoutFromXml(layout);
             }
+            // The work order or spool list's Items leaves its filter for this load only.
+            grvProjectItems.ActiveFilterString = StateService.WorkOrderFilterFromNavigation ?? StateService.SpoolFilterFromNavigation;
+            StateService.WorkOrderFilterFromNavigation = StateService.SpoolFilterFromNavigation = null;
 
 
             if (!string.IsNullOrEmpty(StateService.ProjectGuid))
@@ -452,7 +455,8 @@ namespace DorviRel.Screens.Project
                 case "Grouped":
                     {
                         // Rows merge only when every listed field is equal, so two placements of
-                        // the same part on different levels or systems stay separate. Quantity and
+                        // the same part on different levels, systems, work orders or spools stay
+                        // separate (the work order and spool lists' Items filter on them). Quantity and
                         // Weight are summed and the rest is copied from the first member. Items
                         // keeps the members so exports can expand the row again. For example,
                         // three rows with quantities 2, 3 and 5 and weight 1.5 each become one row
@@ -517,7 +521,9 @@ namespace DorviRel.Screens.Project
                             x.MfrSheetName,
                             x.MfrSheetType,
                             x.MfrSheetDate,
-                            x.MfrListPrice
+                            x.MfrListPrice,
+                            x.WorkOrderName,
+                            x.SpoolName
                         }).Select(g => new ProjectItem
                         {
                             IsSelected = false,
@@ -570,7 +576,9 @@ namespace DorviRel.Screens.Project
                             MfrSheetType = g.First().MfrSheetType,
                             MfrSheetDate = g.First().MfrSheetDate,
                             MfrListPrice = g.First().MfrListPrice,
-                            RfqStatus = g.First().RfqStatus
+                            RfqStatus = g.First().RfqStatus,
+                            WorkOrderName = g.First().WorkOrderName,
+                            SpoolName = g.First().SpoolName
                         }).ToList();
                         grdProjectItems.DataSource = gridDataSource;
                         grdProjectItems.RefreshDataSource();

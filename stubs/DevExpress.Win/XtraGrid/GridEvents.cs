@@ -65,11 +65,7 @@ namespace DevExpress.XtraGrid.Views.Base
 	{
 		readonly Grid.GridView view;
 		internal ViewFilter(Grid.GridView view) { this.view = view; }
-		public void Clear()
-		{
-			foreach (var c in view.Columns) c.FilterInfo = ColumnFilterInfo.Empty;
-			view.RefreshData();
-		}
+		public void Clear() => view.ActiveFilterString = "";
 		public override string ToString() => view.ActiveFilterString;
 	}
 }

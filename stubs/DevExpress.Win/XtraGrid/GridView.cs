@@ -115,7 +115,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 		DataGridView Dgv => GridControl != null && GridControl.MainView == this ? GridControl.Grid : null;
 		bool CheckBoxMode => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
 		bool AllowNewRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None && !OptionsBehavior.ReadOnly && list is IBindingList bl && bl.AllowNew;
-		internal string ActiveFilterString => string.Join(" And ", Columns.Where(c => c.FilterInfo.FilterString.Length > 0).Select(c => "(" + c.FilterInfo.FilterString + ")"));
+		string viewFilterString = "";
+		/// <summary>The view's filter: the criteria set here (which replace the column filters), and the column filters.</summary>
+		public string ActiveFilterString
+		{
+			get => string.Join(" And ", new[] { viewFilterString }.Concat(Columns.Select(c => c.FilterInfo.FilterString)).Where(f => f.Length > 0).Select(f => "(" + f + ")"));
+			set { foreach (var c in Columns) c.FilterInfo = ColumnFilterInfo.Empty; viewFilterString = value ?? ""; RefreshData(); }
+		}
 
 		#region binding
 		protected internal override void OnLayoutReady() => Bind();
