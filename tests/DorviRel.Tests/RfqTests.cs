@@ -77,7 +77,8 @@ namespace DorviRel.Tests
             return screen;
         }
 
-        static void Header(Control screen, string caption)
+        /// <summary>Presses the draft RFQ screen's header button of that caption.</summary>
+        internal static void Header(Control screen, string caption)
         {
             var tab = Ui.Find<XtraTabControl>(screen, "tabDraftRfq");
             tab.PerformHeaderButtonClick(tab.CustomHeaderButtons.Cast<DevExpress.XtraTab.Buttons.CustomHeaderButton>().Single(b => b.Caption == caption));
@@ -201,6 +202,26 @@ namespace DorviRel.Tests
             var draft = Show(new RfqDetailsScreen(rfq));
             Assert.Equal(new[] { "Number, Name, and at least one Vendor should be provided" }, Ui.ClosingMessageBoxes(() => Header(draft, "Submit"), true));
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM project_rfqs_view WHERE id = @r", ("@r", rfq))));
+        }
+
+        [Fact]
+        public void AVendorAddedAndOneRemovedOnTheDraftAreWhatItStores()
+        {
+            const string Northside = "6c1f2a9e-4b7d-4e21-9a35-0d8e5b7c3f11";
+            SettingsService.Instance.Save(new List<Models.VendorSettings> { new Models.VendorSettings { Id = HarborValve, Name = "Harbor Valve & Fitting" }, new Models.VendorSettings { Id = Northside, Name = "Northside Pipe Supply" } }, SettingTypes.Vendor);
+            Draft(OneVendor, "GV");
+            var draft = Show(new RfqDetailsScreen(rfq));
+            Ui.Find<XtraTabControl>(draft, "tabDraftRfq").SelectedTabPage = Ui.Find<XtraTabPage>(draft, "tpRfqHeader");
+            var lookup = Ui.Find<LookUpEdit>(draft, "lkpVendors");
+            // picked from the look-up's list
+            lookup.SelectedIndex = ((List<ZalreNor.Models.Vendor>)lookup.Properties.DataSource).FindIndex(v => v.cinx_commerce_guid == Northside);
+            Ui.Find<SimpleButton>(draft, "btnAddVendor").PerformClick();
+            Ui.Find<SimpleButton>(draft, "btnAddVendor").PerformClick();
+            var vendors = (GridView)Ui.Find<GridControl>(draft, "grdVendors").MainView;
+            vendors.FocusedRowHandle = 0;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)vendors.Columns["coldelete"].ColumnEdit).RaiseButtonClick(null, null);
+            Ui.ClosingMessageBoxes(() => Header(draft, "Save"));
+            Assert.Equal("[{\"cinx_commerce_guid\":\"" + Northside + "\",\"name\":\"Northside Pipe Supply\"}]", Db.Scalar("SELECT vendor FROM t_draft_rfq WHERE id = @r", ("@r", rfq)));
         }
 
         [Fact]

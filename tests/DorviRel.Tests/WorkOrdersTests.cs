@@ -144,9 +144,10 @@ namespace DorviRel.Tests
         }
 
         [Fact]
-        public void CreateRfqWritesTheDraftWithTheWorkOrdersItemsAndTheRfqSettings()
+        public void CreateRfqWritesADraftWithTheWorkOrdersItemsAndTheRfqAndVendorSettingsThatSubmits()
         {
             SettingsService.Instance.Save(new RfqSettings { ShipVia = "Truck", DeliverTo = "Site gate", RespondBy = "3 Days" }, SettingTypes.Rfq);
+            SettingsService.Instance.Save(new System.Collections.Generic.List<Models.VendorSettings> { new Models.VendorSettings { Id = "a93d5e07-2c84-4f6a-b1e9-7f0c4d2a8b52", Name = "Harbor Valve & Fitting" } }, SettingTypes.Vendor);
             using (var shell = Open("WorkOrderListScreen"))
             {
                 Tick(Rows(Ui.Screen(shell), "WOListGrid"), workOrder);
@@ -154,6 +155,9 @@ namespace DorviRel.Tests
                 Ui.InDialog<CreateRfq>(() => Ui.Find<SimpleButton>(Ui.Screen(shell), "RfqButton").PerformClick(), d => number = NameAndCreate(d));
                 Assert.Equal("Truck|Site gate|" + DateTime.Today.AddDays(3).ToString("yyyy-MM-dd") + "|2",
                     Db.Scalar("SELECT CONCAT_WS('|', ship_via, deliver_to, DATE(respond_by), (SELECT COUNT(*) FROM t_draft_rfq_items i WHERE i.rfq_guid = r.id AND i.quantity = 2)) FROM t_draft_rfq r WHERE project_guid = @p AND rfq_number = @n AND rfq_name = 'Boiler room material'", ("@p", project), ("@n", number)));
+                shell.NavigateToView(new RfqDetailsScreen((string)Db.Scalar("SELECT id FROM t_draft_rfq WHERE project_guid = @p", ("@p", project))));
+                Assert.Contains("RFQ submitted to CINX", Ui.AnsweringYes(() => RfqTests.Header(Ui.Screen(shell), "Submit")));
+                Assert.Equal("[{\"cinx_commerce_guid\":\"a93d5e07-2c84-4f6a-b1e9-7f0c4d2a8b52\",\"name\":\"Harbor Valve & Fitting\"}]", Db.Scalar("SELECT vendor FROM project_rfqs_view WHERE project_guid = @p", ("@p", project)));
             }
         }
 

@@ -1,12 +1,16 @@
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DorviRel.Models;
 using DorviRel.Services;
 using DorviRel.Xpo;
+using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using TelnoNix.Models;
 using TelnoNix.Services;
+using ZalreNor.Models;
 
 namespace DorviRel.Dialogs
 {
@@ -52,8 +56,9 @@ namespace DorviRel.Dialogs
                 AutoSubmit = chkAutoSubmit.Checked,
                 CreateDate = DateTime.Now,
                 UserGuid = StateService.User.UserGuid,
-                // the RFQ screen reads its vendors from this JSON list
-                Vendor = "[]"
+                // the RFQ screen reads its vendors from this JSON list: the Vendor settings' vendors, as the imports give theirs
+                Vendor = JsonConvert.SerializeObject((SettingsService.Instance.Get<List<VendorSettings>>(SettingTypes.Vendor) ?? new List<VendorSettings>())
+                    .Select(v => new Vendor { cinx_commerce_guid = v.Id, name = v.Name }))
             };
             foreach (ProjectItemsView item in _items)
             {

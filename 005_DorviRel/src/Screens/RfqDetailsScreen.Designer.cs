@@ -541,6 +541,7 @@ namespace DorviRel.Screens
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions7, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject8, serializableAppearanceObject9, serializableAppearanceObject10, serializableAppearanceObject11, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
             this.btnRemoveVendor.Name = "btnRemoveVendor";
             this.btnRemoveVendor.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.btnRemoveVendor.Click += new System.EventHandler(this.btnRemoveVendor_Click);
             // 
             // txtComment
             // 
@@ -583,6 +584,7 @@ namespace DorviRel.Screens
             this.btnAddVendor.Size = new System.Drawing.Size(70, 18);
             this.btnAddVendor.TabIndex = 72;
             this.btnAddVendor.Text = "Add Vendor";
+            this.btnAddVendor.Click += new System.EventHandler(this.btnAddVendor_Click);
             // 
             // txtNumber
             // 

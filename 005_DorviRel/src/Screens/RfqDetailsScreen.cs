@@ -360,6 +360,26 @@ namespace DorviRel.Screens
             rgpGrouped.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// Adds the vendor picked in the look-up to the draft's vendors, once; Save and Submit commit the draft's
+        /// Vendor JSON written from the list.
+        /// </summary>
+        private void btnAddVendor_Click(object sender, EventArgs e)
+        {
+            if (lkpVendors.GetSelectedDataRow() is Vendor vendor && !_rfqVendors.Any(v => v.cinx_commerce_guid == vendor.cinx_commerce_guid))
+            {
+                _rfqVendors.Add(vendor);
+                grdVendors.RefreshDataSource();
+                _rfq.Vendor = JsonConvert.SerializeObject(_rfqVendors);
+            }
+        }
+
+        private void btnRemoveVendor_Click(object sender, EventArgs e)
+        {
+            grvVendors.DeleteRow(grvVendors.FocusedRowHandle);
+            _rfq.Vendor = JsonConvert.SerializeObject(_rfqVendors);
+        }
+
         private void txtAddress_Properties_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             
