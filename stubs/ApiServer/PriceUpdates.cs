@@ -1,5 +1,6 @@
 // Stand-in for the web API's price-update files (list, zip download, bulletin, full-file request, apply with a
-// consumption id), its document library (report upload and its URL) and its e-mail sending (written to an outbox).
+// consumption id, kept in bin/consumptions.json and read at start), its document library (report upload and its
+// URL) and its e-mail sending (written to an outbox).
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -14,7 +15,7 @@ namespace ApiServer
     public static partial class Program
     {
         // file guid -> consumption id and date of its apply
-        static readonly ConcurrentDictionary<string, Tuple<string, DateTime>> _consumptions = new ConcurrentDictionary<string, Tuple<string, DateTime>>();
+        static ConcurrentDictionary<string, Tuple<string, DateTime>> _consumptions;
 
         /// <summary>Update files: price-updates/&lt;guid&gt;/ beside data.json holds update.json (the listing), cinx-addin.json (the items) and bulletin.xls.</summary>
         static string UpdatesDir => Path.Combine(_dataDir, "price-updates");
@@ -60,6 +61,7 @@ namespace ApiServer
                 if (path.Length == 7 && path[6] == "apply")
                 {
                     var consumption = _consumptions.GetOrAdd(path[5], g => Tuple.Create(Guid.NewGuid().ToString(), DateTime.Now));
+                    Keep("consumptions", _consumptions);
                     return Rows(new object[] { new { cinx_consumption_guid = consumption.Item1 } });
                 }
                 return NotFound(ref status);

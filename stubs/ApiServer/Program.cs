@@ -28,6 +28,8 @@ namespace ApiServer
             var dataFile = Path.GetFullPath(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "data.json"));
             _dataDir = Path.GetDirectoryName(dataFile);
             _data = JObject.Parse(File.ReadAllText(dataFile));
+            _autoNumbers = Kept<JObject>("auto-numbers");
+            _consumptions = Kept<ConcurrentDictionary<string, Tuple<string, DateTime>>>("consumptions");
             var port = args.Length > 0 ? args[0] : (string)_data["port"];
 
             var listener = new HttpListener();
@@ -153,6 +155,11 @@ namespace ApiServer
         {
             return new MySqlConnectionStringBuilder { Server = (string)db["host"], Port = (uint)db["port"], Database = (string)db["name"], UserID = (string)db["user"], Password = (string)db["password"] }.ConnectionString;
         }
+
+        /// <summary>A state kept across restarts in bin/&lt;name&gt;.json beside the documents and the outbox: read at start, written on each change.</summary>
+        static T Kept<T>(string name) where T : new() => File.Exists(KeptFile(name)) ? JsonConvert.DeserializeObject<T>(File.ReadAllText(KeptFile(name))) : new T();
+        static void Keep(string name, object state) { lock (state) File.WriteAllText(KeptFile(name), JsonConvert.SerializeObject(state)); }
+        static string KeptFile(string name) => Path.Combine(Directory.CreateDirectory(Path.Combine(_dataDir, "bin")).FullName, name + ".json");
 
         static JToken BasicUser(HttpListenerRequest request)
         {

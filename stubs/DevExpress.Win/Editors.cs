@@ -179,11 +179,13 @@ namespace DevExpress.XtraEditors
 					// as .NET's BindingSource.EndEdit (which the Save handlers call) pulls it and Mono's does not.
 					Control focused = FindForm();
 					while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
-					foreach (Binding binding in focused?.DataBindings ?? new ControlBindingsCollection(this)) binding.WriteValue();
+					// An empty editor holds the DBNull Mono's binding gave it, which a string or DateTime? cannot take: it writes null.
+					foreach (Binding binding in focused?.DataBindings ?? new ControlBindingsCollection(this)) { binding.Parse -= EmptyIsNull; binding.Parse += EmptyIsNull; binding.WriteValue(); }
 					PerformHeaderButtonClick(headerButtons[i]);
 					return;
 				}
 		}
+		static void EmptyIsNull(object sender, ConvertEventArgs e) { if (e.Value == DBNull.Value) e.Value = null; }
 	}
 
 	public partial class TextEdit : TextBox
@@ -332,6 +334,12 @@ namespace DevExpress.XtraEditors
 			base.OnCheckedChanged(e);
 			EditValueChanged?.Invoke(this, EventArgs.Empty);
 			Properties.RaiseEditValueChanged(this);
+		}
+		/// <summary>A tick (click or space) reaches the binding when it is made, not only when the box loses the focus.</summary>
+		protected override void OnClick(EventArgs e)
+		{
+			base.OnClick(e);
+			foreach (Binding binding in DataBindings) binding.WriteValue();
 		}
 	}
 

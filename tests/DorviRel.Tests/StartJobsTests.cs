@@ -113,6 +113,28 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void AutoNumbersGoOnAfterTheApiStandInRestarts()
+        {
+            int Next(ZalreNorClient client) => int.Parse(Ui.Wait(client.GetRfqAutonumber(StateService.User.ApiToken, null)).Rows[0].rfq);
+            int taken = Next(StateService.ApiClient);
+            // the stand-in started again, on a port of its own beside the running one
+            var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/ApiServer/bin/Debug/ApiServer.exe");
+            using (var restarted = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", $"{exe} {port}") { UseShellExecute = false, RedirectStandardOutput = true }))
+                try
+                {
+                    restarted.StandardOutput.ReadLine();
+                    var client = new ZalreNorClient("alice", "alice-pass");
+                    ((RestSharp.RestClient)typeof(ZalreNorClient).GetField("_client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client)).Options.BaseUrl = new Uri($"http://127.0.0.1:{port}/2.0");
+                    Assert.True(Next(client) > taken);
+                }
+                finally { restarted.Kill(); }
+        }
+
+        [Fact]
         public void WithoutALaborSubscriptionTheLaborColumnsGroupIsHidden()
         {
             var shell = NewShell();

@@ -222,6 +222,28 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void SaveClickedWithAnEmptyEditorFocusedStoresTheSettings()
+        {
+            SettingsService.Instance.Save(new TelnoNix.Models.RequisitionSettings(), SettingTypes.Requisition);
+            string priority = "P-" + Guid.NewGuid();
+            using (var form = new Form())
+            {
+                var screen = new Screens.RequisitionSettings();
+                form.Controls.Add(screen);
+                form.Show();
+                Ui.Find<TextEdit>(screen, "txtPriority").Text = priority;
+                Ui.Find<TextEdit>(screen, "txtPriority").DataBindings[0].WriteValue();
+                Ui.Find<TextEdit>(screen, "txtCostCode").Focus();
+                // the mouse on the header's Save button
+                var group = Ui.Find<GroupControl>(screen, "grpMainGroup");
+                var save = group.GetHeaderButtonBounds()[0];
+                var click = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                Assert.Equal(new[] { "Info" }, Ui.ClosingMessageBoxes(() => click.Invoke(group, new object[] { new MouseEventArgs(MouseButtons.Left, 1, save.X + 2, save.Y + 2, 0) })));
+            }
+            Assert.Equal(priority, SettingsService.Instance.Get<TelnoNix.Models.RequisitionSettings>(SettingTypes.Requisition).Priority);
+        }
+
+        [Fact]
         public void SavedPurchaseOrderSettingsComeBack()
         {
             string terms = "Net " + Guid.NewGuid();

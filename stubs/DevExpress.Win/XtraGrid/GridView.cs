@@ -281,15 +281,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 			syncingFocus = true;
 			try
 			{
-				if (g.IsCurrentCellInEditMode) g.CancelEdit();
-				g.RowCount = g.ColumnCount == 0 ? 0 : rows.Count + (AllowNewRow ? 1 : 0);
+				// the same lines (a new row posted into the line below it) keep the editor just opened
+				int count = g.ColumnCount == 0 ? 0 : rows.Count + (AllowNewRow ? 1 : 0);
+				if (g.IsCurrentCellInEditMode && g.RowCount != count) g.CancelEdit();
+				g.RowCount = count;
 				if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
 			}
 			catch (InvalidOperationException) { }
 			finally { syncingFocus = false; }
 			int h = focusedHandle;
 			if (rows.Count == 0) h = AllowNewRow ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
-			else if (h < 0) h = 0;
+			else if (h < 0 && !(h == GridControl.NewItemRowHandle && g.CurrentCell?.RowIndex == rows.Count)) h = 0;
 			else if (h >= rows.Count) h = rows.Count - 1;
 			MoveFocus(h, focusedColumn);
 			g.Invalidate();
@@ -970,6 +972,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 				focusedHandle = GridControl.NewItemRowHandle;
 				InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
 			});
+			// an empty line below it: leaving the new row for it (Tab out of the last cell, Enter, a click) posts the row
+			g.BeginInvoke((Action)(() => { if (newRow != null && g.RowCount == rows.Count + 1) g.RowCount++; }));
 			return newRow;
 		}
 
