@@ -26,8 +26,7 @@ namespace DorviRel.Tests
         {
             Db.Connect();
             admin = NewUser("Erin");
-            // The program's start makes the folder where screens save their grid layouts; its sign-in gives the database.
-            System.IO.Directory.CreateDirectory(Constants.LAYOUTS_DIR);
+            // The program's sign-in gives the database.
             (Constants.DB_SERVER, Constants.DB_NAME, Constants.DB_USERNAME, Constants.DB_PASSWORD) = (Db.Server, Db.Name, Db.User, Db.Password);
             StateService.ProjectGuid = null;
             SignIn(admin);
