@@ -263,7 +263,8 @@ namespace DevExpress.XtraEditors
 	{
 		object editValue;
 		bool setting;
-		public DateEdit() { Format = DateTimePickerFormat.Short; }
+		// Custom throughout: Mono recreates the handle on a change of Format, and the binding then writes its old value back.
+		public DateEdit() { Format = DateTimePickerFormat.Custom; }
 		public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 		public IStyleController StyleController { get; set; }
 		public event EventHandler EditValueChanged;
@@ -290,15 +291,16 @@ namespace DevExpress.XtraEditors
 		{
 			base.OnValueChanged(e);
 			if (setting) return;
-			editValue = Value;
+			// a day picked in an empty editor is that day, without the time of day the blank picker held
+			editValue = editValue is DateTime ? Value : Value.Date;
 			ShowFormat();
 			RaiseChanged();
 		}
 		void ShowFormat()
 		{
 			var fmt = Properties.DisplayFormat.FormatString;
-			if (!string.IsNullOrEmpty(fmt) && fmt.Length > 1) { Format = DateTimePickerFormat.Custom; CustomFormat = fmt; }
-			else Format = DateTimePickerFormat.Short;
+			Format = DateTimePickerFormat.Custom;
+			CustomFormat = !string.IsNullOrEmpty(fmt) && fmt.Length > 1 ? fmt : System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
 		}
 		protected override void OnCreateControl()
 		{

@@ -269,6 +269,29 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void ADatePickedInTheEmptyNeedByDateIsSaved()
+        {
+            SettingsService.Instance.Save(new TelnoNix.Models.RequisitionSettings(), SettingTypes.Requisition);
+            using (var form = new Form())
+            {
+                var screen = new Screens.RequisitionSettings();
+                form.Controls.Add(screen);
+                form.Show();
+                var date = Ui.Find<DateEdit>(screen, "dteNeedByDate");
+                date.Focus();
+                // what a day picked in the drop-down calendar does: the blank picker's time of day stays with it
+                date.Value = new DateTime(2026, 12, 24) + DateTime.Now.TimeOfDay;
+                Application.DoEvents();
+                Assert.Equal(new DateTime(2026, 12, 24), date.EditValue);
+                var group = Ui.Find<GroupControl>(screen, "grpMainGroup");
+                var save = group.GetHeaderButtonBounds()[0];
+                var click = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                Assert.Equal(new[] { "Info" }, Ui.ClosingMessageBoxes(() => click.Invoke(group, new object[] { new MouseEventArgs(MouseButtons.Left, 1, save.X + 2, save.Y + 2, 0) })));
+            }
+            Assert.Equal(new DateTime(2026, 12, 24), SettingsService.Instance.Get<TelnoNix.Models.RequisitionSettings>(SettingTypes.Requisition).NeedByDate);
+        }
+
+        [Fact]
         public void SavedPurchaseOrderSettingsComeBack()
         {
             string terms = "Net " + Guid.NewGuid();
