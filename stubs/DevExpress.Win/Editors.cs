@@ -263,7 +263,8 @@ namespace DevExpress.XtraEditors
 	{
 		object editValue;
 		bool setting;
-		// Custom throughout: Mono recreates the handle on a change of Format, and the binding then writes its old value back.
+		// Custom throughout, blank (" ") or a date pattern: Mono recreates the handle on a change of Format, and the binding
+		// then writes its old value back.
 		public DateEdit() { Format = DateTimePickerFormat.Custom; }
 		public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 		public IStyleController StyleController { get; set; }
@@ -280,7 +281,7 @@ namespace DevExpress.XtraEditors
 				try
 				{
 					if (value is DateTime d && d >= MinDate && d <= MaxDate) { Value = d; ShowFormat(); }
-					else { Format = DateTimePickerFormat.Custom; CustomFormat = " "; }
+					else CustomFormat = " ";
 				}
 				finally { setting = false; }
 				RaiseChanged();
@@ -299,12 +300,11 @@ namespace DevExpress.XtraEditors
 		void ShowFormat()
 		{
 			var fmt = Properties.DisplayFormat.FormatString;
-			Format = DateTimePickerFormat.Custom;
 			CustomFormat = !string.IsNullOrEmpty(fmt) && fmt.Length > 1 ? fmt : System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
 		}
 		protected override void OnCreateControl()
 		{
-			if (editValue is DateTime d && d >= MinDate && d <= MaxDate) ShowFormat(); else { Format = DateTimePickerFormat.Custom; CustomFormat = " "; }
+			if (editValue is DateTime d && d >= MinDate && d <= MaxDate) ShowFormat(); else CustomFormat = " ";
 			Enabled = Enabled && !Properties.ReadOnly;
 			base.OnCreateControl();
 		}

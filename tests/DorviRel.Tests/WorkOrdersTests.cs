@@ -218,6 +218,15 @@ namespace DorviRel.Tests
             }
         }
 
+        /// <summary>The mouse on the settings screen's header Save button.</summary>
+        static void ClickSave(Control screen)
+        {
+            var group = Ui.Find<GroupControl>(screen, "grpMainGroup");
+            var save = group.GetHeaderButtonBounds()[0];
+            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(group, new object[] { new MouseEventArgs(MouseButtons.Left, 1, save.X + 2, save.Y + 2, 0) });
+        }
+
         /// <summary>Types the value into the settings screen's editor, saves, and gives that editor's text on a new screen.</summary>
         static string SaveAndReopen<T>(string editor, string value) where T : Control, new()
         {
@@ -259,11 +268,7 @@ namespace DorviRel.Tests
                 Ui.Find<TextEdit>(screen, "txtPriority").Text = priority;
                 Ui.Find<TextEdit>(screen, "txtPriority").DataBindings[0].WriteValue();
                 Ui.Find<TextEdit>(screen, "txtCostCode").Focus();
-                // the mouse on the header's Save button
-                var group = Ui.Find<GroupControl>(screen, "grpMainGroup");
-                var save = group.GetHeaderButtonBounds()[0];
-                var click = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                Assert.Equal(new[] { "Info" }, Ui.ClosingMessageBoxes(() => click.Invoke(group, new object[] { new MouseEventArgs(MouseButtons.Left, 1, save.X + 2, save.Y + 2, 0) })));
+                Assert.Equal(new[] { "Info" }, Ui.ClosingMessageBoxes(() => ClickSave(screen)));
             }
             Assert.Equal(priority, SettingsService.Instance.Get<TelnoNix.Models.RequisitionSettings>(SettingTypes.Requisition).Priority);
         }
@@ -283,10 +288,7 @@ namespace DorviRel.Tests
                 date.Value = new DateTime(2026, 12, 24) + DateTime.Now.TimeOfDay;
                 Application.DoEvents();
                 Assert.Equal(new DateTime(2026, 12, 24), date.EditValue);
-                var group = Ui.Find<GroupControl>(screen, "grpMainGroup");
-                var save = group.GetHeaderButtonBounds()[0];
-                var click = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                Assert.Equal(new[] { "Info" }, Ui.ClosingMessageBoxes(() => click.Invoke(group, new object[] { new MouseEventArgs(MouseButtons.Left, 1, save.X + 2, save.Y + 2, 0) })));
+                Assert.Equal(new[] { "Info" }, Ui.ClosingMessageBoxes(() => ClickSave(screen)));
             }
             Assert.Equal(new DateTime(2026, 12, 24), SettingsService.Instance.Get<TelnoNix.Models.RequisitionSettings>(SettingTypes.Requisition).NeedByDate);
         }
