@@ -268,8 +268,9 @@ namespace ZalreNor
             httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", _authToken);
 
             var response = httpClient.PostAsync(serviceUrl, cont).Result;
-            // The response body is read only on success and then discarded; failures are not
-            // reported to the caller.
+            // A failure status throws to the caller; on success the response body is read and
+            // then discarded.
+            response.EnsureSuccessStatusCode();
             if (response.IsSuccessStatusCode)
             {
                 result = response.Content.ReadAsStringAsync().Result;
@@ -309,9 +310,9 @@ namespace ZalreNor
             string params1 = "?";
             foreach (var parameter in parameters)
             {
-                // EscapeUriString leaves "&", "=" and "#" as they are, so keys or values
-                // containing them change the query's meaning.
-                params1 += Uri.EscapeUriString(parameter.Key) + "=" + Uri.EscapeUriString(parameter.Value) + "&";
+                // EscapeDataString also escapes "&", "=" and "#", so keys or values
+                // containing them keep the query's meaning.
+                params1 += Uri.EscapeDataString(parameter.Key) + "=" + Uri.EscapeDataString(parameter.Value) + "&";
             }
 
             return params1.Substring(0, params1.Length - 1);
