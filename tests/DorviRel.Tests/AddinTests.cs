@@ -147,6 +147,17 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void ComingBackToTheLevelsPageListsEachLevelOnce()
+        {
+            var wizard = OpenWizard(out var wizardControl);
+            for (int page = 0; page < 3; page++) wizardControl.NextButton.PerformClick();
+            wizardControl.BackButton.PerformClick();
+            wizardControl.NextButton.PerformClick();
+            Assert.Equal(2, Rows(wizard, "grdLevels").Cast<BomLevel>().Count());
+            wizard.Dispose();
+        }
+
+        [Fact]
         public void SelectionMarksThePartsTheProjectDoesNotHold()
         {
             var project = Synchronize("CHWS");

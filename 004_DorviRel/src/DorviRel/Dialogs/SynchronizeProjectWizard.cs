@@ -43,6 +43,7 @@ public partial class SynchronizeProjectWizard : XtraForm
     private bool wzServiceSelectionShown;
     private readonly SecurityService _securityService = SecurityService.Instance;
     private bool wzProjectCreationShown;
+    private bool wzLevelSelectionShown;
 
     private readonly UnitOfWork _uow = new();
     private string _priceSource = string.Empty;
@@ -102,7 +103,7 @@ public partial class SynchronizeProjectWizard : XtraForm
     /// <summary>
     /// Each page's rows are built when the wizard is about to move to that page. The file and
     /// service pages build theirs only on the first visit, using flags set in their PageInit
-    /// handlers. The level page has no such flag.
+    /// handlers. The level page builds its rows only on the first visit, using its own flag.
     /// </summary>
     private async void wzProjectSync_SelectedPageChanging(object sender, DevExpress.XtraWizard.WizardPageChangingEventArgs e)
     {
@@ -193,7 +194,7 @@ public partial class SynchronizeProjectWizard : XtraForm
             
         }
 
-        if(e.Page == wzLevelSelection) {
+        if(e.Page == wzLevelSelection && !wzLevelSelectionShown) {
             ProjectManagementSettings settings = new ProjectManagementSettings();
             foreach (var item in _uow.Query<Settings>())
             {
@@ -229,6 +230,7 @@ public partial class SynchronizeProjectWizard : XtraForm
                 this._levelList.Add(level);
             }
             grdLevels.DataSource = this._levelList;
+            wzLevelSelectionShown = true;
         }
     }
 
