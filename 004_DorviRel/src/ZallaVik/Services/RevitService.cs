@@ -181,9 +181,9 @@ namespace ZallaVik.Services
       foreach (Element element in elementList)
       {
         FabricationPart part = element as FabricationPart;
-        // The level is resolved in the host document even for parts from linked documents. The
-        // filter then matches on that level's UniqueId.
-        Autodesk.Revit.DB.Level level = this._doc.GetElement(element.LevelId) as Autodesk.Revit.DB.Level;
+        // The level is resolved in the part's own document, including for parts from linked
+        // documents. The filter then matches on that level's UniqueId.
+        Autodesk.Revit.DB.Level level = element.Document.GetElement(element.LevelId) as Autodesk.Revit.DB.Level;
         // A part is exported only when both its service and its level are in the caller's
         // selection. An empty services or levels list exports nothing.
         if (services.FirstOrDefault<BomSystemsViewItem>((Func<BomSystemsViewItem, bool>) (o => o.SourceSystemId == part.ServiceId.ToString())) != null && levels.FirstOrDefault<BomLevel>((Func<BomLevel, bool>) (o => o.SourceLevelGuid == level.UniqueId)) != null)
