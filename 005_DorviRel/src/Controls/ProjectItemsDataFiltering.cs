@@ -95,6 +95,7 @@ public partial class ProjectItemsDataFiltering : XtraUserControl
                     }
                     // General values are checkbox captions. Only "Joints" adds a cid to the list.
                     // Any other value only ticks the Fab Ancillaries box.
+                    var generalClauseStart = whereClause.Length;
                     whereClause += " cid not in (";
                     foreach (Xpo.ProjectItemsFsFiltersValues filterValue in filter.ProjectItemsFsFiltersValuesCollection)
                     {
@@ -108,6 +109,11 @@ public partial class ProjectItemsDataFiltering : XtraUserControl
                         {
                             FabAncillariesCheckBox.Checked = true;
                         }
+                    }
+                    if (whereClause.EndsWith("("))
+                    {
+                        whereClause = whereClause.Remove(generalClauseStart);
+                        continue;
                     }
                     break;
                 case "Systems":
