@@ -44,8 +44,9 @@ namespace DorviRel.Controls
       // and the loop below throws.
       _reportProjectItems = _grid.DataSource as List<ReportProjectItem>;
 
-      // Every grid row is copied, selected or not, and the copies are appended to the field list,
-      // so repeated clicks keep adding to the rows already collected.
+      // Every grid row is copied, selected or not, and the copies replace the rows collected by
+      // any earlier click.
+      _projectItems.Clear();
       foreach (ReportProjectItem reportProjectItem in _reportProjectItems)
       {
         ProjectItem newItem = new ProjectItem()
