@@ -623,7 +623,7 @@ namespace DorviRel.Database
             string from = @" FROM vw_project_items_view piv ";
             string where = @" WHERE piv.project_guid = @projectGuid";
             Dictionary<string, object> parameters = new Dictionary<string, object>();
-            parameters["@projectGuid"] = StateService.ProjectGuid;
+            parameters["@projectGuid"] = projectGuid;
 
             for (int i = 0; i < profiles.Count; i++)
             {
