@@ -263,12 +263,16 @@ namespace DorviRel.Dialogs {
 											vdcItemFiltersString += " VdcItemParentId Is Null ";
 										}
 									}
-									// Removes the comma left after the last list item before the
-									// list is closed.
-									if(filterString[filterString.Length - 1] == ',') {
-										filterString = filterString.Remove(filterString.Length - 1, 1);
+									if(filterString.EndsWith(" Not VdcObjectPattern In (")) {
+										filterString = filterString.Remove(filterString.Length - " Not VdcObjectPattern In (".Length);
+									} else {
+										// Removes the comma left after the last list item before the
+										// list is closed.
+										if(filterString[filterString.Length - 1] == ',') {
+											filterString = filterString.Remove(filterString.Length - 1, 1);
+										}
+										filterString += ") AND ";
 									}
-									filterString += ") AND ";
 									if(!string.IsNullOrEmpty(vdcItemFiltersString)) {
 										filterString += vdcItemFiltersString + " AND ";
 									}
