@@ -238,7 +238,7 @@ partial class SelectionSetActionsDialog
         LayoutTablePanel.Rows.AddRange(new TablePanelRow[]
         {
             new TablePanelRow(TablePanelEntityStyle.AutoSize, 26F),
-            new TablePanelRow(TablePanelEntityStyle.Absolute, 26F)
+            new TablePanelRow(TablePanelEntityStyle.Relative, 26F)
         });
         LayoutTablePanel.Size = new Size(1560, 708);
         LayoutTablePanel.TabIndex = 1;

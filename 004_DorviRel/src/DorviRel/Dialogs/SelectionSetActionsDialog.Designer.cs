@@ -217,7 +217,7 @@ namespace DorviRel.Dialogs
             LayoutTablePanel.Dock = System.Windows.Forms.DockStyle.Fill;
             LayoutTablePanel.Location = new System.Drawing.Point(0, 0);
             LayoutTablePanel.Name = "LayoutTablePanel";
-            LayoutTablePanel.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 26F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F) });
+            LayoutTablePanel.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.AutoSize, 26F), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F) });
             LayoutTablePanel.Size = new System.Drawing.Size(1560, 708);
             LayoutTablePanel.TabIndex = 1;
             // 
