@@ -37,6 +37,8 @@ public partial class SelectionSetActionsDialog : XtraForm
     private async void SelectionSetActionsDialog_Load(object sender, EventArgs e)
     {
         DialogHelpers.ShowWaitInformation("Checking item sync state", this);
+        try
+        {
         // A fresh GUID names both the CSV and the ZIP, so each run gets its own pair of temp files
         // and never reuses an earlier export.
         string fileNameWithoutExtension = Guid.NewGuid().ToString();
@@ -66,8 +68,15 @@ public partial class SelectionSetActionsDialog : XtraForm
             MessageBox.Show("Items in red haven't yet been synchronized", "Info", MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
         }
-
-        DialogHelpers.CloseWaitInformation();
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        finally
+        {
+            DialogHelpers.CloseWaitInformation();
+        }
     }
 
     private void PrintButton_Click(object sender, EventArgs e)
@@ -77,6 +86,12 @@ public partial class SelectionSetActionsDialog : XtraForm
 
     private void ViewReportButton_Click(object sender, EventArgs e)
     {
+        if (_loadedProject == null)
+        {
+            MessageBox.Show("No project is loaded", "Info", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            return;
+        }
+
         var report = new SimpleProjectReport
         {
             DisplayName = "Project-" + _loadedProject.Number

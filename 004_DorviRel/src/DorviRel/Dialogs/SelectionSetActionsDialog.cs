@@ -39,6 +39,8 @@ namespace DorviRel.Dialogs
         private async void SelectionSetActionsDialog_Load(object sender, System.EventArgs e)
         {
             DialogHelpers.ShowWaitInformation("Checking item sync state", this);
+            try
+            {
             // A fresh GUID per load gives each export its own temp file name.
             var fileGuid = System.Guid.NewGuid().ToString();
             HelperFunctions.ExportFileToCsv(Constants.TEMP_DIR + fileGuid + ".csv", _projectItems);
@@ -64,7 +66,15 @@ namespace DorviRel.Dialogs
             {
                 System.Windows.Forms.MessageBox.Show("Items in red haven't yet been synchronized", "Info", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
             }
-            DialogHelpers.CloseWaitInformation();
+            }
+            catch (System.Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
+            finally
+            {
+                DialogHelpers.CloseWaitInformation();
+            }
         }
 
         private void PrintButton_Click(object sender, System.EventArgs e)
@@ -75,6 +85,12 @@ namespace DorviRel.Dialogs
 
         private void ViewReportButton_Click(object sender, System.EventArgs e)
         {
+            if (_loadedProject == null)
+            {
+                System.Windows.Forms.MessageBox.Show("No project is loaded", "Info", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                return;
+            }
+
             var report = new SimpleProjectReport
             {
                 DisplayName = "Project-" + _loadedProject.Number
