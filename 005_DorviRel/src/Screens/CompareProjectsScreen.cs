@@ -234,10 +234,10 @@ namespace DorviRel.Screens
                     var itemId = row["Database Id"].ToString();
 
                     var selectedVendor = row["Selected Vendor"].ToString();
-                    // This reads the last character of the vendor name, so an empty "Selected
-                    // Vendor" with a non-empty price would throw here. That can happen on a row
+                    // This checks the last character of the vendor name. An empty "Selected
+                    // Vendor" with a non-empty price is left as it is. That can happen on a row
                     // that kept an existing price but has no vendor.
-                    if (selectedVendor.Substring(selectedVendor.Length - 1, 1) == "-") // Remove "-" at the end of the name
+                    if (selectedVendor.EndsWith("-")) // Remove "-" at the end of the name
                     {
                         selectedVendor = selectedVendor.Remove(selectedVendor.Length - 1);
                     }
@@ -389,9 +389,13 @@ namespace DorviRel.Screens
         /// </summary>
         private void RepositoryItemSelectedPrice_EditValueChanged(object sender, EventArgs e)
         {
-            // The selected row is null when nothing is selected, and the next line would then
-            // throw.
+            // The selected row is null when nothing is selected, and the row is then left as it
+            // is.
             VendorPrice selectedVendor = (sender as LookUpEdit).GetSelectedDataRow() as VendorPrice;
+            if (selectedVendor == null)
+            {
+                return;
+            }
             grvQuoteCompare.SetRowCellValue(grvQuoteCompare.FocusedRowHandle, "Selected Vendor", selectedVendor.VendorName);
             grvQuoteCompare.SetRowCellValue(grvQuoteCompare.FocusedRowHandle, "Manual", true);
         }
