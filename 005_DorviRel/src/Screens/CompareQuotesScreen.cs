@@ -124,7 +124,9 @@ namespace DorviRel.Screens
                 vendorCounter = vendorCounter + 1;
             }
 
-            // _quotes[0] supplies the RFQ, so at least one quote must match the selected items.
+            // _quotes[0] supplies the RFQ, so the grid is filled only when a quote matches the selected items.
+            if (_quotes.Count == 0)
+                return;
             grdQuoteCompare.DataSource = DatabaseHelpers.GetQuoteCompare(_quotes, _selectedProfiles, _selectedVendors, _quotes[0].RfqGuid);			
 			// Column layout is keyed by field name. Any column not listed is treated as a numeric
 			// price column with a summed footer.
