@@ -65,6 +65,8 @@ namespace DorviRel.Screens
                 return;
             }
             DialogHelpers.ShowWaitInformation("Uploading the file", ParentForm);
+            try
+            {
 
             // A fresh project guid is issued for every import. It is stored in StateService so
             // that the item view opened at the end reads this project.
@@ -174,7 +176,7 @@ namespace DorviRel.Screens
                 }
                 else if (setting.Key == "Vendor")
                 {
-                    vendorsettings = JsonConvert.DeserializeObject<List<VendorSettings>>(setting.Value);
+                    vendorsettings = JsonConvert.DeserializeObject<List<VendorSettings>>(setting.Value) ?? new List<VendorSettings>();
                 }
             }
 
@@ -233,6 +235,15 @@ namespace DorviRel.Screens
             // The draft row must be committed first, because the procedure receives only the two
             // guids and reads the draft from the database.
             _uow.ExecuteNonQuery("CALL rfq_create_from_project_sp('" + StateService.ProjectGuid + "','" + rfqId + "')");
+            }
+            catch (Exception ex)
+            {
+                DialogHelpers.CloseWaitInformation();
+                MessageBox.Show(ex.Message, "Error",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+                return;
+            }
 
 
             DialogHelpers.CloseWaitInformation();
