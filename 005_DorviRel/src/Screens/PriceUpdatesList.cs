@@ -48,10 +48,19 @@ namespace DorviRel.Screens
         {
             DialogHelpers.ShowWaitInformation("Retrieving price update files list", ParentForm);
 
-            var files = await _api.GetPriceUpdates(_user.ApiToken, _user.AppId);
-            // Only files published on or after the configured service start date are listed. The
-            // grid's Published sort then orders them newest first.
-            grdGrid.DataSource = files.Rows.Where(x=> x.Published >= _settings.ServiceStartDate).ToList();
+            try
+            {
+                var files = await _api.GetPriceUpdates(_user.ApiToken, _user.AppId);
+                // Only files published on or after the configured service start date are listed. The
+                // grid's Published sort then orders them newest first.
+                grdGrid.DataSource = files.Rows.Where(x=> x.Published >= _settings.ServiceStartDate).ToList();
+            }
+            catch (Exception exception)
+            {
+                DialogHelpers.CloseWaitInformation();
+                System.Windows.Forms.MessageBox.Show(exception.Message);
+                return;
+            }
 
             DialogHelpers.CloseWaitInformation();
         }
@@ -62,6 +71,10 @@ namespace DorviRel.Screens
         private async void btnDownloadUpdate_Click(object sender, EventArgs e)
         {
             var puProfileGuid=string.Empty;
+            if (grvGrid.GetRowCellValue(grvGrid.FocusedRowHandle, "CinxGuid") == null)
+            {
+                return;
+            }
             
             var f = new SelectPriceProfile();
             if (f.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
@@ -97,38 +110,47 @@ namespace DorviRel.Screens
 
             DialogHelpers.ShowWaitInformation("Downloading price update file", ParentForm);
 
-            //download and save the file
-            var bytes = await _api.DownloadPriceUpdateFile(_user.ApiToken, _user.AppId, puFileGuid);
-            System.IO.File.WriteAllBytes(saveFileName, bytes);
-
-            var items = JsonConvert.DeserializeObject<List<CatalogUpdateItem>>(HelperFunctions.GetJsonStringFromZipFile(saveFileName));
-
-            if (items != null)
+            try
             {
-                foreach (var item in items)
+                //download and save the file
+                var bytes = await _api.DownloadPriceUpdateFile(_user.ApiToken, _user.AppId, puFileGuid);
+                System.IO.File.WriteAllBytes(saveFileName, bytes);
+
+                var items = JsonConvert.DeserializeObject<List<CatalogUpdateItem>>(HelperFunctions.GetJsonStringFromZipFile(saveFileName));
+
+                if (items != null)
                 {
-                    // The sheet URLs are copied into SheetPdf and SheetXls before export, so the
-                    // CSV carries them in those properties.
-                    item.SheetPdf = item.UrlSheetPdf;
-                    item.SheetXls = item.UrlSheetXls;
+                    foreach (var item in items)
+                    {
+                        // The sheet URLs are copied into SheetPdf and SheetXls before export, so the
+                        // CSV carries them in those properties.
+                        item.SheetPdf = item.UrlSheetPdf;
+                        item.SheetXls = item.UrlSheetXls;
+                    }
+
+                    HelperFunctions.ExportFileToCsv(Constants.TEMP_DIR + exportFileName + ".csv", items);
+
+                    using (var zip = new ZipFile())
+                    {
+                        // An empty directory path places the CSV at the root of the zip.
+                        zip.AddFile(Constants.TEMP_DIR + exportFileName + ".csv", String.Empty);
+                        zip.Save(Constants.TEMP_DIR + exportFileName + ".zip");
+                    }
+
+                    // The upload into t_pu_file must finish before sp_pu_insert runs, because the
+                    // procedure is called right after it with this run's GUID and profile.
+                    await _api.UploadFileForImport(Constants.TEMP_DIR + exportFileName + ".zip", Constants.DB_NAME, "t_pu_file");
+
+                    _uow.ExecuteNonQuery("CALL sp_pu_insert(@fileGuid, @profileId)",
+                        new[] { "fileGuid", "profileId" },
+                        new object[] { fileGuid, StateService.PriceProfileId });
                 }
-                
-                HelperFunctions.ExportFileToCsv(Constants.TEMP_DIR + exportFileName + ".csv", items);
-
-                using (var zip = new ZipFile())
-                {
-                    // An empty directory path places the CSV at the root of the zip.
-                    zip.AddFile(Constants.TEMP_DIR + exportFileName + ".csv", String.Empty);
-                    zip.Save(Constants.TEMP_DIR + exportFileName + ".zip");
-                }
-
-                // The upload into t_pu_file must finish before sp_pu_insert runs, because the
-                // procedure is called right after it with this run's GUID and profile.
-                await _api.UploadFileForImport(Constants.TEMP_DIR + exportFileName + ".zip", Constants.DB_NAME, "t_pu_file");
-
-                _uow.ExecuteNonQuery("CALL sp_pu_insert(@fileGuid, @profileId)",
-                    new[] { "fileGuid", "profileId" },
-                    new object[] { fileGuid, StateService.PriceProfileId });
+            }
+            catch (Exception exception)
+            {
+                DialogHelpers.CloseWaitInformation();
+                System.Windows.Forms.MessageBox.Show(exception.Message);
+                return;
             }
 
             DialogHelpers.CloseWaitInformation();
@@ -142,6 +164,10 @@ namespace DorviRel.Screens
 
         private async void btnDownloadBulletin_Click(object sender, EventArgs e)
         {
+            if (grvGrid.GetRowCellValue(grvGrid.FocusedRowHandle, "CinxGuid") == null)
+            {
+                return;
+            }
 
             var title = grvGrid.GetRowCellValue(grvGrid.FocusedRowHandle, "Title").ToString() ;
             var fileName = DialogHelpers.ShowSaveFileDialog("Excel Files|*.xls", title + "_excel_bulletin");
@@ -152,9 +178,18 @@ namespace DorviRel.Screens
 
                 DialogHelpers.ShowWaitInformation("Downloading bulletin file", ParentForm);
 
-                //download and save the priceFile
-                var bytes = await _api.DownloadPriceUpdateBulletinFile(_user.ApiToken, _user.AppId, puFileGuid);
-                         System.IO.File.WriteAllBytes(fileName, bytes);
+                try
+                {
+                    //download and save the priceFile
+                    var bytes = await _api.DownloadPriceUpdateBulletinFile(_user.ApiToken, _user.AppId, puFileGuid);
+                    System.IO.File.WriteAllBytes(fileName, bytes);
+                }
+                catch (Exception exception)
+                {
+                    DialogHelpers.CloseWaitInformation();
+                    System.Windows.Forms.MessageBox.Show(exception.Message);
+                    return;
+                }
             }
 
             // This runs whether or not a file name was chosen.
