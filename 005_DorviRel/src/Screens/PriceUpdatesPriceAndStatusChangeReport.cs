@@ -80,7 +80,7 @@ namespace DorviRel.Screens
         /// <param name="e">Event arguments containing session data</param>
         private void xpInstantFeedbackSource_ResolveSession(object sender, ResolveSessionEventArgs e)
         {
-            e.Session = _uow;
+            e.Session = new UnitOfWork();
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace DorviRel.Screens
         {
             // XPInstantFeedbackSource loads rows on a background thread and hands each session
             // back here once it is finished with it, so the session must be disposed here rather
-            // than by the control. The session given out is _uow, so after the first dismissal
-            // that field refers to a disposed unit of work.
+            // than by the control. Each load is given its own unit of work, so disposing it here
+            // leaves later loads unaffected.
             if (e.Session is IDisposable disposable)
             {
                 disposable.Dispose();
