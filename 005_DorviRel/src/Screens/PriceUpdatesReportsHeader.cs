@@ -121,7 +121,7 @@ namespace DorviRel.Screens
             using (var uow = new UnitOfWork())
             {
                 var onData = new XPQuery<TCatalogPriceUpdateItems>(uow)
-                    .Where(p => p.UpdateStatusCode == 1)
+                    .Where(p => p.PriceUpdateGuid == PriceUpdateGuid && p.UpdateStatusCode == 1)
                     .OrderBy(p => p.BratenexCode);
                 foreach (var p in onData)
                 {
@@ -140,7 +140,7 @@ namespace DorviRel.Screens
                     onSheet.Columns["I"][rowIndex].Value = p.ListPrice;
                     // Percent change is measured against the old price. For example, OldPrice 100
                     // and ListPrice 110 give (110 - 100) / 100 * 100 = 10.
-                    onSheet.Columns["J"][rowIndex].Value = ((p.ListPrice - p.OldPrice) / p.OldPrice) * 100;
+                    onSheet.Columns["J"][rowIndex].Value = p.OldPrice != 0 ? (CellValue)(((p.ListPrice - p.OldPrice) / p.OldPrice) * 100) : CellValue.Empty;
                     onSheet.Columns["K"][rowIndex].Value = p.PriceSheetName;
                     onSheet.Columns["L"][rowIndex].Value = p.EffectiveDate;
                     rowIndex += 1;
@@ -150,7 +150,7 @@ namespace DorviRel.Screens
             var appliedSheet = wb.Worksheets[2];
             using (var uow = new UnitOfWork())
             {
-                var appliedData = new XPQuery<TCatalogPriceUpdateItems>(uow).Where(p => p.UpdateStatusCode == 3).OrderBy(p => p.BratenexCode);
+                var appliedData = new XPQuery<TCatalogPriceUpdateItems>(uow).Where(p => p.PriceUpdateGuid == PriceUpdateGuid && p.UpdateStatusCode == 3).OrderBy(p => p.BratenexCode);
                 rowIndex = 3;
                 foreach (var p in appliedData)
                 {
@@ -172,7 +172,7 @@ namespace DorviRel.Screens
             {
                 // This takes every update status except 1, so rows with status 3 appear here as
                 // well as on the applied sheet.
-                var otherData = new XPQuery<TCatalogPriceUpdateItems>(uow).Where(p => p.UpdateStatusCode != 1).OrderBy(p => p.BratenexCode);
+                var otherData = new XPQuery<TCatalogPriceUpdateItems>(uow).Where(p => p.PriceUpdateGuid == PriceUpdateGuid && p.UpdateStatusCode != 1).OrderBy(p => p.BratenexCode);
                 foreach (var p in otherData)
                 {
                     //passing the foramt of excel
@@ -186,7 +186,7 @@ namespace DorviRel.Screens
                     otherSheet.Columns["E"][rowIndex].Value = p.Description;
                     otherSheet.Columns["F"][rowIndex].Value = p.OldPrice;
                     otherSheet.Columns["G"][rowIndex].Value = p.ListPrice;
-                    otherSheet.Columns["H"][rowIndex].Value = ((p.ListPrice - p.OldPrice) / p.OldPrice) * 100;
+                    otherSheet.Columns["H"][rowIndex].Value = p.OldPrice != 0 ? (CellValue)(((p.ListPrice - p.OldPrice) / p.OldPrice) * 100) : CellValue.Empty;
                     otherSheet.Columns["I"][rowIndex].Value = p.PriceSheetName;
                     otherSheet.Columns["J"][rowIndex].Value = p.EffectiveDate;
                     rowIndex += 1;
