@@ -259,7 +259,16 @@ namespace DorviRel.Screens.Project
 
                 // The table name passed here selects which draft table the uploaded rows are
                 // imported into. The PO branch passes t_draft_po_items.
-                await _api.UploadFileForImport(DorviRel.Constants.TEMP_DIR + rargetFileName + ".zip", Constants.DB_NAME, "t_draft_rfq_items");
+                try
+                {
+                    await _api.UploadFileForImport(DorviRel.Constants.TEMP_DIR + rargetFileName + ".zip", Constants.DB_NAME, "t_draft_rfq_items");
+                }
+                catch (Exception ex)
+                {
+                    DialogHelpers.CloseWaitInformation();
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
                 DialogHelpers.CloseWaitInformation();
                 Shell.Instance.NavigateToView(new RfqDetailsScreen(rfqGuid));
             }
@@ -372,7 +381,16 @@ namespace DorviRel.Screens.Project
                         zip.Save(target_dir + targetFileName + ".zip");
                     }
 
-                    await _api.UploadFileForImport(target_dir + targetFileName + ".zip", Constants.DB_NAME, "t_draft_po_items");
+                    try
+                    {
+                        await _api.UploadFileForImport(target_dir + targetFileName + ".zip", Constants.DB_NAME, "t_draft_po_items");
+                    }
+                    catch (Exception ex)
+                    {
+                        DialogHelpers.CloseWaitInformation();
+                        MessageBox.Show(ex.Message);
+                        return;
+                    }
                     DialogHelpers.CloseWaitInformation();
                     Shell.Instance.NavigateToView("DorviRel.Screens.PoDetailsScreen");
                 }
