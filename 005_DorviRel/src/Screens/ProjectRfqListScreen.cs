@@ -58,6 +58,11 @@ namespace DorviRel.Screens
         {
             ProjectRfqsView current = grvRfqList.GetRow(grvRfqList.FocusedRowHandle) as ProjectRfqsView;
             _selectedRfq = current;
+            if (_selectedRfq == null)
+            {
+                xpQuoteList.Criteria = CriteriaOperator.Parse("RfqGuid = 'EMPTY'");
+                return;
+            }
             xpQuoteList.Criteria = CriteriaOperator.Parse("RfqGuid = ?", Convert.ToString(_selectedRfq.Id));
         }
 
@@ -140,10 +145,10 @@ namespace DorviRel.Screens
             var client = new WebClient();
 
             var pdfName = string.Empty;
-            // The URL cell may be null, so it is checked before ToString; the Number cell is
-            // assumed non-null and gives the suggested file name.
+            // The URL cell may be null, so it is checked before ToString; the Number cell may
+            // also be null and gives the suggested file name.
             object row = grvQuoteList.GetRowCellValue(grvQuoteList.FocusedRowHandle, "BratenexPdfUrl");
-            pdfName = grvQuoteList.GetRowCellValue(grvQuoteList.FocusedRowHandle, "Number").ToString();
+            pdfName = Convert.ToString(grvQuoteList.GetRowCellValue(grvQuoteList.FocusedRowHandle, "Number"));
             var vPdfUrl = string.Empty;
             if (row != null)
             {
