@@ -341,15 +341,4 @@ namespace DevExpress.Xpo
         void IList<T>.Insert(int index, T item) => Add(item);
         void IList<T>.RemoveAt(int index) => ((IList)this).RemoveAt(index);
     }
-
-    public static class XPCollectionExtensions
-    {
-        /// <summary>Removes every object that matches; returns how many were removed.</summary>
-        public static int Remove<T>(this XPCollection<T> collection, Func<T, bool> predicate) where T : class
-        {
-            var matches = collection.Where(predicate).ToList();
-            foreach (var o in matches) collection.Remove(o);
-            return matches.Count;
-        }
-    }
 }

@@ -235,6 +235,18 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void DeletingAGroupedRowOfItemsSharingACodeDeletesThemAllAndKeepsTheOthersGrouped()
+        {
+            Draft(OneVendor, "GV", "BV", "CV", "CV");
+            Db.Scalar("UPDATE t_draft_rfq_items SET bratenex_code = @c WHERE rfq_guid = @r AND database_id IN (@g, @b)", ("@c", "VALVE-" + tag), ("@r", rfq), ("@g", "GV" + tag), ("@b", "BV" + tag));
+            var items = Ui.Find<GridControl>(Show(new RfqDetailsScreen(rfq)), "grdJobItems").MainView as GridView;
+            items.FocusedRowHandle = Enumerable.Range(0, items.RowCount).Single(h => (string)items.GetRowCellValue(h, "BratenexCode") == "VALVE-" + tag);
+            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)items.Columns.Single(c => c.Caption == "Delete").ColumnEdit).RaiseButtonClick(null, null);
+            Assert.Equal("CV" + tag + ",CV" + tag, Db.Scalar("SELECT GROUP_CONCAT(database_id) FROM t_draft_rfq_items WHERE rfq_guid = @r", ("@r", rfq)));
+            Assert.Equal(1, items.RowCount);
+        }
+
+        [Fact]
         public void SavingTheDraftWritesItsHeader()
         {
             Draft(OneVendor, "GV");

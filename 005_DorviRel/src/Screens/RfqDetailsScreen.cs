@@ -51,9 +51,9 @@ namespace DorviRel.Screens
                 {
                     rfqSettings = JsonConvert.DeserializeObject<RfqManagementSettings>(s.Value);
                 }
-                else if (s.Key == "Vendor")
+                else if (s.Key == "Vendor" && !string.IsNullOrEmpty(s.Value))
                 {
-                    vendors = JsonConvert.DeserializeObject<List<VendorSettings>>(s.Value);
+                    vendors = JsonConvert.DeserializeObject<List<VendorSettings>>(s.Value) ?? new List<VendorSettings>();
                 }
             }
 
@@ -269,26 +269,14 @@ namespace DorviRel.Screens
             switch (rgpGrouped.Properties.Items[rgpGrouped.SelectedIndex].Description)
             {
                 case "Grouped":
-                    // A grouped row stands for several stored items, so every item with that
-                    // DatabaseId is removed and committed at once.
-                    var orgId = grvJobItems.GetRowCellValue(grvJobItems.FocusedRowHandle, "DatabaseId").ToString();
-                    _rfq.TDraftRfqItemsCollection.Remove(x => x.DatabaseId == orgId);
+                    // A grouped row stands for several stored items, so every item merged into
+                    // that row is removed and committed at once.
+                    var groupRow = (TDraftRfqItems)grvJobItems.GetRow(grvJobItems.FocusedRowHandle);
+                    foreach (TDraftRfqItems item in groupRow.Items)
+                        _rfq.TDraftRfqItemsCollection.Remove(item);
                     _uow.CommitChanges();
-                    // This rebuild groups by every listed field, so after a delete the grid can
-                    // show a different grouping than the one selected by the radio group.
-                    grdJobItems.DataSource = _rfq.TDraftRfqItemsCollection.GroupBy(x => new { x.DatabaseId, x.Quantity, x.Size, x.Description, x.Manufacturer, x.MfrPartNumber, x.Service, x.AllowSubs, x.Status, x.Items }).Select(g => new TDraftRfqItems
-                    {
-                        DatabaseId = g.First().DatabaseId,
-                        Quantity = g.Sum(s => s.Quantity),
-                        Size = g.First().Size,
-                        Description = g.First().Description,
-                        Manufacturer = g.First().Manufacturer,
-                        MfrPartNumber = g.First().MfrPartNumber,
-                        Service = g.First().Service,
-                        AllowSubs = g.First().AllowSubs,
-                        Status = g.First().Status,
-                        Items = g.ToList()
-                    });
+                    // The grid is rebuilt with the same grouping as the radio group selection.
+                    rgpGrouped_SelectedIndexChanged(rgpGrouped, EventArgs.Empty);
                     break;
 
                 case "Ungrouped":
