@@ -91,8 +91,8 @@ namespace DorviRel.Screens
             this.TopBarTablePanel.Location = new System.Drawing.Point(0, 0);
             this.TopBarTablePanel.Name = "TopBarTablePanel";
             this.TopBarTablePanel.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] {
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 30F),
-            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 26F)});
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Absolute, 46F),
+            new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 26F)});
             this.TopBarTablePanel.Size = new System.Drawing.Size(1413, 818);
             this.TopBarTablePanel.TabIndex = 1;
             // 
