@@ -165,6 +165,8 @@ namespace DorviRel.Screens
             }
 
             DialogHelpers.ShowWaitInformation("Uploading the file", ParentForm);
+            try
+            {
             var csvConfig = new CsvConfiguration(CultureInfo.InvariantCulture, null)
             {
                 PrepareHeaderForMatch = args => Regex.Replace(args.Header, @"\s", string.Empty)
@@ -275,7 +277,7 @@ namespace DorviRel.Screens
                 else if (setting.Key == "Vendor")
                 {
 
-                    vendors = JsonConvert.DeserializeObject<List<VendorSettings>>(setting.Value);
+                    vendors = JsonConvert.DeserializeObject<List<VendorSettings>>(setting.Value) ?? new List<VendorSettings>();
                 }
             }
 
@@ -344,6 +346,12 @@ namespace DorviRel.Screens
             DialogHelpers.CloseWaitInformation();
 
             Shell.Instance.NavigateToView("DorviRel.Screens.Project.BrowseItems", false);
+            }
+            catch (Exception ex)
+            {
+                DialogHelpers.CloseWaitInformation();
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }
