@@ -147,7 +147,7 @@ namespace DevExpress.XtraLayout
 
 namespace DevExpress.Utils.Layout
 {
-	public enum TablePanelEntityStyle { AutoSize, Absolute, Relative, Share }
+	public enum TablePanelEntityStyle { AutoSize, Absolute, Relative }
 
 	public abstract partial class TablePanelEntity
 	{
@@ -178,7 +178,7 @@ namespace DevExpress.Utils.Layout
 	}
 
 	/// <summary>A TableLayoutPanel whose Columns/Rows size the cells. Each row/column first gets its content's size (AutoSize and
-	/// Relative/Share: the largest single-span control that does not stretch along it, a stretching one counting in AutoSize
+	/// Relative: the largest single-span control that does not stretch along it, a stretching one counting in AutoSize
 	/// cells with its designed size; Absolute: at least its Size). The space left goes to the cells that hold a stretching
 	/// control (Dock Fill or anchored on both sides) and are not AutoSize - the Relative ones of them by weight, else the last of
 	/// them; failing those to the empty Relative cells by weight, else the heaviest Relative one, else the last cell. Controls
@@ -264,7 +264,7 @@ namespace DevExpress.Utils.Layout
 				if (stretch && c.AutoSize) s = new Size(Math.Max(s.Width, c.PreferredSize.Width), Math.Max(s.Height, c.PreferredSize.Height));
 				size[i] = Math.Max(size[i], horizontal ? s.Width + c.Margin.Horizontal : s.Height + c.Margin.Vertical);
 			}
-			bool Rel(int i) => ents[i].Style == TablePanelEntityStyle.Relative || ents[i].Style == TablePanelEntityStyle.Share;
+			bool Rel(int i) => ents[i].Style == TablePanelEntityStyle.Relative;
 			float Weight(int i) => Rel(i) && ents[i].Size > 0 ? ents[i].Size : 1;
 			var shown = Enumerable.Range(0, n).Where(i => ents[i].Visible).ToList();
 			for (int i = 0; i < n; i++)
