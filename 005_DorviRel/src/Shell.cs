@@ -224,6 +224,18 @@ namespace DorviRel
                             StateService.ApiClient = new ZalreNorClient(StateService.User.Username, StateService.User.Password);
                         }
 
+                        if (StateService.ApiClient == null)
+                        {
+                            DialogHelpers.CloseWaitInformation();
+                            MessageBox.Show(
+                                "No user is signed in, so the upgrade scripts cannot be executed.",
+                                "Error",
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Error
+                            );
+                            return false;
+                        }
+
                         DialogHelpers.SetWaitInformationMessage($"Executing Upgrade Script: {dbVersionInt} of {appVersionInt}");
                         var upgradeResponse = await StateService.ApiClient.ExecuteUpgradeScript(dbVersionInt, StateService.User.Username, StateService.User.Password);
                         if(upgradeResponse.Status.ToLower() != "ok")
