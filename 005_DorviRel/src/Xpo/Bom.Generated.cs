@@ -988,11 +988,10 @@ namespace DorviRel.Xpo {
 		[NonPersistent]
 		public BomVdcUploads LastUpload {
 			get {
-				// First() throws InvalidOperationException when the file has no uploads, so check
-				// BomVdcUploadsCollection.Count before reading this. Reading it loads the whole
+				// This returns null when the file has no uploads. Reading it loads the whole
 				// upload collection and sorts it in memory. If two uploads share the same ModDate,
 				// the one returned between them is not defined.
-				return BomVdcUploadsCollection.OrderByDescending(i => i.ModDate).First();
+				return BomVdcUploadsCollection.OrderByDescending(i => i.ModDate).FirstOrDefault();
 			}
 		}
 		

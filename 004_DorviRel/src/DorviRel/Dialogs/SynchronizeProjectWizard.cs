@@ -144,8 +144,8 @@ public partial class SynchronizeProjectWizard : XtraForm
                     {
                         file.IsSelected = true;
                         file.UploadedFile = uploaded;
-                        file.LastSyncBy = uploaded.LastUpload.ModifierGuid;
-                        file.LastSyncDate = uploaded.LastUpload.ModDate;
+                        file.LastSyncBy = uploaded.LastUpload?.ModifierGuid;
+                        file.LastSyncDate = uploaded.LastUpload?.ModDate;
                     }
                     this._fileList.Add(file);
                 }
