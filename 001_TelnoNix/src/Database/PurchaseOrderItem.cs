@@ -530,9 +530,10 @@ namespace TelnoNix.Database
         }
 
         /// <summary>
-        /// This list has no Persistent attribute and is not an Association, and its getter is never
+        /// This list is marked NonPersistent and is not an Association, and its getter is never
         /// called in this file.
         /// </summary>
+        [NonPersistent]
         public List<PurchaseOrderItem> Items { get; set; }
     }
 }

@@ -273,9 +273,10 @@ namespace DorviRel.Xpo
             set { SetPropertyValue<bool>("Taxable", ref fTaxable, value); }
         }
         /// <summary>
-        /// Not marked NonPersistent, so XPO treats it as part of the class mapping; it is a plain
+        /// Marked NonPersistent, so XPO leaves it out of the class mapping; it is a plain
         /// list, not an association.
         /// </summary>
+        [NonPersistent]
         public List<RequisitionItems> Items { get; set; }
     }
 }

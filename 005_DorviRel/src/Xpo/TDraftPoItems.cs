@@ -267,9 +267,10 @@ namespace DorviRel.Xpo
         [CsvColumn(Name = "po_id", FieldIndex = 12)]
         public string PoGuidString { get; set; }
         /// <summary>
-        /// Not marked NonPersistent, so XPO treats it as part of the class mapping; it is a plain
+        /// Marked NonPersistent, so XPO leaves it out of the class mapping; it is a plain
         /// list, not an association.
         /// </summary>
+        [NonPersistent]
         public List<TDraftPoItems> Items { get; set; }
         string fOrgId;
         [Size(200)]

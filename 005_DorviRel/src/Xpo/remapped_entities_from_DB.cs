@@ -656,10 +656,10 @@ namespace DorviRel.Xpo
         }
 
         /// <summary>
-        /// The persisted item type has a list of its own type; XPO does not map it because it has
-        /// no setter-backed persistent field, so it is kept only in memory and never reaches the
-        /// table or the CSV.
+        /// The persisted item type has a list of its own type; it is marked NonPersistent, so XPO
+        /// does not map it. It is kept only in memory and never reaches the table or the CSV.
         /// </summary>
+        [NonPersistent]
         public List<TDraftRfqItems> Items { get; set; }
     }
 
