@@ -1,4 +1,4 @@
--- Price updates (issue 12): the settings row that SettingsPriceManagementScreen saves and PriceUpdatesList /
+-- Price updates: the settings row that SettingsPriceManagementScreen saves and PriceUpdatesList /
 -- PriceUpdatesReportsHeader read (key 'Price'), the staging procedure sp_pu_insert (t_pu_file ->
 -- t_catalog_price_update_items), sp_pu_apply, and the views the review screens read. Re-runnable.
 -- pu_changes_by_manufacturer, a table in 01_schema.sql, becomes the view its XPO class reads.

@@ -1,4 +1,4 @@
--- Price columns (issue 13): the views and procedures that PriceProfilesList, Columns.PriceMultiplierColumns,
+-- Price columns: the views and procedures that PriceProfilesList, Columns.PriceMultiplierColumns,
 -- Columns.PriceMultipliers, Columns.PriceMultiplierColumnItems and NotInProfileItemsList read and call.
 -- Re-runnable. all_multiplier_profiles and multiplier_profile_details, tables in 01_schema.sql, become the
 -- views their XPO classes read (a multiplier sheet edited in price_profile_multipliers shows on reload).
