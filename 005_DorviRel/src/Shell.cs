@@ -272,8 +272,8 @@ namespace DorviRel
 
         private void accGroupProjects_Click(object sender, EventArgs e)
         {
-            var seachProject = new ProjectShell();
-            seachProject.ShowDialog();
+            var projectShell = new ProjectShell();
+            projectShell.ShowDialog();
         }
 
         #endregion Methods

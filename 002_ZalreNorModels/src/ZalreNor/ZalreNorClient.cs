@@ -103,21 +103,21 @@ namespace ZalreNor
             // url is appended straight to the base address, so it must begin with "/" (for example
             // "/sub/x/email").
             var uri = new Uri(_baseUrl + url + ParseParams(parameters));
-            var cont = new FormUrlEncodedContent(new[]
+            var content = new FormUrlEncodedContent(new[]
             {
                 new KeyValuePair<string, string>("to", email.to),
                 new KeyValuePair<string, string>("cc", email.cc),
                 new KeyValuePair<string, string>("subject", email.subject),
                 new KeyValuePair<string, string>("email_body", email.email_body)
             });
-            var x = new HttpClient();
+            var httpClient = new HttpClient();
             var byteArray = Encoding.ASCII.GetBytes($"{username}:{password}");
-            x.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(byteArray));
+            httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(byteArray));
             // Uses the credentials passed in rather than the client's own, so the e-mail can be
             // sent as a different user.
-            var r = x.PostAsync(uri.ToString(), cont).Result;
+            var response = httpClient.PostAsync(uri.ToString(), content).Result;
 
-            var result = r.Content.ReadAsStringAsync().Result;
+            var result = response.Content.ReadAsStringAsync().Result;
             var emailResponse = JsonConvert.DeserializeObject<Response<Email>>(result);
 
             return emailResponse;
@@ -139,9 +139,9 @@ namespace ZalreNor
             var request = new RestRequest($"sub/{apiToken}/auto-number/req");
 
             var result = await _client.GetAsync(request);
-            var nextRfqAutoNumber = JsonConvert.DeserializeObject<Response<REQNumber>>(result.Content);
+            var nextReqAutoNumber = JsonConvert.DeserializeObject<Response<REQNumber>>(result.Content);
 
-            return nextRfqAutoNumber;
+            return nextReqAutoNumber;
         }
         public Response<PONumber> GetPoAutonumber(string apiToken, Dictionary<string, string> param)
         {
@@ -206,11 +206,11 @@ namespace ZalreNor
         {
             var url = _baseUrl + "/sub/" + apiToken + "/parent/" + consGuid + @"/lib-doc/upload";
             var uri = new Uri(url);
-            var myWebclient = new WebClient();
-            myWebclient.QueryString.Add("name", "Excel Report");
-            myWebclient.QueryString.Add("type", "REPORT");
-            myWebclient.Credentials = new NetworkCredential(username, password);
-            byte[] responseArray = myWebclient.UploadFile(uri.ToString(), filePath);
+            var webClient = new WebClient();
+            webClient.QueryString.Add("name", "Excel Report");
+            webClient.QueryString.Add("type", "REPORT");
+            webClient.Credentials = new NetworkCredential(username, password);
+            byte[] responseArray = webClient.UploadFile(uri.ToString(), filePath);
             // Decoded as ASCII, so any non-ASCII characters in the reply will not survive.
             var result = Encoding.ASCII.GetString(responseArray);
             // The result is an ExpandoObject, a list of them, or a primitive, depending on the
@@ -248,11 +248,11 @@ namespace ZalreNor
             // url must be absolute; ParseParams output goes into the path, and the name and type
             // pairs are added by WebClient as well.
             var uri = new Uri(url + ParseParams(parameters));
-            var myWebclient = new WebClient();
-            myWebclient.QueryString.Add("name", "Excel Report");
-            myWebclient.QueryString.Add("type", "REPORT");
-            myWebclient.Credentials = new NetworkCredential(username, password);
-            byte[] responseArray = myWebclient.UploadFile(uri.ToString(), filename);
+            var webClient = new WebClient();
+            webClient.QueryString.Add("name", "Excel Report");
+            webClient.QueryString.Add("type", "REPORT");
+            webClient.Credentials = new NetworkCredential(username, password);
+            byte[] responseArray = webClient.UploadFile(uri.ToString(), filename);
             var result = Encoding.ASCII.GetString(responseArray);
             return result;
         }
@@ -263,11 +263,11 @@ namespace ZalreNor
             // A literal "#" would start a URL fragment and cut off the rest, so it is escaped as
             // %23.
             var serviceUrl = (_baseUrl + url + ParseParams(parameters)).Replace("#", "%23");
-            var cont = new StringContent(body, Encoding.UTF8, "application/json");
+            var content = new StringContent(body, Encoding.UTF8, "application/json");
             HttpClient httpClient = new HttpClient();
             httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", _authToken);
 
-            var response = httpClient.PostAsync(serviceUrl, cont).Result;
+            var response = httpClient.PostAsync(serviceUrl, content).Result;
             // A failure status throws to the caller; on success the response body is read and
             // then discarded.
             response.EnsureSuccessStatusCode();
@@ -307,15 +307,15 @@ namespace ZalreNor
             {
                 return string.Empty;
             }
-            string params1 = "?";
+            string query = "?";
             foreach (var parameter in parameters)
             {
                 // EscapeDataString also escapes "&", "=" and "#", so keys or values
                 // containing them keep the query's meaning.
-                params1 += Uri.EscapeDataString(parameter.Key) + "=" + Uri.EscapeDataString(parameter.Value) + "&";
+                query += Uri.EscapeDataString(parameter.Key) + "=" + Uri.EscapeDataString(parameter.Value) + "&";
             }
 
-            return params1.Substring(0, params1.Length - 1);
+            return query.Substring(0, query.Length - 1);
         }
         public DatabaseConnectionInit InitDatabaseLogin()
         {

@@ -247,21 +247,21 @@ namespace DorviRel.Screens.Project
                 }
                 // A fresh GUID file name keeps one export's CSV and zip from overwriting another's
                 // in the shared temp directory.
-                var rargetFileName = Guid.NewGuid().ToString();
-                HelperFunctions.ExportFileToCsv(DorviRel.Constants.TEMP_DIR + rargetFileName + ".csv", recordList);
+                var targetFileName = Guid.NewGuid().ToString();
+                HelperFunctions.ExportFileToCsv(DorviRel.Constants.TEMP_DIR + targetFileName + ".csv", recordList);
                 using (Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile())
                 {
                     // An empty directory path puts the CSV at the root of the archive rather than
                     // under its temp-folder path.
-                    zip.AddFile(DorviRel.Constants.TEMP_DIR + rargetFileName + ".csv", string.Empty);
-                    zip.Save(DorviRel.Constants.TEMP_DIR + rargetFileName + ".zip");
+                    zip.AddFile(DorviRel.Constants.TEMP_DIR + targetFileName + ".csv", string.Empty);
+                    zip.Save(DorviRel.Constants.TEMP_DIR + targetFileName + ".zip");
                 }
 
                 // The table name passed here selects which draft table the uploaded rows are
                 // imported into. The PO branch passes t_draft_po_items.
                 try
                 {
-                    await _api.UploadFileForImport(DorviRel.Constants.TEMP_DIR + rargetFileName + ".zip", Constants.DB_NAME, "t_draft_rfq_items");
+                    await _api.UploadFileForImport(DorviRel.Constants.TEMP_DIR + targetFileName + ".zip", Constants.DB_NAME, "t_draft_rfq_items");
                 }
                 catch (Exception ex)
                 {

@@ -126,8 +126,8 @@ namespace DorviRel.Screens
 
             foreach (var itm in finalList)
             {
-                var designIem = new RFQDesign();
-                designIem.model_item_guid = itm.Actions;
+                var design = new RFQDesign();
+                design.model_item_guid = itm.Actions;
 
                 var bomItemList = new RFQItem();
                 bomItemList.quantity = itm.Quantity;
@@ -140,7 +140,7 @@ namespace DorviRel.Screens
                 bomItemList.description = itm.Description;
                 bomItemList.mfr_name = itm.Manufacturer;
                 bomItemList.project = result1;
-                bomItemList.design = designIem;
+                bomItemList.design = design;
                 bomItemList.cinx_guid = itm.BomItemGuid;
 
                 items.Add(bomItemList);

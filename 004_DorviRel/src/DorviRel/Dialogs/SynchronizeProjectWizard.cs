@@ -178,14 +178,14 @@ public partial class SynchronizeProjectWizard : XtraForm
                     }
                     // Only active ('A') service rows of this project count as already synced. A
                     // match preselects the service and copies its id and modification details.
-                    var uploded = _uow.Query<BomSystemsViewItem>().Where(x => x.BomGuid == this._projectGuid && x.SourceSystemId == service.SourceSystemId && x.SysStatus == 'A')
+                    var uploaded = _uow.Query<BomSystemsViewItem>().Where(x => x.BomGuid == this._projectGuid && x.SourceSystemId == service.SourceSystemId && x.SysStatus == 'A')
                         .FirstOrDefault();
-                    if (uploded != null)
+                    if (uploaded != null)
                     {
                         service.IsSelected = true;
-                        service.BsId = uploded.BsId;
-                        service.ModDate = uploded.ModDate;
-                        service.ModifierGuid = uploded.ModifierGuid;
+                        service.BsId = uploaded.BsId;
+                        service.ModDate = uploaded.ModDate;
+                        service.ModifierGuid = uploaded.ModifierGuid;
                     }
                     this._serviceList.Add(service);
                 }
