@@ -96,7 +96,7 @@ namespace ZallaVik.Services
         };
         // Services are deduplicated by ServiceId, and the first part seen for a service supplies
         // its name, code and type.
-        if (serviceList.FirstOrDefault<BomSystemsViewItem>((Func<BomSystemsViewItem, bool>) (o => o.SourceSystemId == fabricationPart.ServiceId.ToString())) == null)
+        if (serviceList.FirstOrDefault<BomSystemsViewItem>(o => o.SourceSystemId == fabricationPart.ServiceId.ToString()) == null)
           serviceList.Add(bomSystemsViewItem);
       }
       return serviceList;
@@ -105,9 +105,9 @@ namespace ZallaVik.Services
     public List<BomLevel> GetLevelList()
     {
       List<BomLevel> levelList = new List<BomLevel>();
-      foreach (Element element1 in new FilteredElementCollector(this._doc).OfCategory(BuiltInCategory.OST_Levels).WhereElementIsNotElementType().ToList<Element>())
+      foreach (Element element in new FilteredElementCollector(this._doc).OfCategory(BuiltInCategory.OST_Levels).WhereElementIsNotElementType().ToList<Element>())
       {
-        if (element1 is Autodesk.Revit.DB.Level level)
+        if (element is Autodesk.Revit.DB.Level level)
         {
           // Id is regenerated per call. SourceLevelGuid (the level's UniqueId) is the stable key
           // used for matching in GetProjectItems.
@@ -132,7 +132,7 @@ namespace ZallaVik.Services
         foreach (Document document in this._app.Application.Documents)
         {
           IList<Element> elements = new FilteredElementCollector(document).OfClass(typeof (FabricationPart)).ToElements();
-          elementList.AddRange((IEnumerable<Element>) elements);
+          elementList.AddRange(elements);
         }
       }
       FilteredElementCollector elementCollector = new FilteredElementCollector(this._doc);
@@ -165,18 +165,18 @@ namespace ZallaVik.Services
           // A link is read only if an open document's title equals the link name without its
           // extension, and that full link name appears in files. Links that are not loaded as open
           // documents contribute nothing.
-          if (document.Title.Equals(Path.GetFileNameWithoutExtension(linkType.Name)) && files.FirstOrDefault<ProjectSyncFile>((Func<ProjectSyncFile, bool>) (o => o.RevitFileName == linkType.Name)) != null)
+          if (document.Title.Equals(Path.GetFileNameWithoutExtension(linkType.Name)) && files.FirstOrDefault<ProjectSyncFile>(o => o.RevitFileName == linkType.Name) != null)
           {
             FilteredElementCollector elementCollector = new FilteredElementCollector(document);
             IList<Element> elements = elementCollector.OfClass(typeof (FabricationPart)).ToElements();
-            elementList.AddRange((IEnumerable<Element>) elements);
+            elementList.AddRange(elements);
           }
         }
       }
-      FilteredElementCollector elementCollector1 = new FilteredElementCollector(this._doc);
+      FilteredElementCollector hostCollector = new FilteredElementCollector(this._doc);
       ElementClassFilter filter = new ElementClassFilter(typeof (FabricationPart), false);
-      elementCollector1.WherePasses(filter);
-      foreach (Element element in elementCollector1.ToList<Element>())
+      hostCollector.WherePasses(filter);
+      foreach (Element element in hostCollector.ToList<Element>())
         elementList.Add(element);
       foreach (Element element in elementList)
       {
@@ -186,14 +186,14 @@ namespace ZallaVik.Services
         Autodesk.Revit.DB.Level level = element.Document.GetElement(element.LevelId) as Autodesk.Revit.DB.Level;
         // A part is exported only when both its service and its level are in the caller's
         // selection. An empty services or levels list exports nothing.
-        if (services.FirstOrDefault<BomSystemsViewItem>((Func<BomSystemsViewItem, bool>) (o => o.SourceSystemId == part.ServiceId.ToString())) != null && levels.FirstOrDefault<BomLevel>((Func<BomLevel, bool>) (o => o.SourceLevelGuid == level.UniqueId)) != null)
+        if (services.FirstOrDefault<BomSystemsViewItem>(o => o.SourceSystemId == part.ServiceId.ToString()) != null && levels.FirstOrDefault<BomLevel>(o => o.SourceLevelGuid == level.UniqueId) != null)
         {
           // Quantity is the straight's length rounded to 4 places, otherwise 1 per fitting. For
           // example, a length of 10.123456 gives 10.1235, and a straight whose length is 0 counts
           // as 1.
-          double num1 = 0.0;
+          double length = 0.0;
           if (part.IsAStraight())
-            num1 = part.LookupParameter("Length").AsDouble();
+            length = part.LookupParameter("Length").AsDouble();
           ProjectSyncExportItem projectSyncExportItem = new ProjectSyncExportItem()
           {
             SessionGuid = sessionGuid,
@@ -206,10 +206,10 @@ namespace ZallaVik.Services
             MaterialAbrv = part.LookupParameter("Material Abbreviation") != null ? part.LookupParameter("Material Abbreviation").AsValueString() : string.Empty,
             Weight = part.Weight,
             Size = part.Size,
-            Quantity = num1 > 0.0 ? Math.Round(num1, 4) : 1.0,
+            Quantity = length > 0.0 ? Math.Round(length, 4) : 1.0,
             SpoolName = string.IsNullOrEmpty(settings.SpoolCustomField) ? part.SpoolName : (part.LookupParameter(settings.SpoolCustomField) != null ? part.LookupParameter(settings.SpoolCustomField).AsValueString() : string.Empty),
             WorkOrder = part.LookupParameter(settings.WorkOrderCustomField) != null ? part.LookupParameter(settings.WorkOrderCustomField).AsValueString() : string.Empty,
-            ServiceGuid = services.Find((Predicate<BomSystemsViewItem>) (x => x.SourceSystemId == part.ServiceId.ToString())).BsId,
+            ServiceGuid = services.Find(x => x.SourceSystemId == part.ServiceId.ToString()).BsId,
             ServiceRevitId = part.ServiceId.ToString(),
             ServiceType = this._fabConfig.GetServiceTypeName(part.ServiceType),
             ServiceCode = part.ServiceAbbreviation,
@@ -220,7 +220,7 @@ namespace ZallaVik.Services
             Spec = part.Specification.ToString(),
             InstallType = part.InsulationType,
             IsStraight = part.IsAStraight() ? 1 : 0,
-            LevelGuid = levels.Find((Predicate<BomLevel>) (x => x.SourceLevelGuid == level.UniqueId)).Id,
+            LevelGuid = levels.Find(x => x.SourceLevelGuid == level.UniqueId).Id,
             LevelRevitId = level.UniqueId,
             LevelName = level.Name,
             HasInsulation = part.HasInsulation ? 1 : 0,
@@ -239,12 +239,12 @@ namespace ZallaVik.Services
             IsProductList = part.IsProductList() ? 1 : 0
           };
           this.projectSyncExportItems.Add(projectSyncExportItem);
-          List<FabricationAncillaryUsage> list = ((IEnumerable<FabricationAncillaryUsage>) part.GetPartAncillaryUsage()).ToList<FabricationAncillaryUsage>();
+          List<FabricationAncillaryUsage> list = part.GetPartAncillaryUsage().ToList<FabricationAncillaryUsage>();
           // Sorting by AncillaryId keeps the order stable between runs, which the generated
           // ancillary UniqueIds depend on.
-          list.Sort((Comparison<FabricationAncillaryUsage>) ((x, y) => x.AncillaryId.CompareTo(y.AncillaryId)));
+          list.Sort((x, y) => x.AncillaryId.CompareTo(y.AncillaryId));
           foreach (FabricationAncillaryUsage ancillary in list)
-            this.ProcessAncillary(ancillary, part, projectGuid, level, sessionGuid, services.Find((Predicate<BomSystemsViewItem>) (x => x.SourceSystemId == part.ServiceId.ToString())).BsId, levels.Find((Predicate<BomLevel>) (x => x.SourceLevelGuid == level.UniqueId)).Id);
+            this.ProcessAncillary(ancillary, part, projectGuid, level, sessionGuid, services.Find(x => x.SourceSystemId == part.ServiceId.ToString()).BsId, levels.Find(x => x.SourceLevelGuid == level.UniqueId).Id);
         }
       }
       return this.projectSyncExportItems;
@@ -263,7 +263,7 @@ namespace ZallaVik.Services
       // part P the ids are P-A, P-A-1 and P-A-2. A sequence A, B, A gives P-A, P-B and P-A again.
       if (this.productCode == ancillary.ProductCode)
       {
-        this.uniqueId = string.Format("{0}-{1}-{2}", (object) item.UniqueId, (object) ancillary.ProductCode, (object) this.productCodeSuffix);
+        this.uniqueId = string.Format("{0}-{1}-{2}", item.UniqueId, ancillary.ProductCode, this.productCodeSuffix);
         ++this.productCodeSuffix;
       }
       else
@@ -272,65 +272,62 @@ namespace ZallaVik.Services
         this.productCode = ancillary.ProductCode;
         this.productCodeSuffix = 1;
       }
-      ProjectSyncExportItem projectSyncExportItem1 = new ProjectSyncExportItem()
+      ProjectSyncExportItem ancillaryItem = new ProjectSyncExportItem()
       {
         SessionGuid = sessionGuid,
         ProjectGuid = projectGuid,
         UniqueId = this.uniqueId,
         DatabaseId = ancillary.ProductCode
       };
-      ProjectSyncExportItem projectSyncExportItem2 = projectSyncExportItem1;
-      double num6;
+      double quantity;
       // Rods and loose material are measured by length, rounded to 4 places. All other ancillary
       // types, and any with zero length, use the usage Quantity.
       if (ancillary.Length > 0.0 && (ancillary.Type.ToString() == "SupportRod" || ancillary.Type.ToString() == "AncillaryMaterial"))
-        num6 = Math.Round(ancillary.Length, 4);
+        quantity = Math.Round(ancillary.Length, 4);
       else
-        num6 = ancillary.Quantity;
-      projectSyncExportItem2.Quantity = num6;
-      projectSyncExportItem1.ServiceGuid = serviceId;
-      projectSyncExportItem1.ServiceRevitId = item.ServiceId.ToString();
+        quantity = ancillary.Quantity;
+      ancillaryItem.Quantity = quantity;
+      ancillaryItem.ServiceGuid = serviceId;
+      ancillaryItem.ServiceRevitId = item.ServiceId.ToString();
       // Ancillary rows are marked by the fixed ServiceType "Ancillary" and link back to their part
       // through ParentUniqueId.
-      projectSyncExportItem1.ServiceType = "Ancillary";
-      projectSyncExportItem1.ServiceCode = item.ServiceAbbreviation;
-      projectSyncExportItem1.ServiceName = item.ServiceName;
-      projectSyncExportItem1.VdcFileName = Path.GetFileName(item.Document.PathName);
-      projectSyncExportItem1.ModelName = Path.GetFileName(item.Document.PathName);
-      projectSyncExportItem1.InstallType = item.ProductInstallType;
-      projectSyncExportItem1.LevelGuid = levelId;
-      projectSyncExportItem1.LevelRevitId = level.UniqueId;
-      projectSyncExportItem1.LevelName = level.Name;
-      projectSyncExportItem1.ParentUniqueId = item.UniqueId;
-      ProjectSyncExportItem projectSyncExportItem3 = projectSyncExportItem1;
+      ancillaryItem.ServiceType = "Ancillary";
+      ancillaryItem.ServiceCode = item.ServiceAbbreviation;
+      ancillaryItem.ServiceName = item.ServiceName;
+      ancillaryItem.VdcFileName = Path.GetFileName(item.Document.PathName);
+      ancillaryItem.ModelName = Path.GetFileName(item.Document.PathName);
+      ancillaryItem.InstallType = item.ProductInstallType;
+      ancillaryItem.LevelGuid = levelId;
+      ancillaryItem.LevelRevitId = level.UniqueId;
+      ancillaryItem.LevelName = level.Name;
+      ancillaryItem.ParentUniqueId = item.UniqueId;
       
-      this.projectSyncExportItems.Add(projectSyncExportItem3);
+      this.projectSyncExportItems.Add(ancillaryItem);
 
     }
 
     public string GetModelHash()
     {
-      SHA256 shA256 = SHA256.Create();
+      SHA256 sha256 = SHA256.Create();
       // Parts are sorted by UniqueId so that the hash does not depend on collector order. Only the
       // host document's parts are included.
-      List<Element> list = new FilteredElementCollector(this._doc).WherePasses(new ElementClassFilter(typeof (FabricationPart), false)).ToList<Element>().OrderByDescending<Element, string>((Func<Element, string>) (x => x.UniqueId)).ToList<Element>();
-      string str2 = string.Empty;
-      foreach (Element element1 in list)
+      List<Element> list = new FilteredElementCollector(this._doc).WherePasses(new ElementClassFilter(typeof (FabricationPart), false)).ToList<Element>().OrderByDescending<Element, string>(x => x.UniqueId).ToList<Element>();
+      string hashInput = string.Empty;
+      foreach (Element element in list)
       {
-        Element element = element1;
         FabricationPart part = element as FabricationPart;
         Autodesk.Revit.DB.Level level = this._doc.GetElement(element.LevelId) as Autodesk.Revit.DB.Level;
-        double num1 = 0.0;
+        double length = 0.0;
         if (part.IsAStraight())
-          num1 = element.LookupParameter("Length").AsDouble();
-        double num2 = num1 > 0.0 ? Math.Round(num1, 4) : 1.0;
-        // num2 is converted with the current culture. The same model can therefore hash
+          length = element.LookupParameter("Length").AsDouble();
+        double quantity = length > 0.0 ? Math.Round(length, 4) : 1.0;
+        // quantity is converted with the current culture. The same model can therefore hash
         // differently on machines whose decimal separator differs.
-        str2 = str2 + element.UniqueId + part.ProductCode + num2 + level.UniqueId;
+        hashInput = hashInput + element.UniqueId + part.ProductCode + quantity + level.UniqueId;
       }
       // The hash covers UniqueId, ProductCode, quantity and level for each part. A change to any
       // other property leaves the hash unchanged.
-      return Convert.ToBase64String(shA256.ComputeHash(this.GetBytes(str2)));
+      return Convert.ToBase64String(sha256.ComputeHash(this.GetBytes(hashInput)));
     }
 
     private byte[] GetBytes(string str)
@@ -338,7 +335,7 @@ namespace ZallaVik.Services
       // Each char is copied as its two raw UTF-16 bytes in memory order, so a 5-char string gives
       // 10 bytes.
       byte[] numArray = new byte[str.Length * 2];
-      Buffer.BlockCopy((Array) str.ToCharArray(), 0, (Array) numArray, 0, numArray.Length);
+      Buffer.BlockCopy(str.ToCharArray(), 0, numArray, 0, numArray.Length);
       return numArray;
     }
 
@@ -393,10 +390,10 @@ namespace ZallaVik.Services
 
     private DataStorage GetDataStorage()
     {
-      ElementFilter filter = (ElementFilter) new ExtensibleStorageFilter(this.SchemaGuid);
+      ElementFilter filter = new ExtensibleStorageFilter(this.SchemaGuid);
       // Storage is found by both schema and the fixed name "BRATENEX_DS". If none exists, one is
       // created holding the zero Guid, so later reads always find a valid entity.
-      if (!(new FilteredElementCollector(this._doc).OfClass(typeof (DataStorage)).WherePasses(filter).Where<Element>((Func<Element, bool>) (e => e.Name == "BRATENEX_DS")).FirstOrDefault<Element>() is DataStorage dataStorage))
+      if (!(new FilteredElementCollector(this._doc).OfClass(typeof (DataStorage)).WherePasses(filter).Where<Element>(e => e.Name == "BRATENEX_DS").FirstOrDefault<Element>() is DataStorage dataStorage))
       {
         using (Transaction transaction = new Transaction(this._doc, "Create named Guid storage"))
         {
@@ -404,7 +401,7 @@ namespace ZallaVik.Services
           dataStorage = DataStorage.Create(this._doc);
           dataStorage.Name = "BRATENEX_DS";
           Entity entity = new Entity(this.GetSchema());
-          entity.Set<Guid>("Guid", Guid.Parse("00000000-0000-0000-0000-000000000000"));
+          entity.Set<Guid>("Guid", Guid.Empty);
           dataStorage.SetEntity(entity);
           transaction.Commit();
         }
@@ -419,7 +416,7 @@ namespace ZallaVik.Services
       {
         transaction.Start();
         Entity entity = dataStorage.GetEntity(this.GetSchema());
-        entity.Set<Guid>("Guid", Guid.Parse("00000000-0000-0000-0000-000000000000"));
+        entity.Set<Guid>("Guid", Guid.Empty);
         dataStorage.SetEntity(entity);
         transaction.Commit();
       }
@@ -447,9 +444,9 @@ namespace ZallaVik.Services
     private void GetProjectItemFromFabricationPart(FabricationPart i, string projectGuid)
     {
       Autodesk.Revit.DB.Level level = this._doc.GetElement(i.LevelId) as Autodesk.Revit.DB.Level;
-      double num1 = 0.0;
+      double length = 0.0;
       if (i.IsAStraight())
-        num1 = i.LookupParameter("Length").AsDouble();
+        length = i.LookupParameter("Length").AsDouble();
       ProjectItemsExport projectItemsExport = new ProjectItemsExport()
       {
         UniqueId = i.UniqueId,
@@ -460,7 +457,7 @@ namespace ZallaVik.Services
         MaterialAbrv = i.LookupParameter("Material Abbreviation") != null ? i.LookupParameter("Material Abbreviation").AsValueString() : string.Empty,
         Weight = i.Weight,
         Size = i.Size,
-        Quantity = num1 > 0.0 ? Math.Round(num1, 4) : 1.0,
+        Quantity = length > 0.0 ? Math.Round(length, 4) : 1.0,
         SpoolName = i.SpoolName,
         Service = i.ServiceName,
         ServiceType = this._fabConfig.GetServiceTypeName(i.ServiceType),
@@ -475,8 +472,8 @@ namespace ZallaVik.Services
         LevelId = level.UniqueId
       };
       this.result.Add(projectItemsExport);
-      List<FabricationAncillaryUsage> list = ((IEnumerable<FabricationAncillaryUsage>) i.GetPartAncillaryUsage()).ToList<FabricationAncillaryUsage>();
-      list.Sort((Comparison<FabricationAncillaryUsage>) ((x, y) => x.AncillaryId.CompareTo(y.AncillaryId)));
+      List<FabricationAncillaryUsage> list = i.GetPartAncillaryUsage().ToList<FabricationAncillaryUsage>();
+      list.Sort((x, y) => x.AncillaryId.CompareTo(y.AncillaryId));
       foreach (FabricationAncillaryUsage ancillary in list)
         this.ProcessAncillary(ancillary, i, projectGuid, level, Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), Guid.NewGuid().ToString());
     }
@@ -503,12 +500,12 @@ namespace ZallaVik.Services
         string projectGuid,
         bool create = true)
       {
-        bool flag = false;
+        bool found = false;
         guid = Guid.Empty;
-        ElementFilter filter = (ElementFilter) new ExtensibleStorageFilter(RevitService.JtNamedGuidStorage.JtNamedGuidStorageSchema.SchemaGuid);
+        ElementFilter filter = new ExtensibleStorageFilter(RevitService.JtNamedGuidStorage.JtNamedGuidStorageSchema.SchemaGuid);
         // Here the storage is keyed by name (the username), so each user has their own Guid under
         // the shared schema.
-        if (!(new FilteredElementCollector(doc).OfClass(typeof (DataStorage)).WherePasses(filter).Where<Element>((Func<Element, bool>) (e => name.Equals(e.Name))).FirstOrDefault<Element>() is DataStorage dataStorage))
+        if (!(new FilteredElementCollector(doc).OfClass(typeof (DataStorage)).WherePasses(filter).Where<Element>(e => name.Equals(e.Name)).FirstOrDefault<Element>() is DataStorage dataStorage))
         {
           if (create)
           {
@@ -522,7 +519,7 @@ namespace ZallaVik.Services
               entity.Set<Guid>("Guid", guid = Guid.Parse(projectGuid));
               dataStorage.SetEntity(entity);
               transaction.Commit();
-              flag = true;
+              found = true;
             }
           }
         }
@@ -534,10 +531,10 @@ namespace ZallaVik.Services
           if (entity.IsValid())
           {
             guid = entity.Get<Guid>("Guid");
-            flag = true;
+            found = true;
           }
         }
-        return flag;
+        return found;
       }
 
       public static class JtNamedGuidStorageSchema
