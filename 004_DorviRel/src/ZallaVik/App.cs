@@ -110,39 +110,39 @@ public class App: IExternalApplication
 
         // The class name strings must match the namespace and type names of the commands below, or
         // Revit cannot resolve the button.
-        var application1Btn = (bratenexPanel.AddItem(new PushButtonData("Application",
+        var applicationBtn = (bratenexPanel.AddItem(new PushButtonData("Application",
             "Application",
             ExecutingAssemblyPath,
             "ZallaVik.ApplicationCmd")) as
             PushButton);
         
-        if (application1Btn is not null)
+        if (applicationBtn is not null)
         {
-            application1Btn.LargeImage = new BitmapImage(new Uri($"{Path.GetDirectoryName(ExecutingAssemblyPath)}\\images\\bratenex-logo-main 32x32.png"));
+            applicationBtn.LargeImage = new BitmapImage(new Uri($"{Path.GetDirectoryName(ExecutingAssemblyPath)}\\images\\bratenex-logo-main 32x32.png"));
         }
         
-        var resetProject1Btn = (bratenexPanel.AddItem(new PushButtonData(
+        var resetProjectBtn = (bratenexPanel.AddItem(new PushButtonData(
                 "ResetProject",
                 "Reset Project",
                 ExecutingAssemblyPath,
                 "ZallaVik.ResetProjectCmd")) as
             PushButton);
         
-        if (resetProject1Btn is not null)
+        if (resetProjectBtn is not null)
         {
-            resetProject1Btn.LargeImage = new BitmapImage(new Uri($"{Path.GetDirectoryName(ExecutingAssemblyPath)}\\images\\Action_Reload.png"));
+            resetProjectBtn.LargeImage = new BitmapImage(new Uri($"{Path.GetDirectoryName(ExecutingAssemblyPath)}\\images\\Action_Reload.png"));
         }
         
-        var attach1Btn = (bratenexPanel.AddItem(new PushButtonData(
+        var attachBtn = (bratenexPanel.AddItem(new PushButtonData(
                 "AttachProject",
                 "Attach Project",
                 ExecutingAssemblyPath,
                 "ZallaVik.AttachProjectCmd")) as
             PushButton);
         
-        if (attach1Btn is not null)
+        if (attachBtn is not null)
         {
-            attach1Btn.LargeImage = new BitmapImage(new Uri($"{Path.GetDirectoryName(ExecutingAssemblyPath)}\\images\\Attachment_32x32.png"));
+            attachBtn.LargeImage = new BitmapImage(new Uri($"{Path.GetDirectoryName(ExecutingAssemblyPath)}\\images\\Attachment_32x32.png"));
         }
     }
 }
@@ -166,18 +166,18 @@ public class SyncCmd: IExternalCommand
             // if login produced a user; cancelling ends the command quietly.
             if (_state.User is not null)
             {
-                var f = new Shell(new ProjectDashboardScreen(doc, app));
-                f.ShowDialog();
+                var shell = new Shell(new ProjectDashboardScreen(doc, app));
+                shell.ShowDialog();
             }
             else
             {
-                var h = new LoginDialog();
-                h.ShowDialog();
+                var loginDialog = new LoginDialog();
+                loginDialog.ShowDialog();
 
                 if (_state.User is not null)
                 {
-                    var f = new Shell(new ProjectDashboardScreen(doc, app));
-                    f.ShowDialog();
+                    var shell = new Shell(new ProjectDashboardScreen(doc, app));
+                    shell.ShowDialog();
                 }
             }
         }
@@ -200,18 +200,18 @@ public class SettingsCmd: IExternalCommand
 
         if (_state.User is not null)
         {
-            var f = new Shell(new SettingsProjectScreen(revitService));
-            f.ShowDialog();
+            var shell = new Shell(new SettingsProjectScreen(revitService));
+            shell.ShowDialog();
         }
         else
         {
-            var h = new LoginDialog();
-            h.ShowDialog();
+            var loginDialog = new LoginDialog();
+            loginDialog.ShowDialog();
 
             if (_state.User is not null)
             {
-                var f = new Shell(new SettingsProjectScreen(revitService));
-                f.ShowDialog();
+                var shell = new Shell(new SettingsProjectScreen(revitService));
+                shell.ShowDialog();
             }
         }
 
@@ -241,18 +241,18 @@ public class SelectionCmd: IExternalCommand
                 // Here an API token is required, not just a user, before the dashboard opens.
                 if (!string.IsNullOrEmpty(_state.User?.ApiToken))
                 {
-                    var f = new Shell(new ProjectDashboardScreen(doc, app));
-                    f.ShowDialog();
+                    var shell = new Shell(new ProjectDashboardScreen(doc, app));
+                    shell.ShowDialog();
                 }
                 else
                 {
-                    var h = new LoginDialog();
-                    h.ShowDialog();
+                    var loginDialog = new LoginDialog();
+                    loginDialog.ShowDialog();
 
                     if (!string.IsNullOrEmpty(_state.User?.ApiToken))
                     {
-                        var f = new Shell(new ProjectDashboardScreen(doc, app));
-                        f.ShowDialog();
+                        var shell = new Shell(new ProjectDashboardScreen(doc, app));
+                        shell.ShowDialog();
                     }
                 }
             }
@@ -280,8 +280,8 @@ public class SelectionCmd: IExternalCommand
             {
                 // After a failed or cancelled login nothing is shown and the command still reports
                 // success.
-                var h = new LoginDialog();
-                h.ShowDialog();
+                var loginDialog = new LoginDialog();
+                loginDialog.ShowDialog();
 
                 if (!string.IsNullOrEmpty(_state.User?.ApiToken))
                 {
@@ -310,8 +310,8 @@ public class LoginCmd: IExternalCommand
 {
     public Result Execute(ExternalCommandData cmdData, ref string msg, ElementSet elements)
     {
-        var h = new LoginDialog();
-        h.ShowDialog();
+        var loginDialog = new LoginDialog();
+        loginDialog.ShowDialog();
 
         return Result.Succeeded;
     }
@@ -379,8 +379,8 @@ public class AttachProjectCmd: IExternalCommand
     {
         var doc = cmdData.Application.ActiveUIDocument.Document;
         var revitService = new RevitService(doc, cmdData.Application);
-        var f = new AttachProjectGuid(revitService);
-        f.ShowDialog();
+        var attachDialog = new AttachProjectGuid(revitService);
+        attachDialog.ShowDialog();
 
         return Result.Succeeded;
     }
