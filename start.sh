@@ -6,7 +6,7 @@ set -e
 cd "$(dirname "$0")"
 bash db/start.sh
 dotnet build -nologo -v q -clp:ErrorsOnly stubs/ApiServer/ApiServer.csproj
-dotnet build -nologo -v q -clp:ErrorsOnly 005_DorviRel/DorviRel.csproj
+dotnet build -nologo -v q -clp:ErrorsOnly DorviRel/DorviRel.csproj
 up() { (exec 3<>/dev/tcp/127.0.0.1/5181) 2>/dev/null; }
 if ! up; then
   mono stubs/ApiServer/bin/Debug/ApiServer.exe 5181 > /tmp/dorvirel-apiserver.log 2>&1 &
@@ -16,7 +16,7 @@ if ! up; then
 fi
 export MONO_IOMAP=all
 if [ -z "$DISPLAY" ]; then
-  xvfb-run -a mono 005_DorviRel/bin/Debug/DorviRel.exe "$@"
+  xvfb-run -a mono DorviRel/bin/Debug/DorviRel.exe "$@"
 else
-  mono 005_DorviRel/bin/Debug/DorviRel.exe "$@"
+  mono DorviRel/bin/Debug/DorviRel.exe "$@"
 fi

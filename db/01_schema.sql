@@ -1,5 +1,5 @@
--- Tables mapped by the XPO classes: DorviRel.Xpo (005_DorviRel/src/Xpo), TelnoNix.Database
--- (001_TelnoNix/src/Database) and the extra columns of the LanviRo twins of BomWorkOrders and
+-- Tables mapped by the XPO classes: DorviRel.Xpo (DorviRel/src/Xpo), TelnoNix.Database
+-- (TelnoNix/src/Database) and the extra columns of the LanviRo twins of BomWorkOrders and
 -- TDraftPoItems. Database views (*_view, vw_*) are not created here.
 -- InnoDB's strict mode refuses the worst-case row size of a few wide tables (project_items ...);
 -- with it off they load with a warning. Real rows (short GUID strings) stay far below the limit.

@@ -1,4 +1,4 @@
--- The add-in's views (004_DorviRel): the services of a project as the synchronization wizard reads them
+-- The add-in's views (ZallaVik): the services of a project as the synchronization wizard reads them
 -- (TelnoNix.Database.BomSystemsViewItem), and the sync state of the parts selected in the model, which the
 -- selection dialog uploads into t_selection (LanviRo.DatabaseHelpers.SelectionSetItemInformation,
 -- SelectionSetMissingItems). Re-runnable.

@@ -176,7 +176,7 @@ namespace DorviRel.Tests
                 Db.Scalar("UPDATE settings SET value = JSON_SET(value, '$.EmailNotificationUsers', JSON_ARRAY(JSON_OBJECT('FullName', 'Bob Baker', 'Email', 'bob@example.com')), '$.SetDiscontinuedToZero', true) WHERE `key` = 'Price'");
                 var template = Path.Combine(Constants.CONFIG_DIR, "PriceUpdateReport.xlsx");
                 Directory.CreateDirectory(Constants.CONFIG_DIR);
-                File.Copy(Path.Combine(Stand, "../../../005_DorviRel/Config/PriceUpdateReport.xlsx"), template, true);
+                File.Copy(Path.Combine(Stand, "../../../DorviRel/Config/PriceUpdateReport.xlsx"), template, true);
                 using (var host = Stage())
                 {
                     var header = host.Controls.Find("header", true).OfType<PriceUpdatesReportsHeader>().Single();
