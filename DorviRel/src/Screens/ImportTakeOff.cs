@@ -87,7 +87,7 @@ namespace DorviRel.Screens
                         // Only part key, description, size and quantity come from the spreadsheet.
                         // Every other column gets a fixed default that the sync procedure receives
                         // unchanged.
-                        var newPSEI = new ProjectSyncExportItem()
+                        var syncItem = new ProjectSyncExportItem()
                         {
                             SessionGuid = sessionGuid,
                             UniqueId = Guid.NewGuid().ToString(),
@@ -117,7 +117,7 @@ namespace DorviRel.Screens
                             LevelName = "DEFAULT",
                             LevelRevitId = "DEFAULT"
                         };
-                        records.Add(newPSEI);
+                        records.Add(syncItem);
                     }
                     catch (Exception ex)
                     {
@@ -266,7 +266,7 @@ namespace DorviRel.Screens
         private RFQ PrepareRfqForCINX()
         {
             var rfq = new RFQ();
-            var rfqp = new RFQProject();
+            var project = new RFQProject();
             var vendors = new List<Vendor>();
             var delivery = new RFQDelivery();
             var respond = new RFQDates();
@@ -278,8 +278,8 @@ namespace DorviRel.Screens
             rfq.name = data.RfqName;
             rfq.cinx_id = data.Id;
 
-            rfqp.cinx_guid = data.ProjectGuid;
-            rfq.project = rfqp;
+            project.cinx_guid = data.ProjectGuid;
+            rfq.project = project;
 
             // Vendors come back from the JSON written into Vendor when the draft was created.
             vendors = JsonConvert.DeserializeObject<List<Vendor>>(data.Vendor);
@@ -352,7 +352,7 @@ namespace DorviRel.Screens
                     size = newItem.AdSize,
                     description = newItem.Description,
                     mfr_name = newItem.Manufacturer,
-                    project = rfqp,
+                    project = project,
                     design = rfqDesign,
                 };
 

@@ -46,10 +46,10 @@ namespace DorviRel.Screens
         private RFQ PrepareRfqForCINX()
         {
             RFQ item = new RFQ();
-            var result1 = new RFQProject();
+            var project = new RFQProject();
             var vendorList = new List<Vendor>();
-            var result2 = new RFQDelivery();
-            var result = new RFQDates();
+            var delivery = new RFQDelivery();
+            var dates = new RFQDates();
             var items = new List<RFQItem>();
 
 
@@ -60,17 +60,17 @@ namespace DorviRel.Screens
             item.name = rfq.RfqName;
             item.cinx_id = rfq.Id;
 
-            result1.cinx_guid = rfq.ProjectGuid;
-            item.project = result1;
+            project.cinx_guid = rfq.ProjectGuid;
+            item.project = project;
 
             vendorList = JsonConvert.DeserializeObject<List<Vendor>>(rfq.Vendor);
             item.vendors = vendorList;
             item.description = rfq.Description;
-            result2.ship_via = rfq.ShipVia;
-            result2.deliver_to = rfq.DeliverTo;
-            item.delivery = result2;
-            result.respond_by = rfq.RespondBy;
-            item.dates = result;
+            delivery.ship_via = rfq.ShipVia;
+            delivery.deliver_to = rfq.DeliverTo;
+            item.delivery = delivery;
+            dates.respond_by = rfq.RespondBy;
+            item.dates = dates;
             item.user_comment = rfq.Comment;
             item.auto_submit = rfq.AutoSubmit;
 
@@ -124,26 +124,26 @@ namespace DorviRel.Screens
             // code.
             IList<TDraftRfqItems> finalList = tbrDesignItems.Union(tbrNondesignItems).ToList();
 
-            foreach (var itm in finalList)
+            foreach (var groupedItem in finalList)
             {
                 var design = new RFQDesign();
-                design.model_item_guid = itm.Actions;
+                design.model_item_guid = groupedItem.Actions;
 
-                var bomItemList = new RFQItem();
-                bomItemList.quantity = itm.Quantity;
-                bomItemList.allow_substitutes = itm.AllowSubs;
-                bomItemList.bratenex_code = itm.BratenexCode;
-                bomItemList.org_item_id = itm.DatabaseId;
-                bomItemList.org_system_id = itm.DatabaseId;
-                bomItemList.mfr_part_number = itm.MfrPartNumber;
-                bomItemList.size = itm.AdSize;
-                bomItemList.description = itm.Description;
-                bomItemList.mfr_name = itm.Manufacturer;
-                bomItemList.project = result1;
-                bomItemList.design = design;
-                bomItemList.cinx_guid = itm.BomItemGuid;
+                var rfqItem = new RFQItem();
+                rfqItem.quantity = groupedItem.Quantity;
+                rfqItem.allow_substitutes = groupedItem.AllowSubs;
+                rfqItem.bratenex_code = groupedItem.BratenexCode;
+                rfqItem.org_item_id = groupedItem.DatabaseId;
+                rfqItem.org_system_id = groupedItem.DatabaseId;
+                rfqItem.mfr_part_number = groupedItem.MfrPartNumber;
+                rfqItem.size = groupedItem.AdSize;
+                rfqItem.description = groupedItem.Description;
+                rfqItem.mfr_name = groupedItem.Manufacturer;
+                rfqItem.project = project;
+                rfqItem.design = design;
+                rfqItem.cinx_guid = groupedItem.BomItemGuid;
 
-                items.Add(bomItemList);
+                items.Add(rfqItem);
             }
 
             item.items = items;
@@ -319,7 +319,7 @@ namespace DorviRel.Screens
 
             // rfqId is assigned inside the initializer. PrepareRfqForCINX and the procedure call
             // below both read it through this field.
-            TDraftRfq tbr = new TDraftRfq(_uow)
+            TDraftRfq draftRfq = new TDraftRfq(_uow)
             {
                 Id = rfqId = Guid.NewGuid().ToString(),
                 RfqName = ProjectNameText.Text,
