@@ -71,16 +71,16 @@ namespace DorviRel.Dialogs
             // The stored procedure is expected to return the user id in column 0 and the first
             // name in column 1; only these two fields are filled, so the other grid columns stay
             // at their defaults.
-            SelectedData rec = _uow.ExecuteQuery("CALL users_not_in_project_sp(@projectId)", new[] { "projectId" }, new object[] { _projectId });
-            foreach (SelectStatementResultRow _usr in rec.ResultSet[0].Rows)
+            SelectedData result = _uow.ExecuteQuery("CALL users_not_in_project_sp(@projectId)", new[] { "projectId" }, new object[] { _projectId });
+            foreach (SelectStatementResultRow row in result.ResultSet[0].Rows)
             {
-                Users usr = new Users()
+                Users user = new Users()
                 {
-                    Id = _usr.Values[0] == null ? string.Empty : _usr.Values[0].ToString(),
-                    FirstName = _usr.Values[1] == null ? string.Empty : _usr.Values[1].ToString(),
+                    Id = row.Values[0] == null ? string.Empty : row.Values[0].ToString(),
+                    FirstName = row.Values[1] == null ? string.Empty : row.Values[1].ToString(),
                     IsSelected = false
                 };
-                _usersList.Add(usr);
+                _usersList.Add(user);
             }
 
             // Clearing the data source first makes the grid rebind to the refilled list, because

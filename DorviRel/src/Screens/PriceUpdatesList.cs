@@ -76,10 +76,10 @@ namespace DorviRel.Screens
                 return;
             }
             
-            var f = new SelectPriceProfile();
-            if (f.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
+            var profileDialog = new SelectPriceProfile();
+            if (profileDialog.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                var profileGuid = f.ProfileGuid;
+                var profileGuid = profileDialog.ProfileGuid;
                 // The chosen profile is kept in StateService, and the stored procedure call below
                 // reads it from there rather than from the local variable.
                 StateService.PriceProfileId = profileGuid;

@@ -314,8 +314,6 @@ namespace DorviRel.Screens.Project
                 PoSelect selectDialog = new PoSelect();
                 if (selectDialog.ShowDialog(Parent) == DialogResult.OK)
                 {
-                    string target_dir = Constants.TEMP_DIR;
-
                     // The draft PO is read after the select dialog returns OK, using the PO guid
                     // currently held in StateService.
                     _draftPo = _uow.Query<TDraftPo>().Where(x => x.Id == StateService.PoGuid).FirstOrDefault();
@@ -351,39 +349,39 @@ namespace DorviRel.Screens.Project
                     var recordList = new List<TDraftPoItems>();
                     foreach (var x in selectedItems)
                     {
-                        TDraftPoItems ri = new TDraftPoItems();
-                        ri.Id = Guid.NewGuid().ToString();
-                        ri.PoGuidString = _draftPo.Id;
+                        TDraftPoItems poItem = new TDraftPoItems();
+                        poItem.Id = Guid.NewGuid().ToString();
+                        poItem.PoGuidString = _draftPo.Id;
                         // ItemCinxGuid is filled from ItemGuid, while ModelItemGuid below takes
                         // UniqueId.
-                        ri.ItemCinxGuid = x.ItemGuid; // items_cinx_guid
-                        ri.Quantity = x.Quantity;
-                        ri.UnitPrice = x.Price;
-                        ri.PriceUom = x.BpUom;
-                        ri.PriceSourceTypeName = x.PriceSourceTypeName;
+                        poItem.ItemCinxGuid = x.ItemGuid; // items_cinx_guid
+                        poItem.Quantity = x.Quantity;
+                        poItem.UnitPrice = x.Price;
+                        poItem.PriceUom = x.BpUom;
+                        poItem.PriceSourceTypeName = x.PriceSourceTypeName;
 
                         // Every PO line takes the draft PO's need-by date, not the item's own
                         // NeedByDate as the RFQ export does.
-                        ri.DateNeedByString = $"{_draftPo.DatesNeedBy.Year}-{_draftPo.DatesNeedBy.Month.ToString().PadLeft(2, '0')}-{_draftPo.DatesNeedBy.Day.ToString().PadLeft(2, '0')}";
+                        poItem.DateNeedByString = $"{_draftPo.DatesNeedBy.Year}-{_draftPo.DatesNeedBy.Month.ToString().PadLeft(2, '0')}-{_draftPo.DatesNeedBy.Day.ToString().PadLeft(2, '0')}";
 
-                        ri.JobMaterialCostCodeName = x.CostCodeName;
-                        ri.TaxGroupName = x.TaxGroupName;
-                        ri.ModelItemGuid = x.UniqueId;
-                        ri.ProjectCinxGuid = DorviRel.Services.StateService.ProjectGuid;
-                        ri.CinxCommerceGuid = _draftPo.VendorCinxCommerceGuid;
-                        recordList.Add(ri);
+                        poItem.JobMaterialCostCodeName = x.CostCodeName;
+                        poItem.TaxGroupName = x.TaxGroupName;
+                        poItem.ModelItemGuid = x.UniqueId;
+                        poItem.ProjectCinxGuid = DorviRel.Services.StateService.ProjectGuid;
+                        poItem.CinxCommerceGuid = _draftPo.VendorCinxCommerceGuid;
+                        recordList.Add(poItem);
                     }
                     var targetFileName = Guid.NewGuid().ToString();
-                    HelperFunctions.ExportFileToCsv(target_dir + targetFileName + ".csv", recordList);
+                    HelperFunctions.ExportFileToCsv(Constants.TEMP_DIR + targetFileName + ".csv", recordList);
                     using (Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile())
                     {
-                        zip.AddFile(target_dir + targetFileName + ".csv", String.Empty);
-                        zip.Save(target_dir + targetFileName + ".zip");
+                        zip.AddFile(Constants.TEMP_DIR + targetFileName + ".csv", String.Empty);
+                        zip.Save(Constants.TEMP_DIR + targetFileName + ".zip");
                     }
 
                     try
                     {
-                        await _api.UploadFileForImport(target_dir + targetFileName + ".zip", Constants.DB_NAME, "t_draft_po_items");
+                        await _api.UploadFileForImport(Constants.TEMP_DIR + targetFileName + ".zip", Constants.DB_NAME, "t_draft_po_items");
                     }
                     catch (Exception ex)
                     {

@@ -95,12 +95,12 @@ namespace DorviRel.Screens
                 // labelled as Name-VendorName.
                 var vendorProfiles = new List<string>();
                 var vendorPriceProfiles = new List<string>();
-                var frm = new frmSelectVendorPriceProfile();
+                var profileDialog = new frmSelectVendorPriceProfile();
                 // If the dialog is cancelled, the comparison still opens, with both profile lists
                 // empty.
-                if (frm.ShowDialog() == DialogResult.OK)
+                if (profileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    foreach (PriceProfiles profile in frm.xpVendorProfiles)
+                    foreach (PriceProfiles profile in profileDialog.xpVendorProfiles)
                     {
                         if (profile.IsSelected)
                         {

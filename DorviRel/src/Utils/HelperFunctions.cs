@@ -202,17 +202,17 @@ namespace DorviRel.Utils
         public static async void HandleUsers()
         {
             var client = StateService.ApiClient;
-            var _uow = new UnitOfWork();
+            var uow = new UnitOfWork();
             var response = await client.GetUsers(StateService.User.ApiToken, null);
             var now = DateTime.Now;
 
             foreach (var user in response.Rows)
             {
-                var exists = _uow.Query<Users>().Where(x => x.Id == user.CinxUserGuid).FirstOrDefault();
+                var exists = uow.Query<Users>().Where(x => x.Id == user.CinxUserGuid).FirstOrDefault();
 
                 if (exists == null)
                 {
-                    var newUser = new Users(_uow);
+                    var newUser = new Users(uow);
                     newUser.Id = user.CinxUserGuid;
                     newUser.LastName = user.LastFirst;
                     newUser.FirstName = user.FirstName;
@@ -226,8 +226,8 @@ namespace DorviRel.Utils
                 }
 
             }
-            _uow.CommitChanges();
-            _uow.ExecuteNonQuery("CALL add_default_admin_sp(@userGuid)", new[] { "@userGuid" }, new object[] { StateService.User.UserGuid });
+            uow.CommitChanges();
+            uow.ExecuteNonQuery("CALL add_default_admin_sp(@userGuid)", new[] { "@userGuid" }, new object[] { StateService.User.UserGuid });
         }
 
         public static int GetVersionFromVersionString(string versionString)
