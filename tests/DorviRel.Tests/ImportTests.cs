@@ -33,7 +33,7 @@ namespace DorviRel.Tests
         }
 
         /// <summary>Opens the import screen from the menu tag, fills it as a user would and presses OK; returns the message boxes' texts.</summary>
-        public static System.Collections.Generic.List<string> Import(Shell shell, string screen, string name, string number, string file)
+        public static System.Collections.Generic.List<string> Import(Shell shell, string screen, string name, string number, string file, bool fails = false)
         {
             shell.NavigateToView("DorviRel.Screens." + screen);
             var import = Ui.Screen(shell);
@@ -43,7 +43,7 @@ namespace DorviRel.Tests
             return Ui.ClosingMessageBoxes(() =>
             {
                 Ui.Find<SimpleButton>(import, "OKButton").PerformClick();
-                Ui.Until(() => file == "" || Ui.Screen(shell) is BrowseItems);
+                Ui.Until(() => fails || Ui.Screen(shell) is BrowseItems);
             }, true);
         }
 
@@ -79,8 +79,22 @@ namespace DorviRel.Tests
             using (var shell = new Shell())
             {
                 shell.Show();
-                Assert.Equal(new[] { "All fields are required" }, Import(shell, "ImportTakeOff", "Take-off", "T-0", ""));
+                Assert.Equal(new[] { "All fields are required" }, Import(shell, "ImportTakeOff", "Take-off", "T-0", "", true));
                 Assert.IsType<DorviRel.Screens.ImportTakeOff>(Ui.Screen(shell));
+            }
+        }
+
+        [Fact]
+        public void AnImportOfAFileOfAnotherLayoutShowsItsErrorAndKeepsTheCurrentProject()
+        {
+            using (var shell = new Shell())
+            {
+                shell.Show();
+                foreach (var (screen, file) in new[] { ("ImportTakeOff", "stratus-takeoff.csv"), ("StratusTakeOffImport", "fastpipe-takeoff.csv") })
+                {
+                    Assert.Single(Import(shell, screen, "Take-off", "T-1", Path.Combine(Data, file), true));
+                    Assert.Null(StateService.ProjectGuid);
+                }
             }
         }
     }

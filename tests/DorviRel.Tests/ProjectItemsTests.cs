@@ -98,6 +98,25 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void APriceCellLeftWithoutTypingStoresNothingAndATypedPriceIsStored()
+        {
+            var dgv = Ui.Find<GridControl>(Items, "grdProjectItems").Controls.OfType<DataGridView>().Single();
+            object Stored() => Db.Scalar("SELECT GROUP_CONCAT(CONCAT(bp_base, '/', bp_source_name)) FROM project_items WHERE project_guid = @p", ("@p", project));
+            void Edit(string text)
+            {
+                dgv.CurrentCell = dgv[Grids.Index(dgv, "colPrice"), Rows.FindIndex(r => r.OrgId == tee)];
+                dgv.BeginEdit(true);
+                if (text != null) dgv.EditingControl.Text = text;
+                dgv.EndEdit();
+            }
+            Edit(null);
+            Assert.Equal(DBNull.Value, Stored());
+
+            Edit("1.75");
+            Assert.Equal("1.75/alice", Stored());
+        }
+
+        [Fact]
         public void TheReportHoldsTheProjectsItemsWithTheirCost()
         {
             Db.Scalar("UPDATE project_items SET bp_base = 2 WHERE project_guid = @p", ("@p", project));

@@ -65,6 +65,8 @@ namespace DorviRel.Screens
                 return;
             }
             DialogHelpers.ShowWaitInformation("Uploading the file", ParentForm);
+            // A failed import puts back the project that was current before it.
+            var previousProjectGuid = StateService.ProjectGuid;
             try
             {
 
@@ -238,6 +240,7 @@ namespace DorviRel.Screens
             }
             catch (Exception ex)
             {
+                StateService.ProjectGuid = previousProjectGuid;
                 DialogHelpers.CloseWaitInformation();
                 MessageBox.Show(ex.Message, "Error",
                     MessageBoxButtons.OK,

@@ -165,6 +165,8 @@ namespace DorviRel.Screens
             }
 
             DialogHelpers.ShowWaitInformation("Uploading the file", ParentForm);
+            // A failed import puts back the project that was current before it.
+            var previousProjectGuid = StateService.ProjectGuid;
             try
             {
             var csvConfig = new CsvConfiguration(CultureInfo.InvariantCulture, null)
@@ -349,6 +351,7 @@ namespace DorviRel.Screens
             }
             catch (Exception ex)
             {
+                StateService.ProjectGuid = previousProjectGuid;
                 DialogHelpers.CloseWaitInformation();
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -846,6 +846,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 				if (IsSelectorColumn(e.ColumnIndex)) { SetChecked(h, row, ToBool(e.Value)); return; }
 				var c = ColumnAt(e.ColumnIndex);
 				if (c == null) return;
+				// an edit that ends with the value the cell shows changes nothing
+				if (Convert.ToString(e.Value, CultureInfo.CurrentCulture) == Convert.ToString(GetValue(row, c), CultureInfo.CurrentCulture)) return;
 				rowDirty = true;
 				editRowIndex = e.RowIndex;
 				SetRowCellValue(h, c, e.Value);
