@@ -146,7 +146,7 @@ END //
 -- (items.org_id), one bom item and project item per unique_id. Items of the project that the session no
 -- longer holds are marked deleted. New project items take their price from the price column priceProfile;
 -- existing ones too when priceSourceChange asks (1 all, 2 all but user entered prices, 3 all but quote
--- prices, 5 all but both). The user becomes an approved member of the project.
+-- prices, 5 all but both). It writes no member: the wizard adds the user's own user_projects row.
 DROP PROCEDURE IF EXISTS project_sync_sp //
 CREATE PROCEDURE project_sync_sp(IN sessionGuid VARCHAR(36), IN projectGuid VARCHAR(36), IN projectNumber VARCHAR(50),
                                  IN projectName VARCHAR(150), IN projectDesc VARCHAR(250), IN statusGuid VARCHAR(36),
@@ -279,13 +279,6 @@ BEGIN
           OR (priceSourceChange IN (1, 2, 3, 5)
               AND NOT (priceSourceChange IN (2, 5) AND pri.bp_source_type_guid = '17f34382-abc5-516b-99a4-02f8f25366be')
               AND NOT (priceSourceChange IN (3, 5) AND pri.bp_source_type_guid = 'fac1f5ef-f34e-55d3-a724-72c201a5f97e')));
-
-  INSERT INTO user_projects (id, user_guid, project_guid, request_comment, approver_guid, approved_date,
-                             creator_guid, create_date, modifier_guid, mod_date, sys_status)
-  SELECT UUID(), userGuid, projectGuid, 'Project Synchronization User', userGuid, NOW(), userGuid, NOW(), userGuid, NOW(), 'A'
-    FROM DUAL
-   WHERE NOT EXISTS (SELECT 1 FROM user_projects m WHERE m.project_guid = projectGuid AND m.user_guid = userGuid
-                                                   AND m.removed_date IS NULL AND IFNULL(m.sys_status, 'A') <> 'D');
 END //
 
 -- Fills the draft RFQ rfqGuid with the project's items (one draft row per project item, as "Add Items to RFQ"

@@ -125,7 +125,7 @@ namespace DorviRel.Tests
             Assert.Equal(Doc.ProjectInformation.Name, Db.Scalar("SELECT name FROM projects WHERE id = @p", ("@p", project)));
             // five parts and the hanger's two ancillaries
             Assert.Equal(7L, Db.Scalar("SELECT COUNT(*) FROM project_items WHERE project_guid = @p AND sys_status = 'A'", ("@p", project)));
-            Assert.NotEqual(0L, Db.Scalar("SELECT COUNT(*) FROM user_projects WHERE project_guid = @p AND user_guid = @u", ("@p", project), ("@u", state.User.UserGuid)));
+            Assert.Equal(1L, Db.Scalar("SELECT COUNT(*) FROM user_projects WHERE project_guid = @p AND user_guid = @u", ("@p", project), ("@u", state.User.UserGuid)));
             using (var form = new Form())
             {
                 var dashboard = new ProjectDashboardScreen(Doc, app);

@@ -61,7 +61,6 @@ namespace DorviRel.Tests
                 Assert.Equal((long)rows, Db.Scalar("SELECT COUNT(*) FROM project_items WHERE project_guid = @p", ("@p", project)));
                 Assert.Equal(quantity, Db.Scalar("SELECT SUM(quantity) FROM project_items_view WHERE project_guid = @p", ("@p", project)));
                 Assert.Equal((long)rows, Db.Scalar("SELECT COUNT(*) FROM t_draft_rfq r JOIN t_draft_rfq_items i ON i.rfq_guid = r.id WHERE r.project_guid = @p AND r.rfq_number = @n", ("@p", project), ("@n", number)));
-                Assert.Equal((long)1, Db.Scalar("SELECT COUNT(*) FROM user_projects WHERE project_guid = @p AND user_guid = @u AND approved_date IS NOT NULL", ("@p", project), ("@u", Alice)));
             }
         }
 
