@@ -173,7 +173,8 @@ namespace DorviRel.Tests
                 }, true);
                 Assert.Equal(new[] { "Items in red haven't yet been synchronized" }, messages);
             }
-            Assert.Equal(5, rows.Rows.Count);
+            // five parts and the hanger's two ancillaries, which the project holds
+            Assert.Equal(7, rows.Rows.Count);
             Assert.Equal(new[] { "PIPE-CU-1", "TEE-CU-1" }, rows.Select("ProjectGuid IS NULL").Select(r => (string)r["OrgId"]).OrderBy(x => x));
         }
 

@@ -132,6 +132,24 @@ namespace DorviRel.Tests
         }
 
         [Fact]
+        public void AnEditedLaborUseTypeKeepsItsCreationDate()
+        {
+            string code = Code();
+            Db.Scalar("INSERT INTO labor_use_types (id, code, name, display_seq, create_date, sys_status) VALUES (UUID(), @c, 'Shop', 100, '2020-01-02 03:04:05', 'A')", ("@c", code));
+            var screen = Open("LaborProfileManagementUseTypes");
+            var grid = Ui.Find<GridControl>(screen, "gridProfileUse");
+            var view = (GridView)grid.MainView;
+            var dgv = grid.Controls.OfType<DataGridView>().Single();
+            int row = Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetRowCellValue(h, "code") == code);
+            dgv[dgv.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == "name").Index, row].Value = "Field";
+            view.UpdateCurrentRow();
+
+            Ui.AnsweringYes(() => Ui.Find<SimpleButton>(screen, "cmdSave").PerformClick());
+
+            Assert.Equal("Field|2020-01-02 03:04:05|", Db.Scalar("SELECT CONCAT_WS('|', name, create_date, IFNULL(delete_date, '')) FROM labor_use_types WHERE code = @c", ("@c", code)));
+        }
+
+        [Fact]
         public void AUseTypeWithoutACodeIsRefused()
         {
             var screen = Open("LaborProfileManagementUseTypes");

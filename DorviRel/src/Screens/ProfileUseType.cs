@@ -104,12 +104,10 @@ namespace DorviRel.Screens
 
         private void gvProfileUse_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
-            // Any posted edit stamps the current project as modifier and refreshes the dates, then
+            // Any posted edit stamps the current project as modifier and the modification date, then
             // enables Save.
             gvProfileUse.SetRowCellValue(e.RowHandle, "modifier_guid", Services.StateService.ProjectGuid);
             gvProfileUse.SetRowCellValue(e.RowHandle, "mod_date", DateTime.Now);
-            gvProfileUse.SetRowCellValue(e.RowHandle, "create_date", DateTime.Now);
-            gvProfileUse.SetRowCellValue(e.RowHandle, "delete_date", DateTime.Now);
             cmdSave.Enabled = true;
         }
 

@@ -76,13 +76,13 @@ public class BiProjectsView : XPLiteObject
     /// <summary>
     /// Single character with column default 'A'. In memory it holds '\0' until set or loaded.
     /// </summary>
-    private char fBratenexSysDate;
-    [Persistent("bratenex_sys_date")]
+    private char fBratenexSysStatus;
+    [Persistent("bratenex_sys_status")]
     [ColumnDefaultValue('A')]
-    public char BratenexSysDate
+    public char BratenexSysStatus
     {
-        get => fBratenexSysDate;
-        set => SetPropertyValue(nameof(BratenexSysDate), ref fBratenexSysDate, value);
+        get => fBratenexSysStatus;
+        set => SetPropertyValue(nameof(BratenexSysStatus), ref fBratenexSysStatus, value);
     }
 
     /// <summary>

@@ -475,7 +475,27 @@ namespace ZallaVik.Services
       List<FabricationAncillaryUsage> list = i.GetPartAncillaryUsage().ToList<FabricationAncillaryUsage>();
       list.Sort((x, y) => x.AncillaryId.CompareTo(y.AncillaryId));
       foreach (FabricationAncillaryUsage ancillary in list)
+      {
         this.ProcessAncillary(ancillary, i, projectGuid, level, Guid.NewGuid().ToString(), Guid.NewGuid().ToString(), Guid.NewGuid().ToString());
+        // ProcessAncillary appends the row to the sync list: it moves to the selection result.
+        ProjectSyncExportItem ancillaryItem = this.projectSyncExportItems[this.projectSyncExportItems.Count - 1];
+        this.projectSyncExportItems.Remove(ancillaryItem);
+        this.result.Add(new ProjectItemsExport()
+        {
+          UniqueId = ancillaryItem.UniqueId,
+          DatabaseId = ancillaryItem.DatabaseId,
+          Quantity = ancillaryItem.Quantity,
+          Service = ancillaryItem.ServiceName,
+          ServiceType = ancillaryItem.ServiceType,
+          DrawingName = i.Document.PathName,
+          ModelName = i.Document.PathName,
+          InstallType = ancillaryItem.InstallType,
+          BomGuid = projectGuid,
+          ServiceId = ancillaryItem.ServiceRevitId,
+          LevelId = level.UniqueId,
+          ItemParentId = ancillaryItem.ParentUniqueId
+        });
+      }
     }
 
     public string GetParamValueByName(string name, Element e)
